@@ -1,0 +1,145 @@
+using System;
+using System.Runtime.InteropServices; //使用动态链接库需要该命名空间
+using System.Windows.Forms;
+using System.Security.Cryptography;
+
+namespace SuperOfflineProgrammer
+{
+    public class OfflineProgrammerDevicePidVid
+    {
+        //为什么不用struct？因为会报错：对象初始化程序中的成员“SafetyControler.OfflineProgrammerDevicePidVid.avr8OfflineProgrammerDeviceVid”无法初始化
+        public UInt16 stm32OfflineProgrammerDeviceVid = 0;
+        public UInt16 stm32OfflineProgrammerDevicePid = 0;
+        public UInt16 avr8OfflineProgrammerDeviceVid = 0x5886;
+        public UInt16 avr8OfflineProgrammerDevicePid = 0x5888;
+        public UInt16 stm8OfflineProgrammerDeviceVid = 0x5886;
+        public UInt16 stm8OfflineProgrammerDevicePid = 0x5888;
+    }
+
+    public class OfflineProgrammerUsbInterface : RenroLioUsbClass
+    {
+        public int enable = 0;
+        public OfflineProgrammerUsbInterface(UInt16 vid, UInt16 pid)
+            : base(vid, pid)
+        {
+
+        }
+        /// <summary>
+        /// C# struct与byte[]之间的转换方法
+        /// </summary>
+        /// <param name="obj"></param>
+        /// <returns></returns>
+        public static byte[] StructToBytes(object obj)
+        {
+            int size = Marshal.SizeOf(obj);
+            byte[] bytes = new byte[size];
+            IntPtr structPtr = Marshal.AllocHGlobal(size);
+            Marshal.StructureToPtr(obj, structPtr, false);
+            Marshal.Copy(structPtr, bytes, 0, size);
+            Marshal.FreeHGlobal(structPtr);
+            return bytes;
+        }
+        public static object BytesToStruct(byte[] bytes, Type type)
+        {
+            int size = Marshal.SizeOf(type);
+            if (size > bytes.Length) return null;
+            IntPtr structPtr = Marshal.AllocHGlobal(size);
+            Marshal.Copy(bytes, 0, structPtr, size);
+            object obj = Marshal.PtrToStructure(structPtr, type);
+            Marshal.FreeHGlobal(structPtr);
+            return obj;
+        }
+        public int writeCmd(UsbCmd usbcmd)
+        {
+            try
+            {
+                if (deviceIsExist)
+                {
+                    byte[] writeData = StructToBytes(usbcmd);
+                    int bytesWritePara;
+                    LibUsbDotNet.UsbEndpointWriter usbwriter = usbDevice.OpenEndpointWriter(LibUsbDotNet.Main.WriteEndpointID.Ep04);
+                    LibUsbDotNet.Main.ErrorCode errorCode = usbwriter.Write(writeData, 5000, out bytesWritePara);
+                    usbwriter.Abort();
+                    if (errorCode == LibUsbDotNet.Main.ErrorCode.None)
+                        return 0;//成功函数；
+                    else
+                        return 2;//设备存在的情况下写数据失败，应该是写中发生了中断
+                }
+                else
+                    return 1;//设备不存在
+            }
+            catch
+            {
+
+            }
+            return 1;
+        }
+        public int readData(byte[] buffer)
+        {
+            try
+            {
+                if (deviceIsExist)
+                {
+                    int bytesReadPara;
+                    LibUsbDotNet.UsbEndpointReader usbreader = usbDevice.OpenEndpointReader(LibUsbDotNet.Main.ReadEndpointID.Ep06);
+                    LibUsbDotNet.Main.ErrorCode errorCode = usbreader.Read(buffer, 5000, out bytesReadPara);
+                    usbreader.Abort();
+                    if (errorCode == LibUsbDotNet.Main.ErrorCode.None)
+                        return 0;//成功函数；
+                    return 2;//设备存在的情况下读数据失败，应该是读中发生了中断
+                }
+                else
+                    return 1;//设备不存在
+            }
+            catch
+            {
+
+            }
+            return 1;
+        }
+        public int writeData(byte[] buffer)
+        {
+            try
+            {
+                if (deviceIsExist)
+                {
+
+                    int bytesWritePara;
+                    LibUsbDotNet.UsbEndpointWriter usbwriter = usbDevice.OpenEndpointWriter(LibUsbDotNet.Main.WriteEndpointID.Ep05);
+                    LibUsbDotNet.Main.ErrorCode errorCode = usbwriter.Write(buffer, 5000, out bytesWritePara);
+                    usbwriter.Abort();
+                    if (errorCode == LibUsbDotNet.Main.ErrorCode.None)
+                        return 0;//成功函数；
+                    return 2;//设备存在的情况下写数据失败，应该是写中发生了中断
+                }
+                else
+                    return 1;//设备不存在
+            }
+            catch
+            {
+
+            }
+            return 1;
+        }
+        /// <summary>
+        /// 读取devicke硬件和软件版本号
+        /// </summary>
+        /// <param name="softVersion"></param>
+        /// <param name="hardVersion"></param>
+        /// <returns></returns>
+        public int readDeviceVersion(ref int softVersion, ref int hardVersion)
+        {
+            int ret;
+            byte[] readBuff = new byte[8];
+            UsbCmd usbcmd = new UsbCmd();
+            usbcmd.standard.cmd = 0x0d;//获取硬件和软件版本
+            usbcmd.standard.transLength = Convert.ToUInt32(readBuff.Length);
+            ret = writeCmd(usbcmd);
+            if (ret > 0) return ret;//写命令错误
+            ret += readData(readBuff);
+            softVersion = BitConverter.ToInt32(readBuff, 0);
+            hardVersion = BitConverter.ToInt32(readBuff, 4);
+            return ret;
+        }
+    }
+}
