@@ -13,6 +13,11 @@ namespace SuperOfflineProgrammer
         {
             s_hwRandomSeed ^= hwSeed;
         }
+        public ushort get_random_u16()
+        {
+            s_hwRandomSeed = (ushort)(s_hwRandomSeed * 25173 + 13849 + s_chRandomTable[s_hwRandomSeed & 0x0f]);
+            return s_hwRandomSeed;
+        }
         public byte get_random_u8()
         {
             return Convert.ToByte(get_random_u16() & 0xff);

@@ -12,15 +12,13 @@ namespace SuperOfflineProgrammer
         /// </summary>
         /// <param name="x"></param>
         /// <returns></returns>
-        [DllImport("kernel32.dll")]
-        static extern short QueryPerformanceCounter(ref long x);
-        [DllImport("kernel32.dll")]
+        static short QueryPerformanceCounter(ref long x) { x = System.Diagnostics.Stopwatch.GetTimestamp(); return 1; }
         /// <summary>
         /// 返回系统的更新频率
         /// </summary>
         /// <param name="x"></param>
         /// <returns></returns>
-        static extern short QueryPerformanceFrequency(ref long x);
+        static short QueryPerformanceFrequency(ref long x) { x = System.Diagnostics.Stopwatch.Frequency; return 1; }
 
         public double stopTime
         {
