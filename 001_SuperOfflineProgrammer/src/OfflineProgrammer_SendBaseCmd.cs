@@ -224,6 +224,7 @@ namespace SuperOfflineProgrammer {
         public uint boolHashVerify;
         public uint boolMd5Verify;
         public uint flashSum;
+        public uint boolEveryCmpVerify { get { return flashSum; } set { flashSum = value; } }//与flashSum同位
         public uint boolCrcVerify;
 
         public uint lossTimes;
@@ -345,5 +346,13 @@ namespace SuperOfflineProgrammer {
         public UsbCmdStandard standard;
         [System.Runtime.InteropServices.FieldOffset(0)]
         public UsbCmdChip chip;
+        [System.Runtime.InteropServices.FieldOffset(0)]
+        public uint cmd;            //与standard.cmd同位
+        [System.Runtime.InteropServices.FieldOffset(4)]
+        public uint address;        //与standard.address同位
+        [System.Runtime.InteropServices.FieldOffset(8)]
+        public uint transLength;    //与standard.transLength同位
+        [System.Runtime.InteropServices.FieldOffset(12)]
+        public uint para0;          //与standard.para0同位
     };
 }

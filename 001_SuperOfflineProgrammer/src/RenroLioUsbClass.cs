@@ -19,8 +19,22 @@ namespace SuperOfflineProgrammer
     public class OfflineProgrammerUsbInterface : RenroLioUsbClass
     {
         public int enable = 0;
+        /// <summary>
+        /// 页面用的镜像命令，值即OfflinProgCmd里的命令码
+        /// </summary>
+        public enum COMMAND { CMD_OFFLINE_WRITE_HEAD = (int)OfflinProgCmd.OFFLIN_WRITE_IMAGE_HEAD, CMD_OFFLINE_WRITE_BODY = (int)OfflinProgCmd.OFFLIN_WRITE_IMAGE_BODY, CMD_GET_OFFLINE_IMAGE_HEAD = (int)OfflinProgCmd.OFFLIN_READ_IMAGE_HEAD, CMD_OFFLINE_ERASE_IMAGE = (int)OfflinProgCmd.OFFLIN_ERASE_IMAGE }
+        public enum UsbCmdAllowed { Usb_cmd_write_image_head = (int)COMMAND.CMD_OFFLINE_WRITE_HEAD, Usb_cmd_write_image_body = (int)COMMAND.CMD_OFFLINE_WRITE_BODY, Usb_cmd_read_image_head = (int)COMMAND.CMD_GET_OFFLINE_IMAGE_HEAD, Usb_cmd_erase_image = (int)COMMAND.CMD_OFFLINE_ERASE_IMAGE }
+        public enum usbCmdType { writeImageHead = (int)COMMAND.CMD_OFFLINE_WRITE_HEAD, writeImageBody = (int)COMMAND.CMD_OFFLINE_WRITE_BODY, readImageHead = (int)COMMAND.CMD_GET_OFFLINE_IMAGE_HEAD, erasePcToolImageInDevice = (int)COMMAND.CMD_OFFLINE_ERASE_IMAGE }
         public OfflineProgrammerUsbInterface(UInt16 vid, UInt16 pid)
             : base(vid, pid)
+        {
+
+        }
+        /// <summary>
+        /// 连接OfflineProgrammerDevicePidVid所指的编程器
+        /// </summary>
+        public OfflineProgrammerUsbInterface()
+            : this(new OfflineProgrammerDevicePidVid().stm8OfflineProgrammerDeviceVid, new OfflineProgrammerDevicePidVid().stm8OfflineProgrammerDevicePid)
         {
 
         }
