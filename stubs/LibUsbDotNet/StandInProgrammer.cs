@@ -20,10 +20,12 @@ namespace LibUsbDotNet
         private static byte[] config = Config(), answer;
         private static uint cmd, imageNum, lockValue;
 
-        /// <summary>OfflineProgrammerConfig: serial number 1, the unique id CRC, every paid module disabled.</summary>
+        /// <summary>OfflineProgrammerConfig: serial number 1, the unique id CRC, every paid module disabled
+        /// (all bits of each disable word set: eep24xxxOfflineProgrammerDisable holds one bit per family).</summary>
         private static byte[] Config()
         {
-            uint[] words = { 0, 0, 0, 1, Crc.getCrc(uniqueId) ^ 0x5617a593, 1, 1, 1, 1, 1, 1, 1 };
+            const uint off = 0xffffffff;
+            uint[] words = { 0, 0, 0, 1, Crc.getCrc(uniqueId) ^ 0x5617a593, off, off, off, off, off, off, off };
             return words.SelectMany(BitConverter.GetBytes).ToArray();
         }
 
