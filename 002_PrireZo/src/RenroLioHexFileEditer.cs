@@ -21,6 +21,7 @@ using Microsoft.Win32;
 using System.Diagnostics;
 using System.Windows.Forms.VisualStyles;
 using BinToHex;
+using SuperOfflineProgrammer;
 
 namespace PrireZo
 {
@@ -30,7 +31,7 @@ namespace PrireZo
     /// </summary>
     [IODescription("FileSystemWatcherDesc"), PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
     
-    public class RenroLioHexFileEditer : UserControl
+    public class XuanWeiHexFileEditer : UserControl
     {
         #region UI虚拟部分
         /// <summary>
@@ -227,7 +228,7 @@ namespace PrireZo
         /// Builds the child controls first, since every later step touches them, then sets display
         /// defaults.
         /// </summary>
-        public RenroLioHexFileEditer()
+        public XuanWeiHexFileEditer()
         {
             //设置跨线程允许直接修改UI,这样可以在别的线程中直接修改UI界面,不用invoke...
             Control.CheckForIllegalCrossThreadCalls = false;
