@@ -7,10 +7,9 @@
  * an inclusive address range for display.
  */
 using Be.Windows.Forms;
-using SuperOfflineProgrammer.Device;
-using SuperOfflineProgrammer.FLASH;
 using SuperOfflineProgrammer.Target;
 using SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes;
+using OptionUint64s = SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes.OptionUint64s;
 using System;
 using System.Collections.Generic;
 

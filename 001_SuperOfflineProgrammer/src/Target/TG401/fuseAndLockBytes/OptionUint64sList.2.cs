@@ -9,6 +9,7 @@
  * differs between them. Defaults are applied last, once the whole list exists.
  */
 using System;
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 {

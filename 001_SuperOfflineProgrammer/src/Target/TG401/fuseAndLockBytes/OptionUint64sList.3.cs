@@ -8,6 +8,7 @@
  * methods differ only in the reset-pin label, in which OP_OSC codes carry a defined mode, and in
  * the wording of the SSPUS labels.
  */
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 {
     public partial class OptionUint64sList

@@ -7,6 +7,7 @@
  * every option's defaultValue. Every region must be added to its option, and every option to the
  * list, before that final loop, or the loop does not reach it.
  */
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes {
     public partial class OptionUint64sList {
         /// <summary>

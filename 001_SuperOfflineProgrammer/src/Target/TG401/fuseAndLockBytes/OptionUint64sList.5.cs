@@ -7,6 +7,7 @@
  * is set to its default. Nothing in this file reads the tables back, so a caller must run the
  * matching init method before using either field.
  */
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 {
 	public partial class OptionUint64sList

@@ -11,6 +11,7 @@
  */
 using System;
 using System.Windows.Forms;
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 {
@@ -18,8 +19,7 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
     /// Because of [Serializable], .NET serializers that work on fields store the three public
     /// fields by name, so renaming or retyping them changes the shape of any serialized data.
     /// </summary>
-    [Serializable]
-    public class OptionUint64sList
+    public partial class OptionUint64sList
     {
         /// <summary>
         /// Table for Sh88f02m, filled by initSh88f02m: CustomerOption, four sector entries S10CP to

@@ -9,6 +9,7 @@
  */
 using System;
 using System.Windows.Forms;
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 {
@@ -16,8 +17,7 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
     /// Marked serializable so a whole instance, with its three option tables, can go through .NET
     /// serialization; the three public fields are the state being carried.
     /// </summary>
-    [Serializable]
-    public class OptionUint64sList
+    public partial class OptionUint64sList
     {
         /// <summary>
         /// Option table for the first variant; it stays null until initSh88f4051 runs, since the

@@ -8,6 +8,7 @@
  * but the class fields they assign.
  */
 using System;
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 {
@@ -16,8 +17,7 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
     /// fields are serialized with it, so their types need the attribute as well for serialization
     /// to succeed.
     /// </summary>
-    [Serializable]
-    public class OptionUint64sList
+    public partial class OptionUint64sList
     {
         /// <summary>
         /// Table for Sh_U2, assigned only by initShU2; like any reference field it stays null until

@@ -8,6 +8,7 @@
  * every init method, so a new instance needs no further calls.
  */
 using System;
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 {
@@ -29,18 +30,6 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
         public OptionUint64s optionUint64sTg401f1620;
         public OptionUint64s optionUint64sTg401f1621;
         public OptionUint64s optionUint64sTg401f166A;
-        /// <summary>
-        /// The constructor calls an init method for each of these Sh88, Sh_U and Zen fields as
-        /// well.
-        /// </summary>
-        public OptionUint64s optionUint64sSh88f02m;
-        public OptionUint64s optionUint64sSh88f2051;
-        public OptionUint64s optionUint64sSh88f2051A;
-        public OptionUint64s optionUint64sSh88f4051;
-        public OptionUint64s optionUint64sSh88f4051A;
-        public OptionUint64s optionUint64sSh_U1;
-        public OptionUint64s optionUint64sSh_U2;
-        public OptionUint64s optionUint64sZen3309a;
         /// <summary>
         /// Fills every model field in one pass. The call order differs from the field order.
         /// initTg401f0819 and initTg401f086 each assign only their own field and otherwise work on

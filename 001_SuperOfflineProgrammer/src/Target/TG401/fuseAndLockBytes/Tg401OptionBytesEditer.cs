@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
+using SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes;
 
 namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 {
