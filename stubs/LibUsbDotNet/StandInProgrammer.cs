@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SuperOfflineProgrammer;
 
 namespace LibUsbDotNet
 {
@@ -20,12 +19,19 @@ namespace LibUsbDotNet
         private static byte[] config = Config(), answer;
         private static uint cmd, imageNum, lockValue;
 
+        /// <summary>The program's own CRC (SuperOfflineProgrammer.Crc), found in the loaded program.</summary>
+        private static uint Crc(byte[] data)
+        {
+            Type crc = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("SuperOfflineProgrammer.Crc")).First(t => t != null);
+            return (uint)crc.GetMethod("getCrc", new[] { typeof(byte[]) }).Invoke(null, new object[] { data });
+        }
+
         /// <summary>OfflineProgrammerConfig: serial number 1, the unique id CRC, every paid module disabled
         /// (all bits of each disable word set: eep24xxxOfflineProgrammerDisable holds one bit per family).</summary>
         private static byte[] Config()
         {
             const uint off = 0xffffffff;
-            uint[] words = { 0, 0, 0, 1, Crc.getCrc(uniqueId) ^ 0x5617a593, off, off, off, off, off, off, off };
+            uint[] words = { 0, 0, 0, 1, Crc(uniqueId) ^ 0x5617a593, off, off, off, off, off, off, off };
             return words.SelectMany(BitConverter.GetBytes).ToArray();
         }
 
@@ -45,7 +51,7 @@ namespace LibUsbDotNet
                         if (!heads.TryGetValue(address, out answer)) { answer = new byte[transLength]; BitConverter.GetBytes(address).CopyTo(answer, 0); }
                         break;
                     case 4: firmware = sink = new List<byte>(); break;//固件
-                    case 5: answer = BitConverter.GetBytes(Crc.getCrc(firmware.Take((int)para0).ToArray())); break;
+                    case 5: answer = BitConverter.GetBytes(Crc(firmware.Take((int)para0).ToArray())); break;
                     case 7: answer = uniqueId; break;
                     case 9: heads.Remove(address); bodies.Remove(address); break;
                     case 10: lockValue = para0; break;
