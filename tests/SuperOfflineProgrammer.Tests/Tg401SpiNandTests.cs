@@ -3,8 +3,10 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PrireZo;
+using SuperOfflineProgrammer.SpiNandFlash;
 using SuperOfflineProgrammer.TG401;
 using SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes;
+using SpiNandOptions = SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes.Sh79OptionBytesEditer;
 using Xunit;
 
 namespace SuperOfflineProgrammer.Tests
@@ -126,6 +128,79 @@ namespace SuperOfflineProgrammer.Tests
                 Rand rand = new Rand((ushort)(head.randSeed & 0xffff));
                 for (int i = 0; i < flash.Length; i++) Assert.Equal(flash[i], (byte)(body[i] ^ rand.get_random_u8()));
                 Assert.Equal("此镜像非TG401镜像", page.imageHeadInf(new ImageHead { targetChipType = ChipType.GD5F1GQ4RBxIG }));
+            });
+        }
+
+        /// <summary>
+        /// The SPI NAND page, set up the same way: chip GD5F2GQ4RBxIG, FLASH file, CustomerOption,
+        /// image 2 with password 4321 and count 9.
+        /// </summary>
+        static void OnSpiNand(Action<SpiNandFlasSuperOfflineProgrammer> job)
+        {
+            Environment.SetEnvironmentVariable("OFFLINE_PROGRAMMER_STANDIN", "1");
+            using (Form form = new Form { Size = new System.Drawing.Size(960, 700) })
+            {
+                SpiNandFlasSuperOfflineProgrammer page = new SpiNandFlasSuperOfflineProgrammer();
+                form.Controls.Add(page);
+                form.Show();
+                page.controlLoader("");
+                page.offlineImage = new OfflineProgrammerUsbInterface();
+                page.comboBoxSelectChip.SelectedIndex = 2;
+                string path = Path.Combine(Path.GetTempPath(), "spinand-" + Path.GetRandomFileName() + ".bin");
+                File.WriteAllBytes(path, flash);
+                Assert.Equal(0, ((XuanWeiHexFileEditer)page.tabPageFlashBuffer.Controls[0]).FileName(path, false));
+                SpiNandOptions options = (SpiNandOptions)page.tabPageOptionBytes.Controls[0];
+                options.textBoxCustomerOption.Text = "00000002";
+                options.checkBoxEnableCustomerOption.Checked = true;
+                page.comboBoxOfflineImageNum.Text = "2";
+                page.textBoxOfflineImagePassword.Text = "4321";
+                page.textBoxOfflineImageTimes.Text = "9";
+                job(page);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void SpiNandWriteImageKeepsHeadInProgrammer()
+        {
+            OnSpiNand(page =>
+            {
+                Assert.False(page.groupBoxImageIO.Enabled);
+                page.writeOfflineImage();
+                ImageHead head = ReadHead(page.offlineImage, 2);
+                Assert.Equal(new uint[] { 2, 4321, 9, ChipType.GD5F1GQ4RBxIG, (uint)flash.Length, Crc.getCrc(flash) },
+                    new[] { head.imageNum, head.imagePassword, head.imageTimes, head.targetChipType, head.imageFlashSize, head.imageFlashCrc });
+                Assert.Contains("镜像已成功打入脱机编程器.", Log(page.textBoxOfflineLog));
+            });
+        }
+
+        [Fact]
+        public void SpiNandImageBodyHoldsFlashOptionAndBlocks()
+        {
+            OnSpiNand(page =>
+            {
+                byte[] headBin, body;
+                page.writeOfflineImageToBin(out headBin, out body);
+                ImageHead head = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(headBin, typeof(ImageHead));
+                Assert.Equal(flash, new ArraySegment<byte>(body, 0, flash.Length));
+                uint option = head.imageOptionStartAddress + 5 * 36;
+                Assert.Equal(new ulong[] { 0x40000000, 0xa0, 2 }, new ulong[] { BitConverter.ToUInt32(body, (int)option + 4), BitConverter.ToUInt32(body, (int)option + 12), BitConverter.ToUInt64(body, (int)option + 16) });
+                Assert.Equal(2048u * 8, head.imageCheckTargetUniqueIdSize);   // 2048 blocks of 128 KB
+                Assert.Equal(2047u * 0x20000, BitConverter.ToUInt32(body, (int)(head.imageCheckTargetUniqueIdStartAddress + 2047 * 8 + 4)));
+            });
+        }
+
+        [Fact]
+        public void SpiNandReadImageNeedsPasswordAndEraseRemovesIt()
+        {
+            OnSpiNand(page =>
+            {
+                page.writeOfflineImage();
+                page.readOfflineImage(2);
+                Assert.Contains("镜像剩余有效次数=9", Log(page.textBoxOfflineLog));
+                page.eraseOfflineImage(2);
+                Assert.Equal(0u, ReadHead(page.offlineImage, 2).imageTimes);
+                Assert.Contains("镜像2已删除.", Log(page.textBoxOfflineLog));
             });
         }
     }
