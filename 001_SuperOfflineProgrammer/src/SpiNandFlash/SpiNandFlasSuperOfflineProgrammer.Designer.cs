@@ -1,5 +1,5 @@
 /*
- * SPI NAND FLASH页面的视图(InitializeComponent): 配置页, FLASH缓冲区页(含页表), 配置字页.
+ * SPI NAND FLASH页面的视图(InitializeComponent): 配置页, FLASH缓冲区页, FLASH页表页, 配置字页.
  */
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,6 +13,7 @@ namespace SuperOfflineProgrammer.SpiNandFlash
         public TabControl tabControlMain;
         public TabPage tabPageOfflineConfig;
         public TabPage tabPageFlashBuffer;
+        public TabPage tabPageFlashPage;
         public TabPage tabPageOptionBytes;
         public GroupBox groupBoxChipSelecter;
         public Label labelSelectChip;
@@ -86,6 +87,8 @@ namespace SuperOfflineProgrammer.SpiNandFlash
             tabPageOfflineConfig.Name = "tabPageOfflineConfig";
             tabPageFlashBuffer = place(tabControlMain, new TabPage(), "FLASH缓冲区", 0, 0, 932, 644);
             tabPageFlashBuffer.Name = "tabPageFlashBuffer";
+            tabPageFlashPage = place(tabControlMain, new TabPage(), "FLASH页", 0, 0, 932, 644);
+            tabPageFlashPage.Name = "tabPageFlashPage";
             tabPageOptionBytes = place(tabControlMain, new TabPage(), "配置字", 0, 0, 932, 644);
             tabPageOptionBytes.Name = "tabPageOptionBytes";
 
@@ -172,8 +175,8 @@ namespace SuperOfflineProgrammer.SpiNandFlash
             textBoxOfflineLog.ScrollBars = ScrollBars.Vertical;
 
             //FLASH缓冲区及页表
-            xuanWeiHexFileEditerFlashData = place(tabPageFlashBuffer, new XuanWeiHexFileEditer(), "", 3, 3, 640, 630);
-            checkedListBoxFlashPage = place(tabPageFlashBuffer, new CheckedListBox(), "", 650, 3, 275, 630);
+            xuanWeiHexFileEditerFlashData = place(tabPageFlashBuffer, new XuanWeiHexFileEditer(), "", 3, 3, 920, 630);
+            checkedListBoxFlashPage = place(tabPageFlashPage, new CheckedListBox(), "", 3, 3, 400, 630);
             checkedListBoxFlashPage.CheckOnClick = true;
 
             //配置字
