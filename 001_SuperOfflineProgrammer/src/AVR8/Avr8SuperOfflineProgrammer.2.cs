@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -6,9 +7,6 @@ using System.IO;
 using System.Text.RegularExpressions;
 using SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes;
 using SuperOfflineProgrammer.Target;
-using SuperOfflineProgrammer.driver;
-using SuperOfflineProgrammer.usb;
-using SuperOfflineProgrammer.renroliohexfileedit;
 using SuperOfflineProgrammer.Target.AVR8;
 
 namespace SuperOfflineProgrammer.AVR8
@@ -226,6 +224,8 @@ namespace SuperOfflineProgrammer.AVR8
                 if (configStream.Length == 0)
                     return;
                 BinaryFormatter bFormatter = new BinaryFormatter();
+                //只允许还原配置类型，防止配置文件中夹带其它类型
+                bFormatter.Binder = new ConfigerSerializationBinder();
                 Avr8SuperOfflineProgrammerConfiger config = (Avr8SuperOfflineProgrammerConfiger)bFormatter.Deserialize(configStream);
                 configStream.Close();
 
@@ -236,6 +236,21 @@ namespace SuperOfflineProgrammer.AVR8
                 return;
             }
             LOG("已成功载入配置文件:" + (String)configFilePath);
+        }
+
+        /// <summary>
+        /// 反序列化时只接受配置类型
+        /// </summary>
+        private sealed class ConfigerSerializationBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(Avr8SuperOfflineProgrammerConfiger).FullName)
+                {
+                    return typeof(Avr8SuperOfflineProgrammerConfiger);
+                }
+                throw new SerializationException("配置文件中含有不允许的类型:" + typeName);
+            }
         }
         #endregion
         private void textBoxOfflineSerialNumStartValue_TextChanged(object sender, EventArgs e)

@@ -85,7 +85,7 @@ namespace SuperOfflineProgrammer.AVR8
             // seed therefore always lies in 0..2147483647, and Convert.ToInt32 cannot overflow.
             Random r = new Random(Convert.ToInt32(DateTime.Now.Ticks & int.MaxValue));
             r.NextBytes(data);
-            xuanWeiHexFileEditerFlashData.data = data;
+            renroLioHexFileEditerFlashData.data = data;
         }
 
         private void buttonClearFlashBuffer_Click(object sender, EventArgs e)
@@ -93,7 +93,7 @@ namespace SuperOfflineProgrammer.AVR8
             // An empty array rather than null is assigned, so the editor always holds a valid,
             // zero-length buffer.
             byte[] data = new byte[0];
-            xuanWeiHexFileEditerFlashData.data = data;
+            renroLioHexFileEditerFlashData.data = data;
         }
 
         private void buttonRandFillEepromBuffer_Click(object sender, EventArgs e)
@@ -102,14 +102,14 @@ namespace SuperOfflineProgrammer.AVR8
             byte[] data = new byte[targetChip.eepromSize];
             Random r = new Random(Convert.ToInt32(DateTime.Now.Ticks & int.MaxValue));
             r.NextBytes(data);
-            xuanWeiHexFileEditerEepromData.data = data;
+            renroLioHexFileEditerEepromData.data = data;
         }
 
         private void buttonClearEepromBuffer_Click(object sender, EventArgs e)
         {
             // Clears the EEPROM editor with an empty array, as the flash clear does.
             byte[] data = new byte[0];
-            xuanWeiHexFileEditerEepromData.data = data;
+            renroLioHexFileEditerEepromData.data = data;
         }
 
         private void comboBoxOfflineImageNum_SelectedIndexChanged(object sender, EventArgs e)
@@ -304,9 +304,14 @@ namespace SuperOfflineProgrammer.AVR8
             infString += "FLASH指纹=0x" + imageHead.imageFlashCrc.ToString("X") + Environment.NewLine;
             infString += "EEPROM数据量=" + imageHead.imageEepromSize + Environment.NewLine;
             infString += "EEPROM指纹=0x" + imageHead.imageEepromCrc.ToString("X") + Environment.NewLine;
+            infString += "镜像密码=" + imageHead.imagePassword + Environment.NewLine;
             infString += "镜像有效次数=" + imageHead.imageTimes + Environment.NewLine;
             infString += "是否进行SPI链路复杂化=" +
                          Convert.ToBoolean(imageHead.boolProtolChainDisturb).ToString() + Environment.NewLine;
+            infString += "是否进行HASH散列校验=" + Convert.ToBoolean(imageHead.boolHashVerify) + Environment.NewLine;
+            infString += "是否进行MD5校验=" + Convert.ToBoolean(imageHead.boolMd5Verify) + Environment.NewLine;
+            infString += "是否进行逐个比对校验=" + Convert.ToBoolean(imageHead.boolEveryCmpVerify) + Environment.NewLine;
+            infString += "是否进行CRC校验=" + Convert.ToBoolean(imageHead.boolCrcVerify) + Environment.NewLine;
             infString += "是否进行加密结果信息打印=" +
                          Convert.ToBoolean(imageHead.boolPrintInf).ToString() + Environment.NewLine;
             infString += "适用脱机编程器硬件版本号=" + imageHead.offLineProgrammarHardwareVersion + Environment.NewLine;

@@ -149,8 +149,8 @@ namespace SuperOfflineProgrammer.AVR8
 				PrireZo.XuanWeiHexFileEditer readChipData=new PrireZo.XuanWeiHexFileEditer();
 				PrireZo.XuanWeiHexFileEditer targetFile=new PrireZo.XuanWeiHexFileEditer();
 			
-				readChipData.blankFillData=xuanWeiHexFileEditerEepromData.blankFillData;
-				targetFile.blankFillData=xuanWeiHexFileEditerFlashData.blankFillData;
+				readChipData.blankFillData=renroLioHexFileEditerEepromData.blankFillData;
+				targetFile.blankFillData=renroLioHexFileEditerFlashData.blankFillData;
 
 				// Both open statuses are summed, so any nonzero status from either one aborts the
 				// load.
@@ -179,12 +179,12 @@ namespace SuperOfflineProgrammer.AVR8
 					// empty.
 					for(Int32 index=tmpTargetFileBytes.Count-1;index >= 0 ;index--)
 					{
-						if(tmpTargetFileBytes[index]!=xuanWeiHexFileEditerFlashData.blankFillData)break;
+						if(tmpTargetFileBytes[index]!=renroLioHexFileEditerFlashData.blankFillData)break;
 
 						tmpTargetFileBytes.RemoveAt(index);
 					}
 
-					xuanWeiHexFileEditerFlashData.data=tmpTargetFileBytes.ToArray();
+					renroLioHexFileEditerFlashData.data=tmpTargetFileBytes.ToArray();
 
 
 				// The EEPROM part is the eepromSize bytes right after the flash part. If this copy
@@ -193,13 +193,13 @@ namespace SuperOfflineProgrammer.AVR8
 
 					for(Int32 index=tmpTargetFileBytes1.Count-1;index >= 0 ;index--)
 					{
-						if(tmpTargetFileBytes1[index]!=xuanWeiHexFileEditerEepromData.blankFillData)break;
+						if(tmpTargetFileBytes1[index]!=renroLioHexFileEditerEepromData.blankFillData)break;
 
 						tmpTargetFileBytes1.RemoveAt(index);
 					}
 
 
-					xuanWeiHexFileEditerEepromData.data=tmpTargetFileBytes1.ToArray();
+					renroLioHexFileEditerEepromData.data=tmpTargetFileBytes1.ToArray();
 
 				// Only a zero status reaches this point, so the success message is what gets
 				// logged.

@@ -12,7 +12,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 
-using SuperOfflineProgrammer.AVR8.BulidImage;
 using PrireZo;
 using SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes;
 using System.Collections.Generic;
@@ -107,11 +106,11 @@ namespace SuperOfflineProgrammer.AVR8
         public TabPage tabPageFlashBuffer;
         public Button buttonClearFlashBuffer;
         public Button buttonRandFillFlashBuffer;
-        public RenroLioHexFileEditer renroLioHexFileEditerFlashData;
+        public XuanWeiHexFileEditer renroLioHexFileEditerFlashData;
         public TabPage tabPageEepromBuffer;
         public Button buttonClearEepromBuffer;
         public Button buttonRandFillEepromBuffer;
-        public RenroLioHexFileEditer renroLioHexFileEditerEepromData;
+        public XuanWeiHexFileEditer renroLioHexFileEditerEepromData;
         public CheckBox checkBoxBoolWriteLockBits;
         public GroupBox groupBoxLockBitsConfig;
         public GroupBox groupBoxOsccalValueConfig;

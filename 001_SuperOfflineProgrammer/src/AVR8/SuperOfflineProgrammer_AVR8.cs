@@ -111,7 +111,7 @@ namespace SuperOfflineProgrammer.AVR8
         /// <summary>
         /// The arrays start empty rather than null, so a new configuration has zero-length data.
         /// </summary>
-        public byte[] xuanWeiHexFileEditerFlashData = new byte[0];
-        public byte[] xuanWeiHexFileEditerEepromData = new byte[0];
+        public byte[] renroLioHexFileEditerFlashData = new byte[0];
+        public byte[] renroLioHexFileEditerEepromData = new byte[0];
     }
 }

@@ -18,7 +18,7 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
         #region offline variables
         #region important variables
         public OfflineProgrammerUsbInterface offlineImage;
-        private XuanWeiTimer timer = new XuanWeiTimer();
+        private RenroLioTimer timer = new RenroLioTimer();
         private Thread commonThread = new Thread(commonThreadVoid);
         private UsbCmd usbCmd = new UsbCmd();
 

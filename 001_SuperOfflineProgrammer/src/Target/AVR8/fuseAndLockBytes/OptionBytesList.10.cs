@@ -18,8 +18,7 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
     /// <summary>
     /// 选项字节列表
     /// </summary>
-    [Serializable]
-    public class OptionBytesList
+    public partial class OptionBytesList
     {
         #region 字段定义
         /// <summary>

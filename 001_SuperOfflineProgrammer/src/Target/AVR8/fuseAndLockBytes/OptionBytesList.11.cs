@@ -7,8 +7,6 @@
  * follows that order. Only after all four are built does the last loop set each byte to its
  * default value.
  */
-using UsbLibrary;
-using PrireZo;
 namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
 {    
     /// <summary>

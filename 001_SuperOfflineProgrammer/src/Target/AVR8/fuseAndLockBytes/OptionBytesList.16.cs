@@ -15,8 +15,7 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
     /***********************************************************
      * AVR8 Option bytes列表类
      * **********************************************************/
-    [Serializable]//可序列化
-    public class OptionBytesList
+    public partial class OptionBytesList
     {
         /// <summary>
         /// Holds the container the init method builds. Each call replaces it with a new object, so

@@ -15,9 +15,9 @@ using System.Windows.Forms;
 
 namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
 {
-    [Serializable]
     public partial class OptionBytesList
     {
+        const byte BIT0 = 0x01, BIT1 = 0x02, BIT2 = 0x04, BIT3 = 0x08, BIT4 = 0x10, BIT5 = 0x20, BIT6 = 0x40, BIT7 = 0x80;
 
         /// <summary>
         /// Because the class is marked [Serializable], this public field is part of what is

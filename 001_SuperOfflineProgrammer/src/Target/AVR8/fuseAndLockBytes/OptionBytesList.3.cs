@@ -15,8 +15,7 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
     /// <summary>
     /// 汇总
     /// </summary>
-    [Serializable]
-    public class OptionBytesList
+    public partial class OptionBytesList
     {
         #region 声明optionbyte
 

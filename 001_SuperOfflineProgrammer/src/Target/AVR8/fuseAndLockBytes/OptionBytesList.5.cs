@@ -15,8 +15,7 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
     /// Marked serializable, and the field below is public, so the whole table of bytes, regions and
     /// texts can be saved and loaded as an object graph.
     /// </summary>
-    [Serializable]
-    public class OptionBytesList
+    public partial class OptionBytesList
     {
         /// <summary>
         /// Holds the four option bytes in the order they are added below: lockBits, lowByte,

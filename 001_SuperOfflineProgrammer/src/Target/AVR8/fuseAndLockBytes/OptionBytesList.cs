@@ -15,36 +15,27 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes {
   /// persist it, which needs every type reachable from a filled field to be serializable too.
   /// </summary>
   [System.Serializable()]
-  public class OptionBytesList {
+  public partial class OptionBytesList {
 
     /// <summary>
-    /// This is the only field this class assigns. initOptionBytesAtmega1284_1284P sets it with four
+    /// initOptionBytesAtmega1284_1284P in this file sets it with four
     /// bytes, in the order lockBits, lowByte, highByte, externByte.
     /// </summary>
     public OptionBytes optionBytesAtmega1284_1284P;//参考Documents\AVR-8位单片机\超级离线小精灵\AVR特殊功能寄存器\fuse&lockBits_Atmega1284_128P.xlsx
     /// <summary>
-    /// This field and the chip fields after it are never assigned in this class, so they stay null
-    /// here. Code that reads them has to check for null before it touches listOptionByte.
+    /// This field and the chip fields after it are assigned by the init methods in the other
+    /// parts of this partial class, which the constructor runs.
     /// </summary>
     public OptionBytes optionBytesAttiny2313A_4313;//暂缺
-    public OptionBytes optionBytesAttiny24A_44A_84A;//暂缺
     public OptionBytes optionBytesAttiny48_88;//暂缺
-    public OptionBytes optionBytesAttiny25_45_85_25V_45V_85V;//暂缺
     public OptionBytes optionBytesAtmega644A_644PA;//暂缺
     public OptionBytes optionBytesAtmega324A_324PA;//暂缺
     public OptionBytes optionBytesAtmega164A_164PA;//暂缺
-    public OptionBytes optionBytesAtmega640_640V;//暂缺
-    public OptionBytes optionBytesAtmega1280_1280V_1281_1281V;//暂缺
     public OptionBytes optionBytesAtmega2560_2560V_2561_2561V;//暂缺
     public OptionBytes optionBytesAtmega16A;//暂缺
     public OptionBytes optionBytesAtmega8A;//暂缺
     public OptionBytes optionBytesAtmega32A;//暂缺
     public OptionBytes optionBytesAtmega88PA_88A_88_88V;//暂缺
-    public OptionBytes optionBytesAtmega168PA_168A_168_168V;//暂缺
-    public OptionBytes optionBytesAtmega48PA_48A_48_48V;//暂缺
-    public OptionBytes optionBytesAtmega328_328P;//暂缺
-    public OptionBytes optionBytesAtmega64_64L_64A;//暂缺
-    public OptionBytes optionBytesAtmega128_128L_128A;//暂缺
     public OptionBytes optionBytesAttiny13_13A;//暂缺
 
     /// <summary>
