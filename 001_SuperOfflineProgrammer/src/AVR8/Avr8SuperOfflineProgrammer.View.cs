@@ -3,6 +3,7 @@
  * 并关联controlLoader之外的事件处理函数(按钮Click,页面Load,校准字地址TextChanged).
  */
 using System.Windows.Forms;
+using PrireZo;
 using SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes;
 
 namespace SuperOfflineProgrammer.AVR8

@@ -341,7 +341,7 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
             {
                 labelTargetChipSignatureBytes.Text = "芯片识别字:" + targetChip.chipSignatureId.ToString("X6");
                 labelFlashBufferSize.Text = "FLASH占用:" + xuanWeiHexFileEditerFlashData.data.Length.ToString() + "/" + targetChip.flashSize.ToString();
-                labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + xuanWeiHexFileEditerFlashData.checkSum.ToString("X8");
+                labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + xuanWeiHexFileEditerFlashData.checkSum().ToString("X8");
 
                 xuanWeiHexFileEditerFlashData.textBoxOffset.Text = "0";
                 xuanWeiHexFileEditerFlashData.textBoxFillData.Text = "FF";

@@ -42,6 +42,6 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
 
         public string flashOffset = "0000";
         public string flashBlankFillData = "0";
-        public byte[] renroLioHexFileEditerFlashData = new byte[0];
+        public byte[] xuanWeiHexFileEditerFlashData = new byte[0];
     }
 }
