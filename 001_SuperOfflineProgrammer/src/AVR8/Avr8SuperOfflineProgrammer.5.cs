@@ -142,6 +142,14 @@ namespace SuperOfflineProgrammer.AVR8
 								"确定你的文件是破解公司破解出的数据文件吗?",
 								"提示",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes) return;
 
+			loadUniDataFile(null);
+		}
+
+		/// <summary>
+		/// fileName为null时由对话框选择数据文件.
+		/// </summary>
+		private void loadUniDataFile(string fileName)
+		{
 			try
 			{
 				// Two editors load the same file. One uses the EEPROM blank value and the other
@@ -154,7 +162,7 @@ namespace SuperOfflineProgrammer.AVR8
 
 				// Both open statuses are summed, so any nonzero status from either one aborts the
 				// load.
-				Int32 tmpOpenReturn=readChipData.openFile(false)+
+				Int32 tmpOpenReturn=(fileName==null ? readChipData.openFile(false) : readChipData.FileName(fileName,false))+
 									targetFile.FileName(readChipData.FileName(),false);
 
 				if(tmpOpenReturn!=0)return;

@@ -245,6 +245,11 @@ namespace SuperOfflineProgrammer.AVR8
             buttonClearEepromBuffer.Click += new System.EventHandler(buttonClearEepromBuffer_Click);
             textBoxOsccalTargetAddress.TextChanged += new System.EventHandler(textBoxOsccalTargetAddress_TextChanged_1);
             this.Load += new System.EventHandler(Avr8SuperOfflineProgrammer_Load);
+            //只能从列表中选择的下拉框
+            foreach (ComboBox comboBox in new ComboBox[] { comboBoxSelectChip, comboBoxOfflineImageNum, comboBoxOsccalName, comboBoxOsccalMemorySelect, comboBoxOfflineOutPower, comboBoxOfflinelastOperate, comboBoxOfflineSkipToOtherImageMode, comboBoxOfflineSkipTargetImageNum, comboBoxInitSpeed, comboBoxActSpeed, comboBoxserialNumWriteTargetMemoryType, comboBoxEndian, comboBoxOfflineSerialNumLength })
+            {
+                comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            }
 
             this.Name = "Avr8SuperOfflineProgrammer";
             this.Size = new System.Drawing.Size(1010, 660);
