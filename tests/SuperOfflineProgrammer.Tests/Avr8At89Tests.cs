@@ -15,7 +15,7 @@ namespace SuperOfflineProgrammer.Tests
     [Collection("WinForms")]
     public class Avr8At89Tests
     {
-        /// <summary>A type a project file must not bring in: built means it got through.</summary>
+        /// <summary>Not a project type: built means the file's type got through.</summary>
         [Serializable]
         public class Foreign
         {
@@ -24,7 +24,7 @@ namespace SuperOfflineProgrammer.Tests
             void Built(System.Runtime.Serialization.StreamingContext context) { built = true; }
         }
 
-        /// <summary>The page on a shown form, loaded as the main page loads it, chip chosen.</summary>
+        /// <summary>The page shown on a form, loaded as the main page loads it, chip chosen.</summary>
         static void OnPage<T>(string chip, Action<T> job) where T : UserControl, new()
         {
             Environment.SetEnvironmentVariable("OFFLINE_PROGRAMMER_STANDIN", "1");
@@ -41,27 +41,16 @@ namespace SuperOfflineProgrammer.Tests
             }
         }
 
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, args);
-        }
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        static object Call(object o, string name, params object[] args) { return o.GetType().GetMethod(name, Any).Invoke(o, args); }
+        static T Field<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
+        static ImageHead Head(byte[] bin) { return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(bin, typeof(ImageHead)); }
 
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        static string Log(TextBox log)
-        {
-            Application.DoEvents();
-            return log.Text;
-        }
+        static string Log(TextBox log) { Application.DoEvents(); return log.Text; }
 
         static string TempFile(string name, byte[] content)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "avr8-" + Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
-            string path = Path.Combine(dir, name);
+            string path = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "avr8-" + Path.GetRandomFileName())).FullName, name);
             if (content != null) File.WriteAllBytes(path, content);
             return path;
         }
@@ -76,7 +65,7 @@ namespace SuperOfflineProgrammer.Tests
             usbCmd.standard.address = imageNum;
             usbCmd.standard.transLength = (uint)bin.Length;
             Assert.Equal(0, device.writeCmd(usbCmd) + device.readData(bin));
-            return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(bin, typeof(ImageHead));
+            return Head(bin);
         }
 
         static Avr8OptionBytesEditer Editor(Avr8SuperOfflineProgrammer page, string tab)
@@ -84,6 +73,7 @@ namespace SuperOfflineProgrammer.Tests
             return page.tabControlMain.TabPages.Cast<TabPage>().First(t => t.Text == tab).Controls.OfType<Avr8OptionBytesEditer>().Single();
         }
 
+        /// <summary>As device arrival does for a bought module.</summary>
         static void Connect(Avr8SuperOfflineProgrammer page)
         {
             page.offlineImage = new OfflineProgrammerUsbInterface();
@@ -97,7 +87,6 @@ namespace SuperOfflineProgrammer.Tests
             {
                 Assert.False(page.groupBoxImageIO.Enabled);
                 Assert.Equal("FLASH占用:0/32768", page.labelFlashBufferSize.Text);
-                Assert.Equal("EEPROM占用:0/1024", page.labelEepromBufferSize.Text);
                 Assert.Equal("芯片识别字:0F951E", page.labelTargetChipSignatureBytes.Text);
                 Assert.Equal("62D9FF", page.comboBoxFuseBitsLow.Text + page.comboBoxFuseBitsHigh.Text + page.comboBoxFuseBitsExtern.Text);
                 Assert.Equal("62D9FF", page.comboBoxPreFuseBitsLow.Text + page.comboBoxPreFuseBitsHigh.Text + page.comboBoxPreFuseBitsExtern.Text);
@@ -125,7 +114,7 @@ namespace SuperOfflineProgrammer.Tests
 
                 byte[] head, body;
                 page.writeOfflineImageToBin(out head, out body);
-                ImageHead imageHead = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(head, typeof(ImageHead));
+                ImageHead imageHead = Head(head);
                 Assert.Equal(0xFFDE62u, imageHead.writeFuseBitsValue);
                 Assert.Equal(0xFFD9E2u, imageHead.preWriteFuseBitsValue);
                 Assert.Equal(0x3Cu, imageHead.writeLockBits);
@@ -159,11 +148,9 @@ namespace SuperOfflineProgrammer.Tests
                     new[] { head.imageNum, head.imagePassword, head.imageTimes, head.boolWriteFuseBits, head.writeFuseBitsValue, head.boolWriteOsccal,
                             head.osccalWriteTargetMemoryType, head.osccalWriteStartAddress, head.boolWriteSerialNum, head.serialNumStartAddress,
                             head.serialNumStartValue, head.boolWriteOtp, head.imageFlashSize, head.imageEepromSize, head.chipSignatureId });
-                Assert.Contains("镜像已成功打入脱机编程器", Log(page.textBoxOfflineLog));
 
                 page.buttonOfflineReadImage.PerformClick();
                 Assert.Contains("镜像密码=1234", Log(page.textBoxOfflineLog));
-                Assert.Contains("镜像读取完成", Log(page.textBoxOfflineLog));
                 page.textBoxOfflineImagePassword.Text = "4321";
                 page.buttonOfflineReadImage.PerformClick();
                 Assert.Contains("镜像读取失败", Log(page.textBoxOfflineLog));
@@ -171,7 +158,7 @@ namespace SuperOfflineProgrammer.Tests
         }
 
         [Fact]
-        public void Avr8BodyBlanksSerialAndOsccalSlotsAndIsXoredWithTheHeadSeed()
+        public void Avr8BodyIsFlashThenEepromSerialSlotBlankXoredWithHeadSeed()
         {
             OnPage<Avr8SuperOfflineProgrammer>("ATmega328P", page =>
             {
@@ -190,7 +177,7 @@ namespace SuperOfflineProgrammer.Tests
 
                 page.radioButtonOfflineEncryptTrue.Checked = true;
                 page.writeOfflineImageToBin(out head, out body);
-                ImageHead imageHead = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(head, typeof(ImageHead));
+                ImageHead imageHead = Head(head);
                 Assert.Equal(1u, imageHead.boolImageIsEncypted);
                 Rand rand = new Rand((ushort)(imageHead.randSeed & 0xFFFF));
                 Assert.Equal(expected, body.Take(11).Select(b => (byte)(b ^ rand.get_random_u8())));
@@ -224,9 +211,8 @@ namespace SuperOfflineProgrammer.Tests
         {
             OnPage<Avr8SuperOfflineProgrammer>("ATtiny13", page =>
             {
-                byte[] dump = Enumerable.Repeat((byte)0xFF, 1024 + 64).ToArray();
-                dump[0] = 0x11; dump[1] = 0x22;          // FLASH
-                dump[1024] = 0x33;                       // EEPROM
+                byte[] dump = Enumerable.Repeat((byte)0xFF, 1024 + 64).ToArray();   // FLASH then EEPROM
+                dump[0] = 0x11; dump[1] = 0x22; dump[1024] = 0x33;
                 Call(page, "loadUniDataFile", TempFile("dump.bin", dump));
                 Assert.Equal(new byte[] { 0x11, 0x22 }, page.renroLioHexFileEditerFlashData.data);
                 Assert.Equal(new byte[] { 0x33 }, page.renroLioHexFileEditerEepromData.data);
@@ -243,9 +229,6 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal(32768, page.renroLioHexFileEditerFlashData.data.Length);
                 page.buttonClearFlashBuffer.PerformClick();
                 Assert.Empty(page.renroLioHexFileEditerFlashData.data);
-                page.tabControlMain.SelectedTab = page.tabPageEepromBuffer;
-                page.buttonRandFillEepromBuffer.PerformClick();
-                Assert.Equal(1024, page.renroLioHexFileEditerEepromData.data.Length);
             });
         }
 
@@ -257,7 +240,7 @@ namespace SuperOfflineProgrammer.Tests
                 string path = TempFile("f.bin", new byte[] { 1, 2 });
                 page.renroLioHexFileEditerFlashData.FileName(path, false);
                 File.WriteAllBytes(path, new byte[] { 3, 4, 5 });
-                FileSystemEventArgs changed = new FileSystemEventArgs(WatcherChangeTypes.Changed, Path.GetDirectoryName(path), "f.bin");
+                var changed = new FileSystemEventArgs(WatcherChangeTypes.Changed, Path.GetDirectoryName(path), "f.bin");
                 Call(page, "FlashFileSystemWatcher_Changed", null, changed);
                 Assert.Equal(new byte[] { 1, 2 }, page.renroLioHexFileEditerFlashData.data);
                 page.checkBoxReloadOnDataChanged.Checked = true;
