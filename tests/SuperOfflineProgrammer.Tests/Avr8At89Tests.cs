@@ -140,14 +140,22 @@ namespace SuperOfflineProgrammer.Tests
                 page.textBoxOfflineSerialNumStartAddress.Text = "2";
                 page.comboBoxOfflineSerialNumLength.Text = "2";
                 page.textBoxOfflineSerialNumStartValue.Text = "500";
+                page.comboBoxInitSpeed.Text = "15KHz";
+                page.comboBoxActSpeed.Text = "60KHz";
+                page.comboBoxOfflineOutPower.Text = "3.3V";
+                page.comboBoxOfflinelastOperate.Text = "关电源输出";
+                page.comboBoxOfflineSkipToOtherImageMode.Text = "跳转5秒后执行";
+                page.comboBoxOfflineSkipTargetImageNum.Text = "7";
                 Connect(page);
                 page.buttonOfflineWriteImage.PerformClick();
 
                 ImageHead head = ReadHead(11);
-                Assert.Equal(new uint[] { 11, 1234, 100, 1, 0xFFD962, 1, 0, 7, 1, 2, 500, 2, 8, 2, 0x0F951E },
+                Assert.Equal(new uint[] { 11, 1234, 100, 1, 0xFFD962, 1, 0, 7, 1, 2, 500, 2, 8, 2, 0x0F951E, 36, 0x50003, 3, 4, 2, 5000, 7 },
                     new[] { head.imageNum, head.imagePassword, head.imageTimes, head.boolWriteFuseBits, head.writeFuseBitsValue, head.boolWriteOsccal,
                             head.osccalWriteTargetMemoryType, head.osccalWriteStartAddress, head.boolWriteSerialNum, head.serialNumStartAddress,
-                            head.serialNumStartValue, head.boolWriteOtp, head.imageFlashSize, head.imageEepromSize, head.chipSignatureId });
+                            head.serialNumStartValue, head.boolWriteOtp, head.imageFlashSize, head.imageEepromSize, head.chipSignatureId,
+                            head.flashSum, head.boolCheckTargetUniqueId, head.imageVoltage, head.lastOperate,
+                            head.skipToOtherImageMode, head.skipToOtherImageDelayTime, head.skipTargetImageNum });
 
                 page.buttonOfflineReadImage.PerformClick();
                 Assert.Contains("镜像密码=1234", Log(page.textBoxOfflineLog));

@@ -310,7 +310,6 @@ namespace SuperOfflineProgrammer.AVR8
                          Convert.ToBoolean(imageHead.boolProtolChainDisturb).ToString() + Environment.NewLine;
             infString += "是否进行HASH散列校验=" + Convert.ToBoolean(imageHead.boolHashVerify) + Environment.NewLine;
             infString += "是否进行MD5校验=" + Convert.ToBoolean(imageHead.boolMd5Verify) + Environment.NewLine;
-            infString += "是否进行逐个比对校验=" + Convert.ToBoolean(imageHead.boolEveryCmpVerify) + Environment.NewLine;
             infString += "是否进行CRC校验=" + Convert.ToBoolean(imageHead.boolCrcVerify) + Environment.NewLine;
             infString += "是否进行加密结果信息打印=" +
                          Convert.ToBoolean(imageHead.boolPrintInf).ToString() + Environment.NewLine;

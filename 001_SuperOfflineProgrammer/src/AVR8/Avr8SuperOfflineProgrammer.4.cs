@@ -40,7 +40,6 @@ namespace SuperOfflineProgrammer.AVR8
 
             imageHeadTarget.boolHashVerify = Convert.ToUInt32(avr8SuperOfflineProgrammerConfiger.checkBoxVerifyMode1);
             imageHeadTarget.boolMd5Verify = Convert.ToUInt32(avr8SuperOfflineProgrammerConfiger.checkBoxVerifyMode2);
-            imageHeadTarget.boolEveryCmpVerify = Convert.ToUInt32(avr8SuperOfflineProgrammerConfiger.checkBoxVerifyMode3);
             // flashSum uses this control's own flash editor checksum. The flash CRC and size
             // further down come from the settings object's flash array instead.
             imageHeadTarget.flashSum = Convert.ToUInt32(renroLioHexFileEditerFlashData.checkSum()); //自己计算一下
