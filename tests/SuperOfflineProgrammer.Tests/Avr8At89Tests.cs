@@ -209,7 +209,7 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.NotEqual(0u, ReadHead(13).imageTimes);
 
                 page.buttonEraseAllImage.PerformClick();
-                for (int i = 0; i < 100 && ReadHead(13).imageTimes != 0; i++) System.Threading.Thread.Sleep(50);
+                Assert.True(Field<System.Threading.Thread>(page, "commonThread").Join(10000));
                 Assert.Equal(0u, ReadHead(13).imageTimes);
             });
         }
