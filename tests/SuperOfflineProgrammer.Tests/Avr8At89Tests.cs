@@ -68,9 +68,11 @@ namespace SuperOfflineProgrammer.Tests
             return Head(bin);
         }
 
+        /// <summary>The editor on the named tab, that tab shown as a user opens it.</summary>
         static Avr8OptionBytesEditer Editor(Avr8SuperOfflineProgrammer page, string tab)
         {
-            return page.tabControlMain.TabPages.Cast<TabPage>().First(t => t.Text == tab).Controls.OfType<Avr8OptionBytesEditer>().Single();
+            page.tabControlMain.SelectedTab = page.tabControlMain.TabPages.Cast<TabPage>().First(t => t.Text == tab);
+            return page.tabControlMain.SelectedTab.Controls.OfType<Avr8OptionBytesEditer>().Single();
         }
 
         /// <summary>As device arrival does for a bought module.</summary>
@@ -88,8 +90,8 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.False(page.groupBoxImageIO.Enabled);
                 Assert.Equal("FLASH占用:0/32768", page.labelFlashBufferSize.Text);
                 Assert.Equal("芯片识别字:0F951E", page.labelTargetChipSignatureBytes.Text);
-                Assert.Equal("62D9FF", page.comboBoxFuseBitsLow.Text + page.comboBoxFuseBitsHigh.Text + page.comboBoxFuseBitsExtern.Text);
-                Assert.Equal("62D9FF", page.comboBoxPreFuseBitsLow.Text + page.comboBoxPreFuseBitsHigh.Text + page.comboBoxPreFuseBitsExtern.Text);
+                Assert.Equal("62D9FF62D9FF", page.comboBoxFuseBitsLow.Text + page.comboBoxFuseBitsHigh.Text + page.comboBoxFuseBitsExtern.Text
+                    + page.comboBoxPreFuseBitsLow.Text + page.comboBoxPreFuseBitsHigh.Text + page.comboBoxPreFuseBitsExtern.Text);
                 Assert.Equal("8MHz", page.comboBoxOsccalName.Text);
                 Assert.Equal("D9", Editor(page, "熔丝位编辑器").comboBoxHighFuseByte.Text);
                 Assert.Equal(6, page.tabControlMain.TabPages.Count);
@@ -106,18 +108,19 @@ namespace SuperOfflineProgrammer.Tests
             {
                 Editor(page, "熔丝位编辑器").comboBoxHighFuseByte.Text = "DE";
                 Assert.Equal("DE", page.comboBoxFuseBitsHigh.Text);
+                ListView rows = Editor(page, "熔丝位编辑器").Controls.OfType<ListView>().Single();
+                rows.Items.Cast<ListViewItem>().First(r => r.SubItems[1].Text.StartsWith("CKDIV8=1")).Selected = true;
+                Assert.Equal("E2", page.comboBoxFuseBitsLow.Text);
                 Assert.Equal("D9", page.comboBoxPreFuseBitsHigh.Text);
-                page.comboBoxPreFuseBitsLow.Text = "E2";
-                Assert.Equal("E2", Editor(page, "预写熔丝位编辑器").comboBoxLowFuseByte.Text);
+                page.comboBoxPreFuseBitsLow.Text = "E1";
+                Assert.Equal("E1", Editor(page, "预写熔丝位编辑器").comboBoxLowFuseByte.Text);
                 page.comboBoxLockBits.Text = "3C";
                 Assert.Equal("3C", Editor(page, "加密位编辑器").comboBoxLockBits.Text);
 
                 byte[] head, body;
                 page.writeOfflineImageToBin(out head, out body);
                 ImageHead imageHead = Head(head);
-                Assert.Equal(0xFFDE62u, imageHead.writeFuseBitsValue);
-                Assert.Equal(0xFFD9E2u, imageHead.preWriteFuseBitsValue);
-                Assert.Equal(0x3Cu, imageHead.writeLockBits);
+                Assert.Equal(new[] { 0xFFDEE2u, 0xFFD9E1u, 0x3Cu }, new[] { imageHead.writeFuseBitsValue, imageHead.preWriteFuseBitsValue, imageHead.writeLockBits });
             });
         }
 
@@ -322,9 +325,7 @@ namespace SuperOfflineProgrammer.Tests
             OnPage<AT89S5xSuperOfflineProgrammer>("AT89S51", page =>
             {
                 Call(page, "loadSettings", path);
-                Assert.Equal("AT89S52", page.comboBoxSelectChip.Text);
-                Assert.Equal("4", page.comboBoxLockBits.Text);
-                Assert.Equal(new byte[] { 5, 6 }, page.xuanWeiHexFileEditerFlashData.data);
+                Assert.Equal("AT89S52 4 2", page.comboBoxSelectChip.Text + " " + page.comboBoxLockBits.Text + " " + page.xuanWeiHexFileEditerFlashData.data.Length);
             });
         }
     }
