@@ -24,7 +24,7 @@ namespace SuperOfflineProgrammer.Stm8
         public OfflineProgrammerUsbInterface offlineImage;
 
 
-        private XuanWeiTimer timer = new XuanWeiTimer();
+        private RenroLioTimer timer = new RenroLioTimer();
 
         /// <summary>
         /// Casts the selected chip item. With nothing selected it is null, and callers such as
@@ -556,8 +556,8 @@ namespace SuperOfflineProgrammer.Stm8
             {
                 labelFlashBufferSize.Text = "FLASH占用:" + xuanWeiHexFileEditerFlashData.data.Length.ToString() + "/" + targetChip.flashSize.ToString();
                 labelEepromBufferSize.Text = "EEPROM占用:" + xuanWeiHexFileEditerEepromData.data.Length.ToString() + "/" + targetChip.eepromSize.ToString();
-                labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + xuanWeiHexFileEditerFlashData.checkSum.ToString("X8");
-                labelEepromBufferCheckSum.Text = "EEPROM校验和:0x" + xuanWeiHexFileEditerEepromData.checkSum.ToString("X8");
+                labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + xuanWeiHexFileEditerFlashData.checkSum().ToString("X8");
+                labelEepromBufferCheckSum.Text = "EEPROM校验和:0x" + xuanWeiHexFileEditerEepromData.checkSum().ToString("X8");
                 // The EEPROM editor offset is always forced to the selected chip's EEPROM base
                 // address, overwriting any value loaded from a project.
                 xuanWeiHexFileEditerEepromData.textBoxOffset.Text = targetChip.eepromBsaeAddress.ToString("X8");
@@ -1156,6 +1156,51 @@ namespace SuperOfflineProgrammer.Stm8
             imageHead.imageCheckTargetUniqueIdStartAddress = Convert.ToUInt32(imageHead.imageCheckTargetUniqueIdStartAddress + 4 - imageHead.imageCheckTargetUniqueIdStartAddress % 4);
 
             return imageHead;
+        }
+
+        /// <summary>
+        /// 按 creatImageHead 记录的起始地址和大小构造镜像体: FLASH, EEPROM, UID加密参数, 选项字节
+        /// (每个选项字节依次为 isDouble, startAddress, value 三个小端32位字), 绑定的目标UID表(每项16字节).
+        /// </summary>
+        private byte[] creatImageBody()
+        {
+            Stm8SuperOfflineProgrammerConfiger stm8SuperOfflineProgrammerConfiger = getSettings();
+            ImageHead imageHead = creatImageHead(stm8SuperOfflineProgrammerConfiger);
+
+            byte[] imageBody = new byte[imageHead.imageCheckTargetUniqueIdStartAddress + imageHead.imageCheckTargetUniqueIdSize];
+            stm8SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerFlashData.CopyTo(imageBody, imageHead.imageFlashStartAddress);
+            stm8SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerEepromData.CopyTo(imageBody, imageHead.imageEepromStartAddress);
+
+            UidEnyptPara uidEnyptPara = new UidEnyptPara();
+            uidEnyptPara.startAddress = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.textBoxUidEncryptStartAddress, 16);
+            uidEnyptPara.saveSize = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptLength, 10);
+            uidEnyptPara.formulaIndex = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptFormula, 10);
+            uidEnyptPara.constPara = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.textBoxUidEnyptParaConst, 16);
+            uidEnyptPara.d0 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD0, 16);
+            uidEnyptPara.d1 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD1, 16);
+            uidEnyptPara.d2 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD2, 16);
+            uidEnyptPara.d3 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD3, 16);
+            uidEnyptPara.d4 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD4, 16);
+            uidEnyptPara.d5 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD5, 16);
+            uidEnyptPara.d6 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD6, 16);
+            uidEnyptPara.d7 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD7, 16);
+            uidEnyptPara.d8 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD8, 16);
+            uidEnyptPara.d9 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptD9, 16);
+            uidEnyptPara.d10 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptDA, 16);
+            uidEnyptPara.d11 = Convert.ToUInt32(stm8SuperOfflineProgrammerConfiger.comboBoxUidEnyptDB, 16);
+            OfflineProgrammerUsbInterface.StructToBytes(uidEnyptPara).CopyTo(imageBody, imageHead.uidEncyptParaStartAddress);
+
+            uint optionPointer = imageHead.imageOptionStartAddress;
+            foreach (Stm8OptionByte stm8OptionByte in stm8SuperOfflineProgrammerConfiger.stm8OptionBytesList)
+            {
+                BitConverter.GetBytes(stm8OptionByte.isDouble).CopyTo(imageBody, optionPointer);
+                BitConverter.GetBytes(stm8OptionByte.startAddress).CopyTo(imageBody, optionPointer + 4);
+                BitConverter.GetBytes(stm8OptionByte.value).CopyTo(imageBody, optionPointer + 8);
+                optionPointer += 12;
+            }
+
+            targetUniqueIdEditer.TargetUniqueIdsBytes.CopyTo(imageBody, imageHead.imageCheckTargetUniqueIdStartAddress);
+            return imageBody;
         }
 
         /// <summary>

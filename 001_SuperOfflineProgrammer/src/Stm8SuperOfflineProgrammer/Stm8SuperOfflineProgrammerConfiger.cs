@@ -59,6 +59,8 @@ namespace Stm8SuperOfflineProgrammer
         public bool checkBoxOfflineboolVerifyFlash = false;
         public bool checkBoxOfflineboolWriteEeprom = false;
         public bool checkBoxOfflineboolVerifyEeprom = false;
+        public bool checkBoxOfflineboolWriteOtp = false;//脱机烧录软件自动编程目标机OTP选项。
+        public bool checkBoxOfflineboolVerifyOtp = false;//脱机烧录软件自动校验目标机OTP选项。
         public bool checkBoxOfflineboolRandFillOtherFlash = false;
         public bool checkBoxOfflineboolRandFillOtherEeprom = false;
         public bool checkBoxOfflineboolWriteFlash = true;

@@ -14,12 +14,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using Stm8SuperOfflineProgrammer;
-using SuperOfflineProgrammer.RenroLioTools;
 using SuperOfflineProgrammer.RenroLioControls;
-using BinToHexConverter;
 using System.IO;
-using Stm8SuperOfflineProgrammer.Target.STM8;
-using Stm8SuperOfflineProgrammer.Target.Stm8OptionByteRegionEdit;
 
 
 namespace SuperOfflineProgrammer.Target.STM8.OptionBytes
