@@ -707,6 +707,14 @@ namespace SuperOfflineProgrammer.Stm8
 
 
             optionByteTempFile.openFile(false);
+            loadOptionBytes(optionByteTempFile);
+        }
+
+        /// <summary>
+        /// 从已载入选项字数据文件的编辑器中取出目标芯片选项字节地址上的数据.
+        /// </summary>
+        private void loadOptionBytes(XuanWeiHexFileEditer optionByteTempFile)
+        {
             List<ByteInf> optionBytes = new List<ByteInf>();
 
 
