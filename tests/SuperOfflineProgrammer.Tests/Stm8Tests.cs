@@ -215,9 +215,8 @@ namespace SuperOfflineProgrammer.Tests
                 Ctl<RadioButton>(page, "radioButtonOfflineEncryptTrue").Checked = true;
                 byte[] cipher;
                 page.writeOfflineImageToBin(out headBin, out cipher);
-                Type rand = typeof(Crc).Assembly.GetType("SuperOfflineProgrammer.Rand");
-                object stream = Activator.CreateInstance(rand, (ushort)(Head(headBin).randSeed & 0xFFFF));
-                Assert.Equal(plain, cipher.Select(b => (byte)(b ^ (byte)rand.GetMethod("get_random_u8").Invoke(stream, null))));
+                Rand stream = new Rand((ushort)(Head(headBin).randSeed & 0xFFFF));
+                Assert.Equal(plain, cipher.Select(b => (byte)(b ^ stream.get_random_u8())));
             });
         }
 
