@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using SuperOfflineProgrammer.Nv32.targetUniqueIdsEditer;
 
 namespace SuperOfflineProgrammer.AtSam.targetUniqueIdsEditer
 {

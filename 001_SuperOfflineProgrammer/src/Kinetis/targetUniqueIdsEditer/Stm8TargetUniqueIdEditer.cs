@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using SuperOfflineProgrammer.Nv32.targetUniqueIdsEditer;
 
 namespace SuperOfflineProgrammer.Kinetis.targetUniqueIdsEditer
 {

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using SuperOfflineProgrammer.Target.INS8051;
 using SuperOfflineProgrammer.RenroLioControls;
 
 namespace SuperOfflineProgrammer.Target.KF0513.OptionBytes

@@ -4,7 +4,6 @@
  * the whole tree, so an editor can change values without touching the source.
  */
 using System.Collections.Generic;
-using SuperOfflineProgrammer.Target.INS8051;
 
 namespace SuperOfflineProgrammer.Target.MM32.OptionBytes
 {
