@@ -5,7 +5,7 @@
  * handler reads that colour as its go-ahead, parses each line into 16 bytes and builds a 16-bit
  * mask from the checkboxes. Entries are matched by their check-model string, both to reject
  * duplicates and to find the entry to delete. TargetUniqueIdsBytes packs the list into
- * back-to-back 16-byte records.
+ * back-to-back 20-byte records (ID and mask).
  */
 using System;
 using System.Collections.Generic;
@@ -53,14 +53,15 @@ namespace SuperOfflineProgrammer.AtSam.targetUniqueIdsEditer
         {
             get
             {
-                // Each entry takes one 16-byte slot, so three entries give 48 bytes, with the
-                // second entry starting at offset 16; an empty list gives an empty array.
-                byte[] tmpTargetUniqueIdsBytes = new byte[listTargetUniqueId.Count * 16];
+                // Each entry takes one 20-byte slot (16-byte ID and 4-byte mask), so three entries
+                // give 60 bytes, with the second entry starting at offset 20; an empty list gives an
+                // empty array.
+                byte[] tmpTargetUniqueIdsBytes = new byte[listTargetUniqueId.Count * 20];
                 int offset = 0;
                 foreach (TargetUniqueId tmTargetUniqueId in listTargetUniqueId)
                 {
                     tmTargetUniqueId.targetUniqueIdAndMaskBytes.CopyTo(tmpTargetUniqueIdsBytes, offset);
-                    offset += 16;
+                    offset += 20;
                 }
                 return tmpTargetUniqueIdsBytes;
             }

@@ -4,7 +4,7 @@
  * is checked on each change, and the text box colour records the result; adding entries goes ahead
  * only when that colour is lime green. Each line becomes 16 bytes plus a 16-bit mask built from
  * the checkboxes. Duplicates and deletions are matched by the entry's check-model string, and
- * TargetUniqueIdsBytes exports all entries as back-to-back 16-byte blocks.
+ * TargetUniqueIdsBytes exports all entries as back-to-back 20-byte blocks (ID and mask).
  */
 using System;
 using System.Collections.Generic;
@@ -53,13 +53,13 @@ namespace SuperOfflineProgrammer.Kinetis.targetUniqueIdsEditer
 		{
 			get
 			{
-				// Example: three entries give 48 bytes, with the second entry copied at offset 16.
-				byte[] retArray = new byte[listTargetUniqueId.Count*16];//每个是16字节
+				// Example: three entries give 60 bytes, with the second entry copied at offset 20.
+				byte[] retArray = new byte[listTargetUniqueId.Count*20];//每个是16字节ID加4字节掩码
 				int dstIndex = 0;
 				foreach(TargetUniqueId tmpItem in listTargetUniqueId)
 				{
 					tmpItem.targetUniqueIdAndMaskBytes.CopyTo(retArray, dstIndex);
-					dstIndex += 16;
+					dstIndex += 20;
 				}
 
 				return retArray;

@@ -4,7 +4,7 @@
  * background colour records the result. The add handler runs only when that colour is green. It
  * parses each line into 16 bytes and builds a mask from the sixteen check boxes. Entries are
  * matched by their check-model string, both to skip duplicates and to find which list entry a
- * selected row belongs to. The property reads the list out as one byte array, with 16 bytes per
+ * selected row belongs to. The property reads the list out as one byte array, with 20 bytes (ID and mask) per
  * entry.
  */
 using System;
@@ -55,14 +55,14 @@ namespace SuperOfflineProgrammer.Nv32.targetUniqueIdsEditer
         {
             get
             {
-                // Each entry gets a 16-byte slot in list order. For example, three entries give 48
-                // bytes, written at offsets 0, 16 and 32. An empty list gives an empty array.
-                byte[] tmpTargetUniqueIdsBytes = new byte[this.listTargetUniqueId.Count * 16];
+                // Each entry gets a 20-byte slot (16-byte ID and 4-byte mask) in list order. For
+                // example, three entries give 60 bytes, written at offsets 0, 20 and 40. An empty list gives an empty array.
+                byte[] tmpTargetUniqueIdsBytes = new byte[this.listTargetUniqueId.Count * 20];
                 int nearOffset = 0;
                 foreach (TargetUniqueId tmpTargetUniqueId in this.listTargetUniqueId)
                 {
                     tmpTargetUniqueId.targetUniqueIdAndMaskBytes.CopyTo ( tmpTargetUniqueIdsBytes, nearOffset );
-                    nearOffset = nearOffset + 16;
+                    nearOffset = nearOffset + 20;
                 }
                 return tmpTargetUniqueIdsBytes;
             }
