@@ -19,6 +19,11 @@ namespace SuperOfflineProgrammer.Tests
         public static IEnumerable<object[]> Pages()
         {
             yield return new object[] { typeof(Kinetis.KinetisSuperOfflineProgrammer) };
+            yield return new object[] { typeof(Nv32.Nv32SuperOfflineProgrammer) };
+            yield return new object[] { typeof(AtSam.AtSamSuperOfflineProgrammer) };
+            yield return new object[] { typeof(KF0513.Kf0513SuperOfflineProgrammer) };
+            yield return new object[] { typeof(MM32.Mm32SuperOfflineProgrammer) };
+            yield return new object[] { typeof(Nuvoton.NuvotonSuperOfflineProgrammer) };
         }
 
         static object Get(object o, string name)
@@ -76,6 +81,102 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal(Crc.getCrc(new byte[] { 1, 2, 3, 4, 5, 6 }), head.imageFlashCrc);
                 Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6 }, body.Take(6));
             });
+        }
+
+        /// <summary>The last chip of each list: its FLASH base goes to the editor, its pages to the list.</summary>
+        [Theory]
+        [InlineData(typeof(Kinetis.KinetisSuperOfflineProgrammer), "0", 128)]
+        [InlineData(typeof(AtSam.AtSamSuperOfflineProgrammer), "400000", 1024)]
+        [InlineData(typeof(KF0513.Kf0513SuperOfflineProgrammer), "0", 32)]
+        [InlineData(typeof(MM32.Mm32SuperOfflineProgrammer), "8000000", 128)]
+        [InlineData(typeof(Nuvoton.NuvotonSuperOfflineProgrammer), "0", 2048)]
+        public void ChipPickFillsPagesAndCheckedPageGoesIntoImage(Type pageType, string offset, int pages)
+        {
+            OnPage(pageType, page =>
+            {
+                ComboBox chips = (ComboBox)Get(page, "comboBoxSelectChip");
+                chips.SelectedIndex = chips.Items.Count - 1;
+                Assert.Equal(offset, ((PrireZo.XuanWeiHexFileEditer)Get(page, "xuanWeiHexFileEditerFlashData")).textBoxOffset.Text);
+                CheckedListBox pageList = (CheckedListBox)Get(page, "checkedListBoxFlashPage");
+                Assert.Equal(pages, pageList.Items.Count);
+                pageList.SetItemChecked(1, true);
+                ImageHead head;
+                byte[] body = Image(page, out head);
+                Assert.Equal(4u, head.imageEraseTargetPageSize);
+                uint start = (uint)Get(pageList.Items[1], "startAddress");
+                Assert.Equal(start, BitConverter.ToUInt32(body, (int)head.imageEraseTargetPageStartAddress));
+                Assert.Equal(Convert.ToUInt32(offset, 16) + Convert.ToUInt32(Get(pageList.Items[0], "size")), start);
+            });
+        }
+
+        [Theory, MemberData(nameof(Pages))]
+        public void OptionByteSetInEditorGoesIntoImage(Type pageType)
+        {
+            OnPage(pageType, page =>
+            {
+                TabControl tabs = (TabControl)Get(page, "tabControlMain");
+                tabs.SelectedTab = (TabPage)Get(page, "tabPageOptionBytes");
+                Application.DoEvents();
+                ListView rows = All(tabs.SelectedTab).OfType<ListView>().Single();
+                ImageHead head;
+                byte[] before = Image(page, out head).Skip((int)head.imageOptionStartAddress).Take((int)head.imageOptionSize).ToArray();
+                Assert.NotEmpty(before);
+                rows.Items.Cast<ListViewItem>().First(row => row.SubItems[0].Text == "").Selected = true;
+                Application.DoEvents();
+                byte[] after = Image(page, out head).Skip((int)head.imageOptionStartAddress).Take((int)head.imageOptionSize).ToArray();
+                Assert.NotEqual(before, after);
+            });
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        [Theory]
+        [InlineData(typeof(Kinetis.KinetisSuperOfflineProgrammer))]
+        [InlineData(typeof(Nv32.Nv32SuperOfflineProgrammer))]
+        [InlineData(typeof(AtSam.AtSamSuperOfflineProgrammer))]
+        public void BoundUniqueIdGoesIntoImage(Type pageType)
+        {
+            OnPage(pageType, page =>
+            {
+                byte[] id = Enumerable.Range(0x40, 16).Select(b => (byte)b).ToArray();
+                object editor = ((TabPage)Get(page, "tabPageTargetIdList")).Controls[0];
+                Call(editor, "setListTargetUniqueId", new List<Nv32.targetUniqueIdsEditer.TargetUniqueId> { new Nv32.targetUniqueIdsEditer.TargetUniqueId(id, 0xFFFF) });
+                ((CheckBox)Get(page, "checkBoxCheckTargetUniqueId")).Checked = true;
+                ImageHead head;
+                byte[] body = Image(page, out head);
+                Assert.Equal(1u, head.boolCheckTargetUniqueId);
+                Assert.Equal(20u, head.imageCheckTargetUniqueIdSize);
+                Assert.Equal(id.Concat(new byte[] { 0xFF, 0xFF, 0, 0 }), body.Skip((int)head.imageCheckTargetUniqueIdStartAddress).Take(20));
+            });
+        }
+
+        [Fact]
+        public void Nv32ProjectSavesAndLoadsBackThroughItsConfiger()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "six-" + Path.GetRandomFileName() + ".nv32Config");
+            OnPage(typeof(Nv32.Nv32SuperOfflineProgrammer), page =>
+            {
+                Nv32.Nv32SuperOfflineProgrammer nv32 = (Nv32.Nv32SuperOfflineProgrammer)page;
+                nv32.textBoxOfflineImagePassword.Text = "4321";
+                nv32.xuanWeiHexFileEditerFlashData.data = new byte[] { 9, 8, 7 };
+                nv32.saveSettings(path);
+                nv32.textBoxOfflineImagePassword.Text = "1";
+                nv32.xuanWeiHexFileEditerFlashData.data = new byte[0];
+                nv32.loadSettings(path);
+                Assert.Equal("4321", nv32.textBoxOfflineImagePassword.Text);
+                Assert.Equal(new byte[] { 9, 8, 7 }, nv32.xuanWeiHexFileEditerFlashData.data);
+                nv32.loadSettings(path + ".none");
+                Assert.Contains("配置文件载入失败", Log(page));
+            });
+        }
+
+        [Theory, MemberData(nameof(Pages))]
+        public void ImageHeadOfAnotherFamilyIsNamedSo(Type pageType)
+        {
+            OnPage(pageType, page => Assert.StartsWith("此镜像非", (string)Call(page, "imageHeadInf", new ImageHead { targetChipType = 999 })));
         }
 
         [Theory, MemberData(nameof(Pages))]
