@@ -32,6 +32,7 @@ namespace SuperOfflineProgrammer.AtSam
         {
             comboBoxSelectChip.Items.Clear();
             comboBoxSelectChip.Items.AddRange(new AtSamList().atSamChipList.ToArray());
+            //本目录的OptionBytesList只有与STM32同样的表, 取其第一张
             atSamOptionBytesEditer.init(new OptionBytesList().stm32F0OptionBytes);
             comboBoxSelectChip.SelectedIndex = 0;
         }

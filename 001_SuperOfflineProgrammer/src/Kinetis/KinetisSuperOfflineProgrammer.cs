@@ -32,6 +32,7 @@ namespace SuperOfflineProgrammer.Kinetis
         {
             comboBoxSelectChip.Items.Clear();
             comboBoxSelectChip.Items.AddRange(new KinetisList().kinetisChipList.ToArray());
+            //本目录的OptionBytesList只有与STM32同样的表, 取其第一张
             kinetisOptionBytesEditer.init(new OptionBytesList().stm32F0OptionBytes);
             comboBoxSelectChip.SelectedIndex = 0;
         }

@@ -33,6 +33,7 @@ namespace SuperOfflineProgrammer.Nv32
 
         public void controlLoader(object aaa)
         {
+            //本目录的OptionBytesList只有与STM32同样的表, 取其第一张
             nv32OptionBytesEditer.init(new OptionBytesList().stm32F0OptionBytes);
             //启动默认值
             setSettings(new Nv32SuperOfflineProgrammerConfiger());
