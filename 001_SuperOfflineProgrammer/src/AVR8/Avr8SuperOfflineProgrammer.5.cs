@@ -142,6 +142,14 @@ namespace SuperOfflineProgrammer.AVR8
 								"确定你的文件是破解公司破解出的数据文件吗?",
 								"提示",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes) return;
 
+			loadUniDataFile(null);
+		}
+
+		/// <summary>
+		/// fileName为null时由对话框选择数据文件.
+		/// </summary>
+		private void loadUniDataFile(string fileName)
+		{
 			try
 			{
 				// Two editors load the same file. One uses the EEPROM blank value and the other
@@ -149,12 +157,12 @@ namespace SuperOfflineProgrammer.AVR8
 				PrireZo.XuanWeiHexFileEditer readChipData=new PrireZo.XuanWeiHexFileEditer();
 				PrireZo.XuanWeiHexFileEditer targetFile=new PrireZo.XuanWeiHexFileEditer();
 			
-				readChipData.blankFillData=xuanWeiHexFileEditerEepromData.blankFillData;
-				targetFile.blankFillData=xuanWeiHexFileEditerFlashData.blankFillData;
+				readChipData.blankFillData=renroLioHexFileEditerEepromData.blankFillData;
+				targetFile.blankFillData=renroLioHexFileEditerFlashData.blankFillData;
 
 				// Both open statuses are summed, so any nonzero status from either one aborts the
 				// load.
-				Int32 tmpOpenReturn=readChipData.openFile(false)+
+				Int32 tmpOpenReturn=(fileName==null ? readChipData.openFile(false) : readChipData.FileName(fileName,false))+
 									targetFile.FileName(readChipData.FileName(),false);
 
 				if(tmpOpenReturn!=0)return;
@@ -179,12 +187,12 @@ namespace SuperOfflineProgrammer.AVR8
 					// empty.
 					for(Int32 index=tmpTargetFileBytes.Count-1;index >= 0 ;index--)
 					{
-						if(tmpTargetFileBytes[index]!=xuanWeiHexFileEditerFlashData.blankFillData)break;
+						if(tmpTargetFileBytes[index]!=renroLioHexFileEditerFlashData.blankFillData)break;
 
 						tmpTargetFileBytes.RemoveAt(index);
 					}
 
-					xuanWeiHexFileEditerFlashData.data=tmpTargetFileBytes.ToArray();
+					renroLioHexFileEditerFlashData.data=tmpTargetFileBytes.ToArray();
 
 
 				// The EEPROM part is the eepromSize bytes right after the flash part. If this copy
@@ -193,13 +201,13 @@ namespace SuperOfflineProgrammer.AVR8
 
 					for(Int32 index=tmpTargetFileBytes1.Count-1;index >= 0 ;index--)
 					{
-						if(tmpTargetFileBytes1[index]!=xuanWeiHexFileEditerEepromData.blankFillData)break;
+						if(tmpTargetFileBytes1[index]!=renroLioHexFileEditerEepromData.blankFillData)break;
 
 						tmpTargetFileBytes1.RemoveAt(index);
 					}
 
 
-					xuanWeiHexFileEditerEepromData.data=tmpTargetFileBytes1.ToArray();
+					renroLioHexFileEditerEepromData.data=tmpTargetFileBytes1.ToArray();
 
 				// Only a zero status reaches this point, so the success message is what gets
 				// logged.
