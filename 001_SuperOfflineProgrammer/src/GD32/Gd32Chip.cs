@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 
 using SuperOfflineProgrammer.Target.STM32;
-using SuperOfflineProgrammer.Target.STM32.OptionBytes;
+using SuperOfflineProgrammer.Target.Kinetis.OptionBytes;
 
 namespace SuperOfflineProgrammer.GD32
 {

@@ -8,8 +8,7 @@
  * F205/F207, and finally F450. Nothing is looked up, sorted or validated here, so callers get the
  * raw list.
  */
-using SuperOfflineProgrammer.Products.ProductList;
-using SuperOfflineProgrammer.Target.STM32.OptionBytes;
+using SuperOfflineProgrammer.Target.Kinetis.OptionBytes;
 using System.Collections.Generic;
 
 namespace SuperOfflineProgrammer.GD32

@@ -12,7 +12,9 @@ namespace SuperOfflineProgrammer.GD32
 {
     public partial class Gd32SuperOfflineProgrammer : UserControl
     {
-        private System.ComponentModel.IContainer components = null;
+        private PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerFlashData { get { return xuanWeiHexFileEditerFlashData; } }
+        private PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerEepromData { get { return xuanWeiHexFileEditerEepromData; } }
+        private PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerOtpData { get { return xuanWeiHexFileEditerOtpData; } }
 
         RenroLioTimer timer = new RenroLioTimer();
 
@@ -407,9 +409,9 @@ namespace SuperOfflineProgrammer.GD32
                 labelEepromBufferSize.Text = "EEPROM占用:" + renroLioHexFileEditerEepromData.data.Length.ToString() + "/" + targetChip.eepromSize.ToString();
                 labelOtpBufferSize.Text = "OTP占用:" + renroLioHexFileEditerOtpData.data.Length.ToString() + "/" + targetChip.otpSize.ToString();
 
-                labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + renroLioHexFileEditerFlashData.checkSum.ToString("X8");
-                labelEepromBufferCheckSum.Text = "EEPROM校验和:0x" + renroLioHexFileEditerEepromData.checkSum.ToString("X8");
-                labelOtpBufferCheckSum.Text = "OTP校验和:0x" + renroLioHexFileEditerOtpData.checkSum.ToString("X8");
+                labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + renroLioHexFileEditerFlashData.checkSum().ToString("X8");
+                labelEepromBufferCheckSum.Text = "EEPROM校验和:0x" + renroLioHexFileEditerEepromData.checkSum().ToString("X8");
+                labelOtpBufferCheckSum.Text = "OTP校验和:0x" + renroLioHexFileEditerOtpData.checkSum().ToString("X8");
 
                 renroLioHexFileEditerOtpData.textBoxFillData.Text = targetChip.otpBlankFillData.ToString("X2");
                 renroLioHexFileEditerFlashData.textBoxFillData.Text = targetChip.flashBlankFillData.ToString("X2");
@@ -472,7 +474,7 @@ namespace SuperOfflineProgrammer.GD32
             {
                 if (i > 0)
                 {
-                    startAddress = Convert.ToUInt32(startAddress + targetChip.pageBound[i]);
+                    startAddress = Convert.ToUInt32(startAddress + targetChip.pageBound[i - 1]);
 
                 }
                 checkedListBoxFlashPage.Items.Add(new FlashPage(i, targetChip.pageBound[i], startAddress));

@@ -162,7 +162,7 @@ namespace SuperOfflineProgrammer.GD32
 
             // A signature with no match in the chip list ends the method with that single line.
             // None of the header fields are described then.
-            if (gd32Chiplist.stm32ChipList.Find(chip => chip.chipSignature == imageHead.chipSignature) == null)
+            if (gd32Chiplist.stm32ChipList.Find(chip => chip.chipNameNum == imageHead.targetChipType) == null)
             {
                 return "此镜像非STM32镜像";
             }

@@ -31,8 +31,8 @@ namespace SuperOfflineProgrammer.GD32
             byte[] arr = new byte[8];
             this.getOfflineOptionBytes(ref arr, stm32SuperOfflineProgrammerConfiger);
             head.imageOptionSize = Convert.ToUInt32(arr.Length);
-            head.imageOtpCrc = 0;
-            head.imageOtpSize = 0;
+            head.imageOtpCrc = Crc.getCrc(this.xuanWeiHexFileEditerOtpData.data);
+            head.imageOtpSize = Convert.ToUInt32(this.xuanWeiHexFileEditerOtpData.data.Length);
             head.imageOtpStartAddress = 0;
             head.imagePassword = Convert.ToUInt32(stm32SuperOfflineProgrammerConfiger.textBoxOfflineImagePassword, 10);
             head.imageTimes = Convert.ToUInt32(stm32SuperOfflineProgrammerConfiger.textBoxOfflineImageTimes, 10);
@@ -272,10 +272,10 @@ namespace SuperOfflineProgrammer.GD32
 
         private byte[] creatImageBody(Gd32SuperOfflineProgrammerConfiger stm32SuperOfflineProgrammerConfiger, ref ImageHead imageHead)
         {
-            byte[] buffer = new byte[((imageHead.imageOptionSize + imageHead.imageFlashSize) + imageHead.imageEepromSize) + imageHead.uidEncyptParaSize + imageHead.imageCheckTargetUniqueIdSize + 0x3e8];
-            stm32SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerEepromData.CopyTo(buffer, (int) imageHead.imageEepromStartAddress);
-            stm32SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerFlashData.CopyTo(buffer, (int) imageHead.imageFlashStartAddress);
-            stm32SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerOtpData.CopyTo(buffer, (int) imageHead.imageOtpStartAddress);
+            byte[] buffer = new byte[((imageHead.imageOptionSize + imageHead.imageFlashSize) + imageHead.imageEepromSize) + imageHead.uidEncyptParaSize + imageHead.imageCheckTargetUniqueIdSize + imageHead.imageOtpSize + imageHead.imageEraseTargetPageSize + 0x3e8];
+            stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerEepromData.CopyTo(buffer, (int) imageHead.imageEepromStartAddress);
+            stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerFlashData.CopyTo(buffer, (int) imageHead.imageFlashStartAddress);
+            stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerOtpData.CopyTo(buffer, (int) imageHead.imageOtpStartAddress);
             byte[] bytes = new byte[8];
             this.getOfflineOptionBytes(ref bytes, stm32SuperOfflineProgrammerConfiger);
             bytes.CopyTo(buffer, (int) imageHead.imageOptionStartAddress);
@@ -514,7 +514,5 @@ namespace SuperOfflineProgrammer.GD32
             };
             this.readOfflineImage(imageHeadTarget);
         }
-
-        private delegate void OtherThreadDelegate(object obj);
     }
 }

@@ -1,5 +1,3 @@
-using SuperOfflineProgrammer.STM8.HexFormat;
-using SuperOfflineProgrammer.STM8.STM8Driver;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -25,7 +23,7 @@ namespace SuperOfflineProgrammer.GD32
         private System.Windows.Forms.TextBox textBoxOfflineOptionNow;
         private System.Windows.Forms.GroupBox groupBoxImageComment;
         private System.Windows.Forms.TextBox textBoxImageComment;
-        private System.Windows.Forms.Label labelDeviceUniqueId;
+        public System.Windows.Forms.Label labelDeviceUniqueId;
         private System.Windows.Forms.GroupBox groupBoxVerifyMode;
         private System.Windows.Forms.CheckBox checkBoxVerifyMode4;
         private System.Windows.Forms.CheckBox checkBoxVerifyMode3;
@@ -37,13 +35,13 @@ namespace SuperOfflineProgrammer.GD32
         private System.Windows.Forms.Label labelOfflineImageTimes;
         private System.Windows.Forms.TextBox textBoxOfflineImageTimes;
         private System.Windows.Forms.Label labelOfflineImagePassword;
-        private System.Windows.Forms.TextBox textBoxOfflineImagePassword;
+        public System.Windows.Forms.TextBox textBoxOfflineImagePassword;
         private System.Windows.Forms.GroupBox groupBoxOfflineImageOtherConfig;
         private System.Windows.Forms.GroupBox groupBoxOfflineDeviceInf;
-        private System.Windows.Forms.Label labelProgDeviceInf;
+        public System.Windows.Forms.Label labelProgDeviceInf;
         private System.Windows.Forms.GroupBox groupBoxUserDefine;
         private System.Windows.Forms.TextBox textBoxUserDefine;
-        private System.Windows.Forms.GroupBox groupBoxImageIO;
+        public System.Windows.Forms.GroupBox groupBoxImageIO;
         private System.Windows.Forms.Button buttonEraseTheImage;
         private System.Windows.Forms.Button buttonEraseAllImage;
         private System.Windows.Forms.Button buttonOfflineReadImage;
@@ -116,7 +114,8 @@ namespace SuperOfflineProgrammer.GD32
         private System.Windows.Forms.Label labelFlashBufferSize;
         private System.Windows.Forms.Label labelEepromBufferSize;
         private System.Windows.Forms.Label labelSelectChip;
-        private System.Windows.Forms.ComboBox comboBoxOfflineImageNum;
+        public System.Windows.Forms.ComboBox comboBoxOfflineImageNum;
+        public OfflineProgrammerUsbInterface offlineImage;
         private System.Windows.Forms.Label labelOfflineImageNum;
         private System.Windows.Forms.ComboBox comboBoxSelectChip;
         private System.Windows.Forms.GroupBox groupBoxOfflineSerialNumConfig;

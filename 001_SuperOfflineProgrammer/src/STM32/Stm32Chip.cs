@@ -6,7 +6,7 @@
  */
 using System;
 using System.Collections.Generic;
-using SuperOfflineProgrammer.Target.STM32.OptionBytes;
+using SuperOfflineProgrammer.Target.Kinetis.OptionBytes;
  
 
 namespace SuperOfflineProgrammer.STM32

@@ -7,7 +7,7 @@
  * runs. Nothing here looks up, validates or sorts entries, so callers reading the public list see
  * exactly what the add methods appended, in the order they appended it.
  */
-using SuperOfflineProgrammer.Target.STM32.OptionBytes;
+using SuperOfflineProgrammer.Target.Kinetis.OptionBytes;
 using System.Collections.Generic;
 
 namespace SuperOfflineProgrammer.STM32

@@ -168,7 +168,7 @@ namespace SuperOfflineProgrammer.STM32
         {
             Stm32List stm32List = new Stm32List();
             //先找到内置型号//
-            if (stm32List.stm32ChipList.Find(c => c.stm32ChipIdArray == imageHead.targetChipIdArray) == null)
+            if (stm32List.stm32ChipList.Find(c => c.chipNameNum == imageHead.targetChipType) == null)
             {
                 return "此镜像非STM32镜像";
             }

@@ -10,6 +10,7 @@ using System.Security.Cryptography;
 using LibUsbDotNet.Info;
 using be;
 using DriverInstaller;
+using static SuperOfflineProgrammer.OfflineProgrammerUsbInterface;
 
 namespace SuperOfflineProgrammer.STM32
 {
@@ -40,8 +41,8 @@ namespace SuperOfflineProgrammer.STM32
             byte[] optionBytes = new byte[8];
             getOfflineOptionBytes(ref optionBytes, stm32SuperOfflineProgrammerConfiger);
             imageHead.imageOptionSize = Convert.ToUInt32(optionBytes.Length);
-            imageHead.imageOtpCrc = 0;
-            imageHead.imageOtpSize = 0;
+            imageHead.imageOtpCrc = Crc.getCrc(xuanWeiHexFileEditerOtpData.data);
+            imageHead.imageOtpSize = Convert.ToUInt32(xuanWeiHexFileEditerOtpData.data.Length);
             imageHead.imageOtpStartAddress = 0;
             imageHead.imagePassword = Convert.ToUInt32(stm32SuperOfflineProgrammerConfiger.textBoxOfflineImagePassword, 10);
             imageHead.imageTimes = Convert.ToUInt32(stm32SuperOfflineProgrammerConfiger.textBoxOfflineImageTimes, 10);
@@ -282,10 +283,10 @@ namespace SuperOfflineProgrammer.STM32
 
         private byte[] creatImageBody(Stm32SuperOfflineProgrammerConfiger stm32SuperOfflineProgrammerConfiger, ref ImageHead imageHead)
         {
-            byte[] imageBody = new byte[imageHead.imageOptionSize + imageHead.imageFlashSize + imageHead.imageEepromSize + imageHead.uidEncyptParaSize + imageHead.imageCheckTargetUniqueIdSize + imageHead.imageEraseTargetPageSize + 1000];
-            stm32SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerEepromData.CopyTo(imageBody, imageHead.imageEepromStartAddress);
-            stm32SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerFlashData.CopyTo(imageBody, imageHead.imageFlashStartAddress);
-            stm32SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerOtpData.CopyTo(imageBody, imageHead.imageOtpStartAddress);
+            byte[] imageBody = new byte[imageHead.imageOptionSize + imageHead.imageFlashSize + imageHead.imageEepromSize + imageHead.imageOtpSize + imageHead.uidEncyptParaSize + imageHead.imageCheckTargetUniqueIdSize + imageHead.imageEraseTargetPageSize + 1000];
+            stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerEepromData.CopyTo(imageBody, imageHead.imageEepromStartAddress);
+            stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerFlashData.CopyTo(imageBody, imageHead.imageFlashStartAddress);
+            stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerOtpData.CopyTo(imageBody, imageHead.imageOtpStartAddress);
 
             byte[] option = new byte[8];
             getOfflineOptionBytes(ref option, stm32SuperOfflineProgrammerConfiger);

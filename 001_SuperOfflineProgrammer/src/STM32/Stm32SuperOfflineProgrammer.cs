@@ -7,12 +7,13 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Text.RegularExpressions;
 
-using LibusbDeviceControler;
 namespace SuperOfflineProgrammer.STM32
 {
     public partial class  Stm32SuperOfflineProgrammer : UserControl
     {
-        private IContainer components = null;
+        private PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerFlashData { get { return xuanWeiHexFileEditerFlashData; } }
+        private PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerEepromData { get { return xuanWeiHexFileEditerEepromData; } }
+        private PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerOtpData { get { return xuanWeiHexFileEditerOtpData; } }
         RenroLioTimer timer = new RenroLioTimer();
         UsbCmd usbCmd;
         Thread commonThread = new Thread(commonThreadVoid);
@@ -431,9 +432,9 @@ namespace SuperOfflineProgrammer.STM32
             labelFlashBufferSize.Text = ("FLASH占用:" + renroLioHexFileEditerFlashData.data.Length.ToString() + "/" + targetChip.flashSize.ToString());
             labelEepromBufferSize.Text = "EEPROM占用:" + renroLioHexFileEditerEepromData.data.Length.ToString() + "/" + targetChip.eepromSize.ToString();
             labelOtpBufferSize.Text = "OTP占用:" + renroLioHexFileEditerOtpData.data.Length.ToString() + "/" + targetChip.otpSize.ToString();
-            labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + renroLioHexFileEditerFlashData.checkSum.ToString("X8");
-            labelEepromBufferCheckSum.Text = "EEPROM校验和:0x" + renroLioHexFileEditerEepromData.checkSum.ToString("X8");
-            labelOtpBufferCheckSum.Text = "OTP校验和:0x" + renroLioHexFileEditerOtpData.checkSum.ToString("X8");
+            labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + renroLioHexFileEditerFlashData.checkSum().ToString("X8");
+            labelEepromBufferCheckSum.Text = "EEPROM校验和:0x" + renroLioHexFileEditerEepromData.checkSum().ToString("X8");
+            labelOtpBufferCheckSum.Text = "OTP校验和:0x" + renroLioHexFileEditerOtpData.checkSum().ToString("X8");
 
             renroLioHexFileEditerOtpData.textBoxFillData.Text = targetChip.otpBlankFillData.ToString("X2");
             renroLioHexFileEditerFlashData.textBoxFillData.Text = targetChip.flashBlankFillData.ToString("X2");
@@ -499,7 +500,7 @@ namespace SuperOfflineProgrammer.STM32
             {
                 if (i > 0)
                 {
-                    flashBaseAddressTemp = Convert.ToUInt32(flashBaseAddressTemp + targetChip.pageBound[i]);
+                    flashBaseAddressTemp = Convert.ToUInt32(flashBaseAddressTemp + targetChip.pageBound[i - 1]);
                 }
                 checkedListBoxFlashPage.Items.Add(new FlashPage(i, targetChip.pageBound[i], flashBaseAddressTemp));
             }

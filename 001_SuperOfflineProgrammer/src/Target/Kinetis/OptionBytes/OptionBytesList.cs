@@ -2060,6 +2060,87 @@ namespace SuperOfflineProgrammer.Target.Kinetis.OptionBytes
 			// list, and the object is fully built with no further setup call needed.
 			stm32F205_07_15_17_xB_OptionBytes.listOptionByte.Add(option);
 
+
+			// STM32F7xx: USER byte, RDP and nWRP sectors 0 to 7, laid out as the F4 groups above.
+			option = new OptionByte(0x1FFFF800 + 0x00000000, false, 0xFF, 0x00);
+			tmpRegion = new OptionByteRegion("nRST_STDBY:No reset generated", 0x80, 0x80); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nRST_STDBY:Reset generated when entering Standby mode", 0x00, 0x80); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nRST_STOP: No reset generated", 0x40, 0x40); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nRST_STOP: Reset generated when entering Stop mode", 0x00, 0x40); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("IWDG_SW:   Software independant watchdog", 0x20, 0x20); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("IWDG_SW:   Hardware independant watchdog", 0x00, 0x20); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("WWDG_SW:   Software window watchdog", 0x10, 0x10); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("WWDG_SW:   Hardware window watchdog", 0x00, 0x10); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR off", 0x0C, 0x0C); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR level 1", 0x08, 0x0C); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR level 2", 0x04, 0x0C); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR level 3", 0x00, 0x0C); option.regionList.Add(tmpRegion);
+			stm32F7_OptionBytes.listOptionByte.Add(option);
+			option = new OptionByte(0x1FFFF800 + 0x00000002, false, 0x00, 0x00);
+			tmpRegion = new OptionByteRegion("RDP:       No protection (Level 0)        无保护,芯片内容可读出", 0xAA, 0xFF); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("RDP:       Read protection ON (Level 1)   启用读保护,芯片内容不可读出", 0x00, 0xFF); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("RDP:       Chip protection ON (Level 2)   彻底锁死芯片,请慎重选择此项,一旦芯片锁死,芯片将永远无法再写!", 0xCC, 0xFF); option.regionList.Add(tmpRegion);
+			stm32F7_OptionBytes.listOptionByte.Add(option);
+			option = new OptionByte(0x1FFFF800 + 0x00000008, false, 0xFF, 0x00);
+			tmpRegion = new OptionByteRegion("nWRP7=0    Write protection active on sector 7", 0x00, 0x80); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP7=1    Write protection inactive on sector 7", 0x80, 0x80); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP6=0    Write protection active on sector 6", 0x00, 0x40); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP6=1    Write protection inactive on sector 6", 0x40, 0x40); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP5=0    Write protection active on sector 5", 0x00, 0x20); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP5=1    Write protection inactive on sector 5", 0x20, 0x20); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP4=0    Write protection active on sector 4", 0x00, 0x10); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP4=1    Write protection inactive on sector 4", 0x10, 0x10); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP3=0    Write protection active on sector 3", 0x00, 0x08); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP3=1    Write protection inactive on sector 3", 0x08, 0x08); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP2=0    Write protection active on sector 2", 0x00, 0x04); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP2=1    Write protection inactive on sector 2", 0x04, 0x04); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP1=0    Write protection active on sector 1", 0x00, 0x02); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP1=1    Write protection inactive on sector 1", 0x02, 0x02); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP0=0    Write protection active on sector 0", 0x00, 0x01); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nWRP0=1    Write protection inactive on sector 0", 0x01, 0x01); option.regionList.Add(tmpRegion);
+			stm32F7_OptionBytes.listOptionByte.Add(option);
+
+			// STM32L4xx: RDP, then the two USER bytes of FLASH_OPTR.
+			option = new OptionByte(0x1FFFF800 + 0x00000000, false, 0x00, 0x00);
+			tmpRegion = new OptionByteRegion("RDP:       No protection (Level 0)        无保护,芯片内容可读出", 0xAA, 0xFF); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("RDP:       Read protection ON (Level 1)   启用读保护,芯片内容不可读出", 0x00, 0xFF); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("RDP:       Chip protection ON (Level 2)   彻底锁死芯片,请慎重选择此项,一旦芯片锁死,芯片将永远无法再写!", 0xCC, 0xFF); option.regionList.Add(tmpRegion);
+			stm32L4_OptionBytes.listOptionByte.Add(option);
+			option = new OptionByte(0x1FFFF800 + 0x00000001, false, 0xF0, 0x80);
+			tmpRegion = new OptionByteRegion("nRST_SHDW: No reset generated", 0x40, 0x40); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nRST_SHDW: Reset generated when entering Shutdown mode", 0x00, 0x40); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nRST_STDBY:No reset generated", 0x20, 0x20); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nRST_STDBY:Reset generated when entering Standby mode", 0x00, 0x20); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nRST_STOP: No reset generated", 0x10, 0x10); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nRST_STOP: Reset generated when entering Stop mode", 0x00, 0x10); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR level 0", 0x00, 0x07); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR level 1", 0x01, 0x07); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR level 2", 0x02, 0x07); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR level 3", 0x03, 0x07); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BOR_LEV:   BOR level 4", 0x04, 0x07); option.regionList.Add(tmpRegion);
+			stm32L4_OptionBytes.listOptionByte.Add(option);
+			option = new OptionByte(0x1FFFF800 + 0x00000002, false, 0xFF, 0x00);
+			tmpRegion = new OptionByteRegion("nBOOT1:    Boot from system memory when BOOT0 is high", 0x80, 0x80); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("nBOOT1:    Boot from SRAM1 when BOOT0 is high", 0x00, 0x80); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("DUALBANK:  Dual-bank mode", 0x20, 0x20); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("DUALBANK:  Single-bank mode", 0x00, 0x20); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BFB2:      Dual-bank boot enabled", 0x10, 0x10); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("BFB2:      Dual-bank boot disabled", 0x00, 0x10); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("WWDG_SW:   Software window watchdog", 0x08, 0x08); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("WWDG_SW:   Hardware window watchdog", 0x00, 0x08); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("IWDG_STDBY:Independent watchdog running in Standby mode", 0x04, 0x04); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("IWDG_STDBY:Independent watchdog frozen in Standby mode", 0x00, 0x04); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("IWDG_STOP: Independent watchdog running in Stop mode", 0x02, 0x02); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("IWDG_STOP: Independent watchdog frozen in Stop mode", 0x00, 0x02); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("IWDG_SW:   Software independant watchdog", 0x01, 0x01); option.regionList.Add(tmpRegion);
+			tmpRegion = new OptionByteRegion("IWDG_SW:   Hardware independant watchdog", 0x00, 0x01); option.regionList.Add(tmpRegion);
+			stm32L4_OptionBytes.listOptionByte.Add(option);
+
+			// GD32F450: the same option bytes as STM32F42x/43x.
+			gd32f450_OptionBytes = stm32F42x_43x_OptionBytes.deepClone();
 		}
+		public OptionBytes stm32F7_OptionBytes = new OptionBytes();
+		public OptionBytes stm32L4_OptionBytes = new OptionBytes();
+		public OptionBytes gd32f450_OptionBytes = new OptionBytes();
 	}
 }
