@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using PrireZo;
 using LibUsbDotNet;
-using LibUsbDotNet.Info;
 using LibUsbDotNet.Main;
 
 namespace SuperOfflineProgrammer.GD32

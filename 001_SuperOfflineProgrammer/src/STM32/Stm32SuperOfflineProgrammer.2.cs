@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Timer = System.Timers.Timer;
 using LibUsbDotNet;
 using LibUsbDotNet.DeviceNotify;
-using LibUsbDotNet.Info;
-using LibUsbDotNet.LibUsb;
 using LibUsbDotNet.Main;
 using PrireZo;
 // ReSharper disable EventExceptionNotDocumented

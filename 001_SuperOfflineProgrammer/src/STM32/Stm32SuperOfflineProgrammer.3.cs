@@ -7,9 +7,6 @@ using System.Threading;
 using LibUsbDotNet;
 using LibUsbDotNet.Main;
 using System.Security.Cryptography;
-using LibUsbDotNet.Info;
-using be;
-using DriverInstaller;
 using static SuperOfflineProgrammer.OfflineProgrammerUsbInterface;
 
 namespace SuperOfflineProgrammer.STM32
