@@ -159,7 +159,7 @@ namespace SuperOfflineProgrammer.GD32
         {
             Gd32List gd32Chiplist = new Gd32List();
 
-            // A signature with no match in the chip list ends the method with that single line.
+            // A chip type with no match in the chip list ends the method with that single line.
             // None of the header fields are described then.
             if (gd32Chiplist.stm32ChipList.Find(chip => chip.chipNameNum == imageHead.targetChipType) == null)
             {

@@ -159,7 +159,7 @@ namespace SuperOfflineProgrammer.STM32
         }
 
         /// <summary>
-        /// Builds a multi-line readable summary of an image head. Images whose chip ID matches no
+        /// Builds a multi-line readable summary of an image head. Images whose chip type matches no
         /// built-in STM32 entry get a one-line notice instead.
         /// </summary>
         public string imageHeadInf(ImageHead imageHead)
