@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using PrireZo;
 using LibUsbDotNet;
-using LibUsbDotNet.Info;
 using LibUsbDotNet.Main;
 
 namespace SuperOfflineProgrammer.GD32
@@ -160,9 +159,9 @@ namespace SuperOfflineProgrammer.GD32
         {
             Gd32List gd32Chiplist = new Gd32List();
 
-            // A signature with no match in the chip list ends the method with that single line.
+            // A chip type with no match in the chip list ends the method with that single line.
             // None of the header fields are described then.
-            if (gd32Chiplist.stm32ChipList.Find(chip => chip.chipSignature == imageHead.chipSignature) == null)
+            if (gd32Chiplist.stm32ChipList.Find(chip => chip.chipNameNum == imageHead.targetChipType) == null)
             {
                 return "此镜像非STM32镜像";
             }
