@@ -6,8 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 using BinToHex;
-using ExternTool;
-using Usb3450;
 
 namespace SuperOfflineProgrammer.HCS12
 {
@@ -24,8 +22,8 @@ namespace SuperOfflineProgrammer.HCS12
                                             imageHead.imageEraseTargetPageSize +
                                         1000];
 
-            byte[] imageFlashBodyTmp = new byte[hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerPFlashData.Length];
-            hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerPFlashData.CopyTo(imageFlashBodyTmp, 0);
+            byte[] imageFlashBodyTmp = new byte[hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerPFlashData.Length];
+            hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerPFlashData.CopyTo(imageFlashBodyTmp, 0);
 
             imageHead.imageFlashCrc = Crc.getCrc(imageFlashBodyTmp);
             if (imageHead.boolImageIsEncypted != 0)
@@ -41,8 +39,8 @@ namespace SuperOfflineProgrammer.HCS12
             imageFlashBodyTmp.CopyTo(imageBodyBuffer, imageHead.imageFlashStartAddress);
 
 
-            byte[] imageEepromBodyTmp = new byte[hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerDFlashData.Length];
-            hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerDFlashData.CopyTo(imageEepromBodyTmp, 0);
+            byte[] imageEepromBodyTmp = new byte[hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerDFlashData.Length];
+            hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerDFlashData.CopyTo(imageEepromBodyTmp, 0);
 
             if (imageHead.boolImageIsEncypted != 0)
             {
@@ -56,8 +54,8 @@ namespace SuperOfflineProgrammer.HCS12
 
             imageEepromBodyTmp.CopyTo(imageBodyBuffer, imageHead.imageEepromStartAddress);
 
-            byte[] imageOtpBodyTmp = new byte[hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerOtpData.Length];
-            hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerOtpData.CopyTo(imageOtpBodyTmp, 0);
+            byte[] imageOtpBodyTmp = new byte[hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerOtpData.Length];
+            hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerOtpData.CopyTo(imageOtpBodyTmp, 0);
 
             if (imageHead.boolImageIsEncypted != 0)
             {
@@ -352,12 +350,12 @@ namespace SuperOfflineProgrammer.HCS12
                 PrireZo.XuanWeiHexFileEditer xuanWeiTemporaryPFlashData = new PrireZo.XuanWeiHexFileEditer();
                 PrireZo.XuanWeiHexFileEditer xuanWeiTemporaryDFlashData = new PrireZo.XuanWeiHexFileEditer();
                 PrireZo.XuanWeiHexFileEditer xuanWeiTemporaryOtpData = new PrireZo.XuanWeiHexFileEditer();
-                xuanWeiTemporaryPFlashData.dataOffset = xuanWeiHexFileEditerPFlashData.dataOffset;
-                xuanWeiTemporaryDFlashData.dataOffset = xuanWeiHexFileEditerDFlashData.dataOffset;
-                xuanWeiTemporaryOtpData.dataOffset = xuanWeiHexFileEditerOtpData.dataOffset;
-                xuanWeiTemporaryPFlashData.blankFillData = xuanWeiHexFileEditerPFlashData.blankFillData;
-                xuanWeiTemporaryDFlashData.blankFillData = xuanWeiHexFileEditerDFlashData.blankFillData;
-                xuanWeiTemporaryOtpData.blankFillData = xuanWeiHexFileEditerOtpData.blankFillData;
+                xuanWeiTemporaryPFlashData.dataOffset = renroLioHexFileEditerPFlashData.dataOffset;
+                xuanWeiTemporaryDFlashData.dataOffset = renroLioHexFileEditerDFlashData.dataOffset;
+                xuanWeiTemporaryOtpData.dataOffset = renroLioHexFileEditerOtpData.dataOffset;
+                xuanWeiTemporaryPFlashData.blankFillData = renroLioHexFileEditerPFlashData.blankFillData;
+                xuanWeiTemporaryDFlashData.blankFillData = renroLioHexFileEditerDFlashData.blankFillData;
+                xuanWeiTemporaryOtpData.blankFillData = renroLioHexFileEditerOtpData.blankFillData;
 
 
                 xuanWeiTemporaryDFlashData.openFileDialog1.Filter =
@@ -382,7 +380,7 @@ namespace SuperOfflineProgrammer.HCS12
                 temporaryPFlashSeq.RemoveRange(0, Convert.ToInt32(temporaryPFlashSeq.Count - targetChip.pFlashSize));
                 for (int i = (temporaryPFlashSeq.Count - 1); i >= 0; i--)
                 {
-                    if (temporaryPFlashSeq[i] != xuanWeiHexFileEditerPFlashData.blankFillData)
+                    if (temporaryPFlashSeq[i] != renroLioHexFileEditerPFlashData.blankFillData)
                     {
                         break;
                     }
@@ -390,12 +388,12 @@ namespace SuperOfflineProgrammer.HCS12
                     temporaryPFlashSeq.RemoveAt(i);
                 }
 
-                xuanWeiHexFileEditerPFlashData.data = temporaryPFlashSeq.ToArray();
+                renroLioHexFileEditerPFlashData.data = temporaryPFlashSeq.ToArray();
 
                 temporaryDFlashSeq.RemoveRange(Convert.ToInt32(targetChip.dFlashSize), Convert.ToInt32(temporaryDFlashSeq.Count - targetChip.dFlashSize));
                 for (int i = (temporaryDFlashSeq.Count - 1); i >= 0; i--)
                 {
-                    if (temporaryDFlashSeq[i] != xuanWeiHexFileEditerDFlashData.blankFillData)
+                    if (temporaryDFlashSeq[i] != renroLioHexFileEditerDFlashData.blankFillData)
                     {
                         break;
                     }
@@ -403,12 +401,12 @@ namespace SuperOfflineProgrammer.HCS12
                     temporaryDFlashSeq.RemoveAt(i);
                 }
 
-                xuanWeiHexFileEditerDFlashData.data = temporaryDFlashSeq.ToArray();
+                renroLioHexFileEditerDFlashData.data = temporaryDFlashSeq.ToArray();
 
                 temporaryOtpSeq.RemoveRange(Convert.ToInt32(targetChip.otpSize), Convert.ToInt32(temporaryOtpSeq.Count - targetChip.otpSize));
                 for (int i = (temporaryOtpSeq.Count - 1); i >= 0; i--)
                 {
-                    if (temporaryOtpSeq[i] != xuanWeiHexFileEditerOtpData.blankFillData)
+                    if (temporaryOtpSeq[i] != renroLioHexFileEditerOtpData.blankFillData)
                     {
                         break;
                     }
@@ -416,7 +414,7 @@ namespace SuperOfflineProgrammer.HCS12
                     temporaryOtpSeq.RemoveAt(i);
                 }
 
-                xuanWeiHexFileEditerOtpData.data = temporaryOtpSeq.ToArray();
+                renroLioHexFileEditerOtpData.data = temporaryOtpSeq.ToArray();
 
                 if (openFileRet == 0)
                 {
@@ -443,13 +441,13 @@ namespace SuperOfflineProgrammer.HCS12
             byte[] temporaryOtpBuffer = new byte[targetChip.otpSize];
             System.Random rand = new System.Random(Convert.ToInt32(DateTime.Now.Ticks & 0x7fffffff));
             rand.NextBytes(temporaryOtpBuffer);
-            xuanWeiHexFileEditerOtpData.data = temporaryOtpBuffer;
+            renroLioHexFileEditerOtpData.data = temporaryOtpBuffer;
         }
 
         private void buttonClearOtpBuffer_Click(object sender, EventArgs e)
         {
             byte[] temporaryOtpBuffer = new byte[0];
-            xuanWeiHexFileEditerOtpData.data = temporaryOtpBuffer;
+            renroLioHexFileEditerOtpData.data = temporaryOtpBuffer;
         }
 
         protected override void Dispose(bool disposing)

@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Runtime.Serialization.Formatters.Binary;
 using PrireZo;
-using ValriVikUsbLib.HC08;
-using ValriVikUsbLib;
 using LibUsbDotNet;
 using System.Runtime.InteropServices;
 using System.Resources;

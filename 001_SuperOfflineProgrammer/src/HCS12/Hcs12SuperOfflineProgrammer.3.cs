@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Text;
 using PrireZo;
-using ExternTools;
 
 
 namespace SuperOfflineProgrammer.HCS12
@@ -207,7 +206,7 @@ namespace SuperOfflineProgrammer.HCS12
             imageHeadRead.boolMd5Verify = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.checkBoxVerifyMode2);
             // flashSum comes from this control's own P-FLASH editor, whereas the sizes and CRCs
             // below come from the configer's data.
-            imageHeadRead.flashSum = Convert.ToUInt32(xuanWeiHexFileEditerPFlashData.checkSum());
+            imageHeadRead.flashSum = Convert.ToUInt32(renroLioHexFileEditerPFlashData.checkSum());
             imageHeadRead.boolCrcVerify = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.checkBoxVerifyMode4);
 
 
@@ -291,9 +290,9 @@ namespace SuperOfflineProgrammer.HCS12
                 }
             }
             //FLASH镜像信息
-            imageHeadRead.imageFlashSize = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerPFlashData.Length);
-            imageHeadRead.imageEepromSize = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerDFlashData.Length);
-            imageHeadRead.imageOtpSize = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerOtpData.Length);
+            imageHeadRead.imageFlashSize = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerPFlashData.Length);
+            imageHeadRead.imageEepromSize = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerDFlashData.Length);
+            imageHeadRead.imageOtpSize = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerOtpData.Length);
 
             // Page sizes are copied from the selected chip description, not from the configer.
             imageHeadRead.eepromPageSize = targetChip.dFlashPageSize;
@@ -303,9 +302,9 @@ namespace SuperOfflineProgrammer.HCS12
 
             // One CRC is computed per data area with Crc.getCrc. imageHeadInf prints them as the
             // P-FLASH, D-FLASH and OTP fingerprints.
-            imageHeadRead.imageEepromCrc = Crc.getCrc(hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerDFlashData);
-            imageHeadRead.imageFlashCrc = Crc.getCrc(hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerPFlashData);
-            imageHeadRead.imageOtpCrc = Crc.getCrc(hcs12SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerOtpData);
+            imageHeadRead.imageEepromCrc = Crc.getCrc(hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerDFlashData);
+            imageHeadRead.imageFlashCrc = Crc.getCrc(hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerPFlashData);
+            imageHeadRead.imageOtpCrc = Crc.getCrc(hcs12SuperOfflineProgrammerConfiger.renroLioHexFileEditerOtpData);
 
             imageHeadRead.imageNum = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.comboBoxOfflineImageNum);
             imageHeadRead.imagePassword = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.textBoxOfflineImagePassword);

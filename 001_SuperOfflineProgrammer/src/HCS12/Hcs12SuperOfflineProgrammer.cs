@@ -75,11 +75,11 @@ namespace SuperOfflineProgrammer.HCS12
 		public System.Windows.Forms.TabPage tabPageFlashBuffer;
 		public System.Windows.Forms.Button buttonClearPFlashBuffer;
 		public System.Windows.Forms.Button buttonRandFillPFlashBuffer;
-		public PrireZo.RenroLioHexFileEditer renroLioHexFileEditerPFlashData;
+		public PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerPFlashData;
 		public System.Windows.Forms.TabPage tabPageEepromBuffer;
 		public System.Windows.Forms.Button buttonClearDFlashBuffer;
 		public System.Windows.Forms.Button buttonRandFillDFlashBuffer;
-		public PrireZo.RenroLioHexFileEditer renroLioHexFileEditerDFlashData;
+		public PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerDFlashData;
 		public System.Windows.Forms.GroupBox groupBoxFuseBitsConfig;
 		public System.Windows.Forms.CheckBox checkBoxReloadOnDataChanged;
 		public System.Windows.Forms.Label labelDeviceUniqueId;
@@ -116,7 +116,7 @@ namespace SuperOfflineProgrammer.HCS12
 		public System.Windows.Forms.Label labelSpeed;
 		private System.Windows.Forms.TabPage tabPageOtpDataEditer;
 		public System.Windows.Forms.Button buttonClearOtpBuffer;
-		public PrireZo.RenroLioHexFileEditer renroLioHexFileEditerOtpData;
+		public PrireZo.XuanWeiHexFileEditer renroLioHexFileEditerOtpData;
 		public System.Windows.Forms.Button buttonLoadOtpDataFile;
 		public System.Windows.Forms.CheckBox checkBoxOfflineboolWriteOtp;
 		public System.Windows.Forms.TextBox textBoxProtectionValue;
@@ -483,7 +483,6 @@ namespace SuperOfflineProgrammer.HCS12
 			// the cast throws.
 			textBoxOfflineLog.AppendText((string)str);
 		}
-		public delegate void OtherThreadDelegate(Object aa);
 		/// <summary>
 		/// Can be called from any thread. BeginInvoke posts the append to the thread that owns the
 		/// control and returns without waiting, so entries keep their posting order but appear

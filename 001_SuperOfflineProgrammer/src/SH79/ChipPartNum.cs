@@ -5,7 +5,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using ExternTools;
 
 namespace SuperOfflineProgrammer.SH79
 {

@@ -16,7 +16,6 @@ using System.IO;
 using Be.Windows.Forms;
 using PrireZo;
 using System.Text.RegularExpressions;
-using ExternTools;
 
 namespace SuperOfflineProgrammer.SH79
 {

@@ -11,7 +11,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SuperOfflineProgrammer.Target.SH79;
-using SuperOfflineProgrammer.USB;
 using System.IO;
 using System.Security.Cryptography;
 

@@ -8,14 +8,10 @@
  * text surfaces as exceptions from Convert, so a caller gets either a complete header or none.
  * ReverseBytes is a standalone helper that swaps the byte order of a 64-bit value.
  */
-using BinFileType;
 using BinToHex;
-using ExternTools;
 using SuperOfflineProgrammer.SH79;
 using System;
 using System.Windows.Forms;
-using UsbLibrary;
-using RenroLioDeviceProgrammerControler;
 using PrireZo;
 
 namespace SuperOfflineProgrammer.SH79
@@ -378,7 +374,7 @@ namespace SuperOfflineProgrammer.SH79
             sh79OfflineImageHead.imageNum = System.Convert.ToUInt32(sh79SuperOfflineProgrammerConfiger.comboBoxOfflineImageNum);
             // The flash checksum is taken from the panel's own flash data object, while the CRC
             // and the size further down use the snapshot's copy.
-            sh79OfflineImageHead.flashSum = System.Convert.ToUInt32(renroLioHexFileEditerFlashData.checkSum());
+            sh79OfflineImageHead.flashSum = System.Convert.ToUInt32(xuanWeiHexFileEditerFlashData.checkSum());
             //imageComment
             byte[] imageComment = new byte[20];
             // The comment is encoded as ASCII, where characters outside that range become '?', and
@@ -412,12 +408,12 @@ namespace SuperOfflineProgrammer.SH79
             sh79OfflineImageHead.targetChipFlashSize = System.Convert.ToUInt32(sh79SuperOfflineProgrammerConfiger.flashOffset,16);
             // targetChipFlashSize takes the flashOffset text parsed as hexadecimal, so '8000'
             // gives 32768. The CRC is computed by Crc.getCrc over the snapshot's flash data.
-            sh79OfflineImageHead.imageFlashCrc = Crc.getCrc(sh79SuperOfflineProgrammerConfiger.renroLioHexFileEditerFlashData);
+            sh79OfflineImageHead.imageFlashCrc = Crc.getCrc(sh79SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerFlashData);
             //eepromOffset
             sh79OfflineImageHead.targetChipEepromSize = System.Convert.ToUInt32(sh79SuperOfflineProgrammerConfiger.eepromOffset,16);
             // The EEPROM pair mirrors the flash pair: the hexadecimal eepromOffset text goes into
             // targetChipEepromSize, then a CRC of the snapshot's EEPROM data.
-            sh79OfflineImageHead.imageEepromCrc = Crc.getCrc(sh79SuperOfflineProgrammerConfiger.renroLioHexFileEditerEepromData);
+            sh79OfflineImageHead.imageEepromCrc = Crc.getCrc(sh79SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerEepromData);
             //lossTimes
             sh79OfflineImageHead.lossTimes = 0;
             //offLineProgrammarHardwareVersion
@@ -430,12 +426,12 @@ namespace SuperOfflineProgrammer.SH79
             // returns a non-negative int, so the conversion to uint never overflows either.
             sh79OfflineImageHead.randSeed = System.Convert.ToUInt32( s.Next());
             //imageFlashSize
-            sh79OfflineImageHead.imageFlashSize = System.Convert.ToUInt32(sh79SuperOfflineProgrammerConfiger.renroLioHexFileEditerFlashData.Length);
+            sh79OfflineImageHead.imageFlashSize = System.Convert.ToUInt32(sh79SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerFlashData.Length);
             //imageFlashStartAddress
             sh79OfflineImageHead.imageFlashStartAddress = 0;
             //--------------------------------变长数据结构------------------------------------
             //imageEepromSize
-            sh79OfflineImageHead.imageEepromSize = System.Convert.ToUInt32(sh79SuperOfflineProgrammerConfiger.renroLioHexFileEditerEepromData.Length);
+            sh79OfflineImageHead.imageEepromSize = System.Convert.ToUInt32(sh79SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerEepromData.Length);
             //imageEepromStartAddress
             sh79OfflineImageHead.imageEepromStartAddress = System.Convert.ToUInt32(sh79OfflineImageHead.imageFlashStartAddress + sh79OfflineImageHead.imageFlashSize);
             // Rounds the EEPROM start up to a multiple of 4 by adding 4 minus the remainder, and a

@@ -5,16 +5,10 @@ using LibUsbDotNet;
 using LibUsbDotNet.Main;
 using BinToHex;
 using Be.Windows.Forms;
-using BasicPrompt;
 using SuperOfflineProgrammer.Target.SH79;
-using UsbLibrary;
 using System.Threading;
 using System.Diagnostics;
 using XwTextBox;
-using IndividualItem;
-using RenroLioHexEditor;
-using RenroLioTarget;
-using RenroLioTarget.BaseTarget;
 using System.Text;
 using PrireZo;
 
@@ -28,8 +22,8 @@ namespace SuperOfflineProgrammer.SH79
 
             //-----------------------------------------------------
             //Flash 区数据
-            byte[] tbyteImageBodyMemorySegment0 = new byte[sh79SuperOfflineProgrammerConfiger.renroLioHexFileEditerFlashData.Length];//声明一个临时数组用来存放flash的原始数据
-            sh79SuperOfflineProgrammerConfiger.renroLioHexFileEditerFlashData.CopyTo(tbyteImageBodyMemorySegment0, 0);//将原始数据拷贝到临时数组中
+            byte[] tbyteImageBodyMemorySegment0 = new byte[sh79SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerFlashData.Length];//声明一个临时数组用来存放flash的原始数据
+            sh79SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerFlashData.CopyTo(tbyteImageBodyMemorySegment0, 0);//将原始数据拷贝到临时数组中
             imageHead.imageFlashCrc = Crc.getCrc(tbyteImageBodyMemorySegment0);//计算原始数据的校验码
             if (imageHead.boolImageIsEncypted != 0)//判断是否加密
             {
@@ -43,8 +37,8 @@ namespace SuperOfflineProgrammer.SH79
 
             //-----------------------------------------------------
             //Eeprom区数据
-            byte[] tbyteImageBodyMemorySegment1 = new byte[sh79SuperOfflineProgrammerConfiger.renroLioHexFileEditerEepromData.Length];//声明一个临时数组用来存放eeprom的原始数据
-            sh79SuperOfflineProgrammerConfiger.renroLioHexFileEditerEepromData.CopyTo(tbyteImageBodyMemorySegment1, 0);//将原始数据拷贝到临时数组中
+            byte[] tbyteImageBodyMemorySegment1 = new byte[sh79SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerEepromData.Length];//声明一个临时数组用来存放eeprom的原始数据
+            sh79SuperOfflineProgrammerConfiger.xuanWeiHexFileEditerEepromData.CopyTo(tbyteImageBodyMemorySegment1, 0);//将原始数据拷贝到临时数组中
             if (imageHead.boolImageIsEncypted != 0)//判断是否加密
             {
                 Rand tobjRand1 = new Rand(System.Convert.ToUInt16(imageHead.randSeed & 0xffff));//判断是否加密，并生成随机数，根据随机数对和flash放在一起的eeprom数据加密

@@ -11,7 +11,6 @@ using BinToHex;
 using LibUsbDotNet;
 using LibUsbDotNet.LibUsb;
 using LibUsbDotNet.Main;
-using MonitorDisplay;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -7,10 +7,7 @@ using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using BinToHex;
-using ExternTools;
-using DriverInstaller;
 using PrireZo;
-using UsbLibrary;
 using System.IO;
 using SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes;
 using XwTextBox;
@@ -222,7 +219,7 @@ namespace SuperOfflineProgrammer.SH79
         private Button buttonReadFlash;
 
         #region 控制器管理
-        XuanWeiTimer timer = new XuanWeiTimer();
+        RenroLioTimer timer = new RenroLioTimer();
         Thread commonThread = new Thread(new ThreadStart(commonThreadVoid));
         public Sh79SuperOfflineProgrammer()
         {

@@ -8,10 +8,9 @@
  */
 using System;
 using System.Collections.Generic;
-using BinaryEditor;
 using SuperOfflineProgrammer.SH79;
 using SuperOfflineProgrammer.Target.SH79;
-using Sh79Programmer;
+using fuseAndLockBytes = SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes;
 using System.Windows.Forms;
 
 namespace SuperOfflineProgrammer.SH79

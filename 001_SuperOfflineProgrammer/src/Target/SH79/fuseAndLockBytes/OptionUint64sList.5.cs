@@ -8,7 +8,6 @@
  * throughout. Once every word is added, each one is set to its own default value. The two methods
  * differ only in the regions of the customer word.
  */
-using TargetOption;
 
 namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
 {

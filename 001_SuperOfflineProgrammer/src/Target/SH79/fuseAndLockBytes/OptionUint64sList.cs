@@ -8,7 +8,6 @@
  * by ANDing the option value with that mask. Lists keep the order in which the code adds items.
  */
 using System;
-using UsbLibrary;
 namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
 {
     /// <summary>
@@ -16,7 +15,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
     /// be serialized as a whole, together with every table it references.
     /// </summary>
     [Serializable]
-    public class OptionUint64sList
+    public partial class OptionUint64sList
     {
         /// <summary>
         /// Each of these fields is null until something assigns it. The methods below build new
@@ -60,7 +59,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             // below. It equals ISPPIN's 0x40000000 plus IO's 0x00000100, and every other region's
             // default key is zero. The last argument is 4 here, where regions reach bit 31. It is
             // 1 for the later options, whose regions all fit in the low byte.
-            OptionUint64 optionUint64 = new OptionUint64("CustomerOption", 0x806, 0x40000100, 0xE0703707, (UInt32)4);
+            OptionUint64 optionUint64 = new OptionUint64("CustomerOption", 0x806, 0x40000100, 0xE0703707, 4);
             // This one variable is reused for every region. Each region is added to the list
             // before a new object replaces it, so reassigning the variable does not change the
             // regions already stored.
@@ -171,7 +170,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #region "S10CP"
             // This lock option reuses the optionUint64 variable. The earlier CustomerOption object
             // is already in listOptionByte, so it is not lost.
-            optionUint64 = new OptionUint64("S10CP", 0x80A, 0x0, 0x0, (UInt32)1);
+            optionUint64 = new OptionUint64("S10CP", 0x80A, 0x0, 0x0, 1);
 
             // S10CP is four two-bit regions at bits 0–1, 2–3, 4–5 and 6–7. Within each region, the
             // keys equal to one or two times the lowest mask bit are listed as reserved. Only
@@ -215,7 +214,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #endregion
             #region "S32CP"
             // S32CP has the same four-region layout as S10CP, applied to sectors 4 through 7.
-            optionUint64 = new OptionUint64("S32CP", 0x80B, 0x0, 0x0, (UInt32)1);
+            optionUint64 = new OptionUint64("S32CP", 0x80B, 0x0, 0x0, 1);
 
             optionUint64Region = new OptionUint64Region(0x00000003, true);                             //00000003
             optionUint64Region.addDictionary(0x0000000, "扇区4,5 允许工具读取(默认)");
@@ -254,7 +253,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #region "SSPUS"
             // SSPUS has a single two-bit region at bits 0–1. Its default is zero, which selects
             // the off entry. The third numeric argument, 0x000000CC, is passed as given.
-            optionUint64 = new OptionUint64("SSPUS", 0x81A, 0x0, 0x000000CC, (UInt32)1);
+            optionUint64 = new OptionUint64("SSPUS", 0x81A, 0x0, 0x000000CC, 1);
             optionUint64Region = new OptionUint64Region(0x00000003, true);                              //0000003
             optionUint64Region.addDictionary(0x0000000, "关闭程序区超级加密(默认)");
             optionUint64Region.addDictionary(0x0000001, "保留,无定义");
@@ -287,7 +286,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #region "CustomerOption"
             // The arguments are the same as the Sh88f4051 CustomerOption, so this option's default
             // also works out to ISPPIN 0x40000000 plus IO 0x100.
-            OptionUint64 optionUint64 = new OptionUint64("CustomerOption", 0x806, 0x40000100, 0xE0703707, (UInt32)4);
+            OptionUint64 optionUint64 = new OptionUint64("CustomerOption", 0x806, 0x40000100, 0xE0703707, 4);
             OptionUint64Region optionUint64Region;
 
             #region WDT
@@ -380,7 +379,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #region "S10CP"
             // S10CP is the second option here and is built exactly as for Sh88f4051: four two-bit
             // regions over one byte, with a default of zero.
-            optionUint64 = new OptionUint64("S10CP", 0x80A, 0x0, 0x0, (UInt32)1);
+            optionUint64 = new OptionUint64("S10CP", 0x80A, 0x0, 0x0, 1);
 
             optionUint64Region = new OptionUint64Region(0x00000003, true);                             //00000003
             optionUint64Region.addDictionary(0x0000000, "扇区0,1 允许工具读取(默认)");
@@ -414,7 +413,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #region "SSPUS"
             // SSPUS follows S10CP directly, so it is third in this model's list rather than
             // fourth.
-            optionUint64 = new OptionUint64("SSPUS", 0x81A, 0x0, 0x000000CC, (UInt32)1);
+            optionUint64 = new OptionUint64("SSPUS", 0x81A, 0x0, 0x000000CC, 1);
             optionUint64Region = new OptionUint64Region(0x00000003, true);                              //0000003
             optionUint64Region.addDictionary(0x0000000, "关闭程序区超级加密(默认)");
             optionUint64Region.addDictionary(0x0000001, "保留,无定义");
@@ -446,7 +445,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             // The default here is 0x48000100: ISPPIN's 0x40000000, plus OSCDIRVE's middle-drive
             // key 0x08000000, plus IO's 0x100. The added 0x08000000 is what makes the middle-drive
             // entry below the starting selection.
-            OptionUint64 optionUint64 = new OptionUint64("CustomerOption", 0x806, 0x48000100, 0xE0703707, (UInt32)4);
+            OptionUint64 optionUint64 = new OptionUint64("CustomerOption", 0x806, 0x48000100, 0xE0703707, 4);
             OptionUint64Region optionUint64Region;
 
             #region WDT
@@ -572,7 +571,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #region "S10CP"
             // Same S10CP definition as the other two models, with four two-bit sector regions and
             // a default of zero.
-            optionUint64 = new OptionUint64("S10CP", 0x80A, 0x0, 0x0, (UInt32)1);
+            optionUint64 = new OptionUint64("S10CP", 0x80A, 0x0, 0x0, 1);
 
             optionUint64Region = new OptionUint64Region(0x00000003, true);                             //00000003
             optionUint64Region.addDictionary(0x0000000, "扇区0,1 允许工具读取(默认)");
@@ -606,7 +605,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #region "S32CP"
             // S32CP matches the Sh88f4051 version, so this model has a table for sectors 4 through
             // 7 that Sh88f2051 does not.
-            optionUint64 = new OptionUint64("S32CP", 0x80B, 0x0, 0x0, (UInt32)1);
+            optionUint64 = new OptionUint64("S32CP", 0x80B, 0x0, 0x0, 1);
 
             optionUint64Region = new OptionUint64Region(0x00000003, true);                             //00000003
             optionUint64Region.addDictionary(0x0000000, "扇区4,5 允许工具读取(默认)");
@@ -639,7 +638,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             #endregion
             #region "SSPUS"
             // SSPUS is unchanged from the other models: one two-bit region with a zero default.
-            optionUint64 = new OptionUint64("SSPUS", 0x81A, 0x0, 0x000000CC, (UInt32)1);
+            optionUint64 = new OptionUint64("SSPUS", 0x81A, 0x0, 0x000000CC, 1);
             optionUint64Region = new OptionUint64Region(0x00000003, true);                              //0000003
             optionUint64Region.addDictionary(0x0000000, "关闭程序区超级加密(默认)");
             optionUint64Region.addDictionary(0x0000001, "保留,无定义");
