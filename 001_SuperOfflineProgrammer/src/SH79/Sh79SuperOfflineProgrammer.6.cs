@@ -9,7 +9,6 @@
  */
 using BinToHex;
 using LibUsbDotNet;
-using LibUsbDotNet.LibUsb;
 using LibUsbDotNet.Main;
 using System;
 using System.Collections.Generic;
