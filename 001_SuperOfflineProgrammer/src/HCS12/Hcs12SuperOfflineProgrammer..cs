@@ -344,7 +344,14 @@ namespace SuperOfflineProgrammer.HCS12
             {
                 return;
             }
+            loadUniDataFile(null);
+        }
 
+        /// <summary>
+        /// 把P-FLASH,D-FLASH,OTP集合在一起的数据文件拆分到三个缓冲区;文件名为null时由文件对话框选择.
+        /// </summary>
+        private void loadUniDataFile(string uniDataFileName)
+        {
             try
             {
                 PrireZo.XuanWeiHexFileEditer xuanWeiTemporaryPFlashData = new PrireZo.XuanWeiHexFileEditer();
@@ -362,7 +369,7 @@ namespace SuperOfflineProgrammer.HCS12
                     "*.hex,*.s19,*.sx,*.srec,*.eep,*.mot,*.nvds,*.h16|*.hex;*.s19;*.sx;*.eep;*.mot;*.nvds;*.h16";
 
 
-                int openFileRet = xuanWeiTemporaryDFlashData.openFile(false);
+                int openFileRet = (uniDataFileName == null) ? xuanWeiTemporaryDFlashData.openFile(false) : xuanWeiTemporaryDFlashData.FileName(uniDataFileName, false);
 
                 openFileRet += xuanWeiTemporaryPFlashData.FileName(xuanWeiTemporaryDFlashData.FileName(), false);
                 openFileRet += xuanWeiTemporaryOtpData.FileName(xuanWeiTemporaryDFlashData.FileName(), false);
