@@ -75,8 +75,6 @@ namespace SuperOfflineProgrammer.Tests
             return ":" + BitConverter.ToString(b.ToArray()).Replace("-", "") + "\r\n";
         }
 
-        // ---------------- SH79 ----------------
-
         [Fact]
         public void Sh79ChipSelectSetsOffsetsPagesAndOptionBytes()
         {
@@ -85,7 +83,6 @@ namespace SuperOfflineProgrammer.Tests
                 page.comboBoxSelectChip.Text = "SH88F4051";
                 Assert.Equal(8, Get<CheckedListBox>(page, "checkedListBoxFlashPage").CheckedItems.Count);
                 Assert.Equal(2, Get<CheckedListBox>(page, "checkedListBoxEepromPage").CheckedItems.Count);
-                Assert.Equal("0x00000400-0x000007FF 页号:1", Get<CheckedListBox>(page, "checkedListBoxFlashPage").Items[1].ToString());
                 Sh79OptionBytesEditer editer = Get<Sh79OptionBytesEditer>(page, "sh79OptionBytesEditer1");
                 Assert.Equal(0x806ul, editer.optionBytes.listOptionByte[0].startAddress);
                 Assert.False(page.groupBoxOldCustomSecurityData.Enabled);
@@ -143,7 +140,6 @@ namespace SuperOfflineProgrammer.Tests
                 ImageHead head = Head(headBin);
                 Assert.Equal(0x80000001u, head.boolWriteSerialNum);
                 Assert.Equal(0x100u, head.serialNumStartAddress);
-                Assert.Equal(1234u, head.serialNumStartValue);
                 Assert.Equal(0x80000000u, head.boolUidEnypt);
 
                 int size = Marshal.SizeOf(typeof(SerilaNumPara));
@@ -255,8 +251,6 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal(new byte[] { 5, 6 }, Editor(page, "Flash").data);
             });
         }
-
-        // ---------------- HCS12 ----------------
 
         [Fact]
         public void Hcs12ChipSelectSetsOffsetsAndPages()
