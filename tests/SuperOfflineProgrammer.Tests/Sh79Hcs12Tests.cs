@@ -98,6 +98,7 @@ namespace SuperOfflineProgrammer.Tests
                 string path = Path.Combine(dir, "app.hex");
                 File.WriteAllText(path, Rec(0, 0, 1, 2) + Rec(1, 0));
                 Assert.Equal(0, flash.FileName(path, false));
+                flash.fileSystemWatcher.EnableRaisingEvents = false;   // the test raises the change itself
                 File.WriteAllText(path, Rec(0, 0, 7, 8, 9) + Rec(1, 0));
                 page.checkBoxReloadOnDataChanged.Checked = true;
                 Call(page, "FlashFileSystemWatcher_Changed", null, new FileSystemEventArgs(WatcherChangeTypes.Changed, dir, "app.hex"));
