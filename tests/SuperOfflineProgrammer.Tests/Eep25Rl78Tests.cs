@@ -139,9 +139,9 @@ namespace SuperOfflineProgrammer.Tests
                 page.textBoxOfflineSerialNumStartAddress.Text = "100";
                 page.writeOfflineImage();
                 ImageHead head = ReadHead(page.offlineImage, 12);
-                Assert.Equal(new uint[] { 12, 1234, 7, ChipType.Flash25xxx, (uint)data.Length, Crc.getCrc(data), 2, 2, 0x100, 4 },
+                Assert.Equal(new uint[] { 12, 1234, 7, ChipType.Flash25xxx, (uint)data.Length, Crc.getCrc(data), 2, 2, 0x100, 4, 0 },
                     new[] { head.imageNum, head.imagePassword, head.imageTimes, head.targetChipType, head.imageFlashSize, head.imageFlashCrc,
-                        head.osccalIndex, head.boolWriteSerialNum, head.serialNumStartAddress, head.osccalXorValue });
+                        head.osccalIndex, head.boolWriteSerialNum, head.serialNumStartAddress, head.osccalXorValue, head.lastOperate });
                 byte[] body;
                 head = Bin(set => { byte[] h, b; page.writeOfflineImageToBin(out h, out b); set(h, b); }, out body);
                 Assert.Equal(data, new ArraySegment<byte>(body, 0, data.Length));

@@ -64,7 +64,7 @@ namespace SuperOfflineProgrammer.Eep24xxx
         {
             GroupBox box = place(page, new GroupBox(), "烧录流程", 3, y, 380, 640 - y);
             outPower = row(box, "输出电压:", new ComboBox(), 6, 18, "自动", "3.3V", "不输出", "5.0V");
-            lastOperate = row(box, "尾部操作:", new ComboBox(), 6, 44, "重上电复位", "智能复位", "发复位脉冲", "不复位");
+            lastOperate = row(box, "尾部操作:", new ComboBox(), 6, 44, "重上电复位", "智能复位", "发复位脉冲", "不复位", "无操作");
             string[] skipModes = new string[33];
             skipModes[0] = "不跳转"; skipModes[1] = "跳转后按键执行"; skipModes[2] = "自动模式下检测";
             for (int i = 1; i <= 30; i++) skipModes[i + 2] = "跳转" + i + "秒后执行";

@@ -266,6 +266,7 @@ namespace SuperOfflineProgrammer.Eep24xxx
             }
             switch (lastOperate)
             {
+                case "无操作":
                 case "不复位": imageHead.lastOperate = 0; break;
                 case "智能复位": imageHead.lastOperate = 1; break;
                 case "发复位脉冲": imageHead.lastOperate = 2; break;
