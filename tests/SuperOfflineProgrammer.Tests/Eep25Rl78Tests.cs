@@ -103,12 +103,9 @@ namespace SuperOfflineProgrammer.Tests
             return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(bin, typeof(ImageHead));
         }
 
-        static ImageHead Bin(Action<Action<byte[], byte[]>> toBin, out byte[] body)
+        static ImageHead Head(byte[] bin)
         {
-            byte[] head = null, b = null;
-            toBin((h, bb) => { head = h; b = bb; });
-            body = b;
-            return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(head, typeof(ImageHead));
+            return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(bin, typeof(ImageHead));
         }
 
         [Fact]
@@ -122,8 +119,9 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal(new uint[] { 11, 1234, 7, ChipType.Eep24xxx, 64, (uint)data.Length, Crc.getCrc(data) },
                     new[] { head.imageNum, head.imagePassword, head.imageTimes, head.targetChipType, head.eepromPageSize, head.imageEepromSize, head.imageEepromCrc });
                 Assert.Contains("镜像已成功打入脱机编程器.", Log(page.textBoxOfflineLog));
-                byte[] body;
-                head = Bin(set => { byte[] h, b; page.writeOfflineImageToBin(out h, out b); set(h, b); }, out body);
+                byte[] h, body;
+                page.writeOfflineImageToBin(out h, out body);
+                head = Head(h);
                 Assert.Equal(data, new ArraySegment<byte>(body, (int)head.imageEepromStartAddress, data.Length));
             });
         }
@@ -142,8 +140,9 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal(new uint[] { 12, 1234, 7, ChipType.Flash25xxx, (uint)data.Length, Crc.getCrc(data), 2, 2, 0x100, 4, 0 },
                     new[] { head.imageNum, head.imagePassword, head.imageTimes, head.targetChipType, head.imageFlashSize, head.imageFlashCrc,
                         head.osccalIndex, head.boolWriteSerialNum, head.serialNumStartAddress, head.osccalXorValue, head.lastOperate });
-                byte[] body;
-                head = Bin(set => { byte[] h, b; page.writeOfflineImageToBin(out h, out b); set(h, b); }, out body);
+                byte[] h, body;
+                page.writeOfflineImageToBin(out h, out body);
+                head = Head(h);
                 Assert.Equal(data, new ArraySegment<byte>(body, 0, data.Length));
             });
         }
@@ -163,8 +162,9 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal(new uint[] { 13, 1234, 7, ChipType.RL78, (uint)data.Length, (uint)eeprom.Length, Crc.getCrc(eeprom), 1, 2 },
                     new[] { head.imageNum, head.imagePassword, head.imageTimes, head.targetChipType, head.imageFlashSize, head.imageEepromSize,
                         head.imageEepromCrc, head.boolWriteFuseBits, head.boolEraseChip });
-                byte[] body;
-                head = Bin(set => { byte[] h, b; page.writeOfflineImageToBin(out h, out b); set(h, b); }, out body);
+                byte[] h, body;
+                page.writeOfflineImageToBin(out h, out body);
+                head = Head(h);
                 Assert.Equal(data, new ArraySegment<byte>(body, 0, data.Length));
                 Assert.Equal(eeprom, new ArraySegment<byte>(body, (int)head.imageEepromStartAddress, eeprom.Length));
                 Assert.Equal(new byte[] { 0xFF, 0x07, 0, 0, 0, 0, 0x31, 0xA5 }, new ArraySegment<byte>(body, (int)head.imageOptionStartAddress, 8));
@@ -174,9 +174,6 @@ namespace SuperOfflineProgrammer.Tests
             });
         }
 
-        /// <summary>
-        /// Each page: read image back with its password (and not with another), erase it, erase again.
-        /// </summary>
         [Theory]
         [InlineData("eep"), InlineData("flash"), InlineData("rl78")]
         public void ReadImageNeedsPasswordAndEraseRemovesIt(string which)
@@ -252,8 +249,9 @@ namespace SuperOfflineProgrammer.Tests
             {
                 Assert.Equal("此镜像非24xx EEPROM镜像", page.imageHeadInf(other));
                 page.radioButtonOfflineEncryptTrue.Checked = true;
-                byte[] body;
-                ImageHead head = Bin(set => { byte[] h, b; page.writeOfflineImageToBin(out h, out b); set(h, b); }, out body);
+                byte[] h, body;
+                page.writeOfflineImageToBin(out h, out body);
+                ImageHead head = Head(h);
                 Rand rand = new Rand((ushort)(head.randSeed & 0xffff));
                 for (int i = 0; i < body.Length; i++) body[i] ^= rand.get_random_u8();
                 Assert.Equal(data, new ArraySegment<byte>(body, (int)head.imageEepromStartAddress, data.Length));
