@@ -48,6 +48,7 @@ namespace SuperOfflineProgrammer.Eep24xxx
             setSettings(new Eep24xxxSuperOfflineProgrammerConfiger());
             xuanWeiHexFileEditerEepromData.hexBox.ByteProviderChanged += (s, e) => refreshChipMemInf();
             comboBoxSelectChip.SelectedIndexChanged += (s, e) => refreshChipMemInf();
+            watch(xuanWeiHexFileEditerEepromData, checkBoxReloadOnDataChanged, LOG, "EEPROM");
             refreshChipMemInf();
         }
 
@@ -68,6 +69,23 @@ namespace SuperOfflineProgrammer.Eep24xxx
                 case (int)HexBoxOpenErrCode.文件被禁止访问: LOG("请确认文件没有被其它程序占用." + xuanWeiHexFileEditerEepromData.FileName()); break;
                 default: LOG("文件打开失败."); break;
             }
+        }
+
+        /// <summary>
+        /// 数据文件被修改时, 勾选了自动重载则重新载入(与AT89S5x页面相同)
+        /// </summary>
+        internal static void watch(XuanWeiHexFileEditer editer, CheckBox reload, Action<object> log, string name)
+        {
+            editer.fileSystemWatcher.Changed += (s, e) =>
+            {
+                if (!reload.Checked)
+                {
+                    log(name + "数据文件已被修改,但软件没有启动自动重加载.");
+                    return;
+                }
+                if (editer.FileName(editer.FileName(), false) == (int)HexBoxOpenErrCode.文件内容不正常) return;
+                log(name + "数据文件已被修改,软件已重新进行加载.");
+            };
         }
 
         #region 工程(配置)保存与载入

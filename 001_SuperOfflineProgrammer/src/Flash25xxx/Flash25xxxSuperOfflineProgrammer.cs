@@ -33,6 +33,7 @@ namespace SuperOfflineProgrammer.Flash25xxx
             comboBoxSelectChip.Items.Add("25/26存储器通用型号");
             setSettings(new Flash25xxxSuperOfflineProgrammerConfiger());
             renroLioHexFileEditerFlashData.hexBox.ByteProviderChanged += (s, e) => refreshChipMemInf();
+            Eep24xxxSuperOfflineProgrammer.watch(renroLioHexFileEditerFlashData, checkBoxReloadOnDataChanged, LOG, "FLASH");
             refreshChipMemInf();
         }
 

@@ -37,6 +37,8 @@ namespace SuperOfflineProgrammer.RL78
             setSettings(new Rl78SuperOfflineProgrammerConfiger());
             xuanWeiHexFileEditerFlashData.hexBox.ByteProviderChanged += (s, e) => refreshChipMemInf();
             xuanWeiHexFileEditerEepromData.hexBox.ByteProviderChanged += (s, e) => refreshChipMemInf();
+            Eep24xxxSuperOfflineProgrammer.watch(xuanWeiHexFileEditerFlashData, checkBoxReloadOnDataChanged, LOG, "FLASH");
+            Eep24xxxSuperOfflineProgrammer.watch(xuanWeiHexFileEditerEepromData, checkBoxReloadOnDataChanged, LOG, "EEPROM");
             refreshChipMemInf();
         }
 
