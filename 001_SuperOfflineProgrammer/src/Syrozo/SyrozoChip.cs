@@ -5,7 +5,6 @@
  */
 using System;
 using System.Windows.Forms;
-using UsbAPI;
 using System.Collections.Generic;
 
 namespace SuperOfflineProgrammer.Syrozo

@@ -33,7 +33,7 @@ namespace SuperOfflineProgrammer.Syrozo.targetUniqueIdsEditer
             this.buttonAddTargetUniqueId = new System.Windows.Forms.Button();
             this.groupBoxTargetUniqueIds = new System.Windows.Forms.GroupBox();
             this.labelTargetUniqueIdInf = new System.Windows.Forms.Label();
-            this.listViewDoubleBufferTargetUniqueIds = new SuperOfflineProgrammer.XuanWeiControls.ListViewDoubleBuffer();
+            this.listViewDoubleBufferTargetUniqueIds = new SuperOfflineProgrammer.RenroLioControls.ListViewDoubleBuffer();
             this.columnHeaderNumber = new System.Windows.Forms.ColumnHeader();
             this.columnHeadertargetUniqueIdOrg = new System.Windows.Forms.ColumnHeader();
             this.columnHeadertargetUniqueId = new System.Windows.Forms.ColumnHeader("(无)");
@@ -404,7 +404,7 @@ namespace SuperOfflineProgrammer.Syrozo.targetUniqueIdsEditer
         private System.Windows.Forms.GroupBox groupBoxImageTargetIdXml;
         public System.Windows.Forms.TextBox textBoxImageTargetID;
         private System.Windows.Forms.Button buttonClearAllTargetUniqueIds;
-        private XuanWeiControls.ListViewDoubleBuffer listViewDoubleBufferTargetUniqueIds;
+        private RenroLioControls.ListViewDoubleBuffer listViewDoubleBufferTargetUniqueIds;
         private System.Windows.Forms.ColumnHeader columnHeadertargetUniqueIdOrg;
         private System.Windows.Forms.ColumnHeader columnHeaderNumber;
         private System.Windows.Forms.ColumnHeader columnHeadertargetUniqueId;

@@ -1,0 +1,154 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using PrireZo;
+using Xunit;
+
+namespace SuperOfflineProgrammer.Tests
+{
+    /// <summary>
+    /// The TLCS870C1 and Syrozo pages, each as the main page makes it:
+    /// on a shown form, controlLoader run, a data file loaded into each buffer, image 1 with password
+    /// 1234 and count 7, the stand-in programmer handed over as device arrival does.
+    /// </summary>
+    [Collection("WinForms")]
+    public class TlcsSyrozoTests
+    {
+        // page type, chip type, then (buffer field, image head start-address field) pairs
+        static readonly object[][] pages =
+        {
+            new object[] { typeof(TLCS870C1.Tlcs870c1SuperOfflineProgrammer), ChipType.TMP89FM42UG, "xuanWeiHexFileEditerFlashData", "imageFlashStartAddress", "xuanWeiHexFileEditerPrePasswordData", "imageOtpStartAddress" },
+            new object[] { typeof(Syrozo.SyrozoSuperOfflineProgrammer), ChipType.SyrozoQN9020, "xuanWeiHexFileEditerAppData", "imageFlashStartAddress", "xuanWeiHexFileEditerNvdsData", "imageEepromStartAddress", "xuanWeiHexFileEditerOtaData", "imageOtpStartAddress" },
+        };
+        public static readonly TheoryData<int> Pages = new TheoryData<int> { 0, 1 };
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, args);
+        }
+        static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+        }
+        static string Log(UserControl page)
+        {
+            Application.DoEvents();
+            return Get<TextBox>(page, "textBoxOfflineLog").Text;
+        }
+        static byte[] Data(int buffer)
+        {
+            return new byte[] { 0x11, 0x22, (byte)(0x30 + buffer), 0x44, 0x55 };
+        }
+
+        static void OnPage(int index, Action<UserControl, object[]> job)
+        {
+            Environment.SetEnvironmentVariable("OFFLINE_PROGRAMMER_STANDIN", "1");
+            object[] p = pages[index];
+            using (Form form = new Form { Size = new System.Drawing.Size(960, 700) })
+            {
+                UserControl page = (UserControl)Activator.CreateInstance((Type)p[0]);
+                form.Controls.Add(page);
+                form.Show();
+                Call(page, "controlLoader", "");
+                Assert.False(Get<GroupBox>(page, "groupBoxImageIO").Enabled);   // not bought: image buttons stay off
+                page.GetType().GetField("offlineImage").SetValue(page, new OfflineProgrammerUsbInterface());
+                for (int b = 2; b < p.Length; b += 2)
+                {
+                    string path = Path.Combine(Path.GetTempPath(), "five-" + Path.GetRandomFileName() + ".bin");
+                    File.WriteAllBytes(path, Data(b));
+                    Assert.Equal(0, Get<XuanWeiHexFileEditer>(page, (string)p[b]).FileName(path, false));
+                }
+                Get<ComboBox>(page, "comboBoxOfflineImageNum").Text = "1";
+                Get<TextBox>(page, "textBoxOfflineImagePassword").Text = "1234";
+                Get<TextBox>(page, "textBoxOfflineImageTimes").Text = "7";
+                job(page, p);
+                form.Close();
+            }
+        }
+
+        static ImageHead ReadHead(UserControl page)
+        {
+            OfflineProgrammerUsbInterface device = Get<OfflineProgrammerUsbInterface>(page, "offlineImage");
+            byte[] bin = new byte[Marshal.SizeOf(typeof(ImageHead))];
+            UsbCmd usbCmd = new UsbCmd();
+            usbCmd.standard.cmd = 2;
+            usbCmd.standard.address = 1;
+            usbCmd.standard.transLength = (uint)bin.Length;
+            Assert.Equal(0, device.writeCmd(usbCmd) + device.readData(bin));
+            return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(bin, typeof(ImageHead));
+        }
+
+        [Theory]
+        [MemberData(nameof(Pages))]
+        public void ImageHoldsEachBufferAndReachesProgrammer(int index)
+        {
+            OnPage(index, (page, p) =>
+            {
+                byte[] headBin, body;
+                object[] args = { null, null };
+                Call(page, "writeOfflineImageToBin", args);
+                headBin = (byte[])args[0];
+                body = (byte[])args[1];
+                object head = OfflineProgrammerUsbInterface.BytesToStruct(headBin, typeof(ImageHead));
+                if (((ImageHead)head).boolImageIsEncypted != 0)   // TLCS870C1 encrypts by default
+                {
+                    Rand rand = new Rand((ushort)(((ImageHead)head).randSeed & 0xffff));
+                    for (int i = 0; i < body.Length; i++) body[i] ^= rand.get_random_u8();
+                }
+                for (int b = 2; b < p.Length; b += 2)
+                {
+                    uint start = (uint)typeof(ImageHead).GetField((string)p[b + 1]).GetValue(head);
+                    Assert.Equal(Data(b), new ArraySegment<byte>(body, (int)start, 5));
+                }
+                Assert.Equal("此镜像", page.GetType().GetMethod("imageHeadInf").Invoke(page, new object[] { new ImageHead { targetChipType = 999 } }).ToString().Substring(0, 3));
+
+                Call(page, "writeOfflineImage");
+                ImageHead kept = ReadHead(page);
+                Assert.Equal(new uint[] { 1, 1234, 7, (uint)p[1] }, new[] { kept.imageNum, kept.imagePassword, kept.imageTimes, kept.targetChipType });
+                Assert.Contains("镜像已成功打入脱机编程器.", Log(page));
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(Pages))]
+        public void ReadNeedsPasswordAndEraseRemovesImage(int index)
+        {
+            OnPage(index, (page, p) =>
+            {
+                Call(page, "writeOfflineImage");
+                Call(page, "readOfflineImage", 1u);
+                Assert.Contains("镜像有效次数=7", Log(page));
+                Get<TextBox>(page, "textBoxOfflineImagePassword").Text = "1";
+                Call(page, "readOfflineImage", 1u);
+                Assert.Contains("镜像读取失败!", Log(page));
+                Call(page, "eraseOfflineImage", 1u);
+                Assert.Equal(0u, ReadHead(page).imageTimes);
+                Call(page, "eraseOfflineImage", 1u);
+                Assert.Contains("镜像1已删除.", Log(page));
+                Assert.Contains("镜像1不存在.", Log(page));
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(Pages))]
+        public void ProjectSavesAndLoadsBack(int index)
+        {
+            OnPage(index, (page, p) =>
+            {
+                string path = Path.Combine(Path.GetTempPath(), "five-" + Path.GetRandomFileName() + ".cfg");
+                Call(page, "saveSettings", path);
+                Get<TextBox>(page, "textBoxOfflineImagePassword").Text = "1";
+                Get<XuanWeiHexFileEditer>(page, (string)p[2]).data = new byte[0];
+                Call(page, "loadSettings", path);
+                Assert.Equal("1234", Get<TextBox>(page, "textBoxOfflineImagePassword").Text);
+                Assert.Equal(Data(2), Get<XuanWeiHexFileEditer>(page, (string)p[2]).data);
+                Assert.Contains("已成功载入配置文件:", Log(page));
+                File.WriteAllText(path, "bad");
+                Call(page, "loadSettings", path);
+                Assert.Contains("文件异常,无法载入.", Log(page));
+            });
+        }
+    }
+}
