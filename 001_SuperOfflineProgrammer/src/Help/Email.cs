@@ -59,7 +59,9 @@ namespace SuperOfflineProgrammer.Help
                 // An argument that is not an EmailPara throws here, and the outer catch swallows
                 // that.
                 EmailPara emailPara = (EmailPara)para;
-                SmtpClient client = new SmtpClient(emailPara.smtp);
+                // OFFLINE_PROGRAMMER_SMTP ("host:port") points the mail at another SMTP server.
+                string[] smtpSetting = (Environment.GetEnvironmentVariable("OFFLINE_PROGRAMMER_SMTP") ?? "").Split(':');
+                SmtpClient client = smtpSetting.Length == 2 ? new SmtpClient(smtpSetting[0], Convert.ToInt32(smtpSetting[1])) : new SmtpClient(emailPara.smtp);
                 client.UseDefaultCredentials = false;
                 client.Credentials = new NetworkCredential(emailPara.userNmae, emailPara.passWord);
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;

@@ -27,7 +27,7 @@ namespace SuperOfflineProgrammer.Remote.Client
         public BinaryReader binaryReader = null;
         public BinaryWriter binaryWriter = null;
 
-        const string cloudServerUrlSourceHtmlPageAddress = "http://cloudhost.example/dpath/SuperProgrammerCloudServerUrl.html";
+        static readonly string cloudServerUrlSourceHtmlPageAddress = Environment.GetEnvironmentVariable("OFFLINE_PROGRAMMER_CLOUD_URL_PAGE") ?? "http://cloudhost.example/dpath/SuperProgrammerCloudServerUrl.html";
 
         const string configFileHeader = "CliCtlConfig";
 

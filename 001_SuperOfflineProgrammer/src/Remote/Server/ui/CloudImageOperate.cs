@@ -42,7 +42,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
         public LogDelegate logDelegate;
 
         //云服务链接
-        private const string cloudServerUrlSourceHtmlPageAddress = "http://cloud.vendor.example/dpath/SuperProgrammerCloudServerUrl.html";
+        private static readonly string cloudServerUrlSourceHtmlPageAddress = Environment.GetEnvironmentVariable("OFFLINE_PROGRAMMER_CLOUD_URL_PAGE") ?? "http://cloud.vendor.example/dpath/SuperProgrammerCloudServerUrl.html";
 
        //取得云镜像服务ip地址与端口号
         private int getCloudServerUrl(out string cloudServerUrl)

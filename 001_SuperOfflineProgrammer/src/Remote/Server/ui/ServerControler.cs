@@ -23,7 +23,6 @@ using Microsoft.Win32;
 using SuperOfflineProgrammer.Remote.Host;
 using SuperOfflineProgrammer.Remote.Host.user;
 
-using ExternTools;
 using SuperOfflineProgrammer.GD32;
 using SuperOfflineProgrammer.Stm8;
 using SuperOfflineProgrammer.Eep24xxx;
@@ -139,7 +138,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
         public Stm32SuperOfflineProgrammer stm32SuperOfflineProgrammer = new Stm32SuperOfflineProgrammer();
         public SuperOfflineProgrammer.KF0513.Kf0513SuperOfflineProgrammer kf0513SuperOfflineProgrammer=new Kf0513SuperOfflineProgrammer();
         public SuperOfflineProgrammer.GD32.Gd32SuperOfflineProgrammer gd32SuperOfflineProgrammer = new Gd32SuperOfflineProgrammer();
-        public SuperOfflineProgrammer.Stm8.Stm8SuperOfflineProgrammer stm8SuperOfflineProgrammer = new Stm8SuperOfflineProgrammer();
+        public SuperOfflineProgrammer.Stm8.Stm8SuperOfflineProgrammer stm8SuperOfflineProgrammer = new SuperOfflineProgrammer.Stm8.Stm8SuperOfflineProgrammer();
         public SuperOfflineProgrammer.Eep24xxx.Eep24xxxSuperOfflineProgrammer eep24xxxSuperOfflineProgrammer = new Eep24xxxSuperOfflineProgrammer();
         public SuperOfflineProgrammer.AVR8.Avr8SuperOfflineProgrammer avr8SuperOfflineProgrammer=new Avr8SuperOfflineProgrammer();
         public SuperOfflineProgrammer.RL78.Rl78SuperOfflineProgrammer rl78SuperOfflineProgrammer = new Rl78SuperOfflineProgrammer();
@@ -151,7 +150,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
         public SuperOfflineProgrammer.Nv32.Nv32SuperOfflineProgrammer nv32SuperOfflineProgrammer = new Nv32SuperOfflineProgrammer();
         public SuperOfflineProgrammer.Target.AT89S5X.AT89S5xSuperOfflineProgrammer at89S5xSuperOfflineProgrammer = new AT89S5xSuperOfflineProgrammer();
         public SuperOfflineProgrammer.Flash25xxx.Flash25xxxSuperOfflineProgrammer flash25xxxSuperOfflineProgrammer = new Flash25xxxSuperOfflineProgrammer();
-        public SuperOfflineProgrammer.Syrozo.SyrozoSuperOfflineProgrammer syrozoSuperOfflineProgrammer=new SyrozoSuperOfflineProgrammer();
+        public SuperOfflineProgrammer.Syrozo.SyrozoSuperOfflineProgrammer syrozoSuperOfflineProgrammer=new SuperOfflineProgrammer.Syrozo.SyrozoSuperOfflineProgrammer();
         public SuperOfflineProgrammer.Nuvoton.NuvotonSuperOfflineProgrammer nuvotonSuperOfflineProgrammer = new NuvotonSuperOfflineProgrammer();
         public SuperOfflineProgrammer.Kinetis.KinetisSuperOfflineProgrammer kinetisSuperOfflineProgrammer = new KinetisSuperOfflineProgrammer();
         public SuperOfflineProgrammer.AtSam.AtSamSuperOfflineProgrammer atSamSuperOfflineProgrammer = new AtSamSuperOfflineProgrammer();
