@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
+using System.Windows.Forms;
+using SuperOfflineProgrammer.Remote;
+using SuperOfflineProgrammer.Remote.Client;
+using SuperOfflineProgrammer.Remote.cloud;
+using SuperOfflineProgrammer.Remote.Host.user;
+using SuperOfflineProgrammer.Remote.Server.ui;
+using Xunit;
+
+namespace SuperOfflineProgrammer.Tests
+{
+    [Collection("WinForms")]
+    public class RemoteTests
+    {
+        const string NotBought = "7号远程设备向主机说:7号设备没有购买远程支持模块";
+
+        [Fact]
+        public void ClientLogsInAndMessageAndImageCommandReachItsNotBoughtProgrammer()
+        {
+            Environment.SetEnvironmentVariable("OFFLINE_PROGRAMMER_STANDIN", "1");
+            ServerControler server = new ServerControler();
+            ClientControler client = new ClientControler();
+            Form serverForm = Host(server, 0), clientForm = Host(client, 4);   // the client reads its 4th parent's Text, as in the main page's tabs
+            ListBox users = Find<ListBox>(server, "listBoxListUser");
+            try
+            {
+                string port = FreePort().ToString();
+                Find<TextBox>(server, "textBoxServerPortNum").Text = port;
+                Find<Button>(server, "buttonStartServer").PerformClick();
+                client.offlineImage = new OfflineProgrammerUsbInterface();   // as deviceArrival does; the stand-in's remote module is not bought
+                client.userName = "7";
+                client.groupBoxRemoteControl.Enabled = true;
+                Find<TextBox>(client, "textBoxServerPortNum").Text = port;
+                client.buttonLoginServer.PerformClick();
+                WaitFor(() => users.Items.Count == 1 && users.Items[0].ToString() == "7号远程设备" && client.buttonSentChartMessage.Enabled);
+
+                Find<TextBox>(client, "textBoxChartMessage").Text = "你好";
+                client.buttonSentChartMessage.PerformClick();
+                WaitFor(() => server.textBoxOfflineLog.Text.Contains("7号远程设备向主机说:你好"));
+
+                users.SelectedIndex = 0;
+                Find<TextBox>(server, "textBoxChartMessage").Text = "hi";
+                Find<Button>(server, "buttonSentChartMessage").PerformClick();
+                server.buttonEraseAllImage.PerformClick();
+                WaitFor(() => server.textBoxOfflineLog.Text.Split('\n').Count(l => l.Contains(NotBought)) == 2);
+
+                client.logout();
+                WaitFor(() => server.textBoxOfflineLog.Text.Contains("7号编程器已断开.") && users.Items.Count == 0);
+                Find<Button>(server, "buttonStopServer").PerformClick();
+            }
+            finally
+            {
+                serverForm.Dispose();
+                clientForm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CloudServerKeepsPushedImageAndRefusesUsedUpExpiredOrUnknownFetch()
+        {
+            SmtpSink.SmtpSink sink = new SmtpSink.SmtpSink(0, Path.Combine(Path.GetTempPath(), "RemoteTestsMail"));
+            sink.Start();
+            Environment.SetEnvironmentVariable("OFFLINE_PROGRAMMER_SMTP", "127.0.0.1:" + sink.Port);
+            Directory.CreateDirectory("cloudImage");
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            TcpClient far = new TcpClient();
+            far.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+            RemoteClient remoteClient = new RemoteClient(listener.AcceptTcpClient());
+            listener.Stop();
+            List<string> replies = new List<string>();
+            Func<string, int> cmd = command =>
+            {
+                CloudServerCmdProcessor processor = new CloudServerCmdProcessor();
+                processor.pushCloudImageEvent += (image, c) => { };
+                processor.querryCloudImageEvent += (c, m) => { };
+                processor.logShowEvent += o => { };
+                processor.sendMessageToClientEvent += (c, m) => replies.Add(m);
+                return processor.cmdFind(command, remoteClient);
+            };
+            string code = Guid.NewGuid().ToString("N"), expiredCode = Guid.NewGuid().ToString("N");
+
+            cmd(Cloud("推送云镜像,", code, "pw", DateTime.Now.AddDays(1)));
+            Assert.Contains("云镜像推送成功", replies.Last());
+            cmd(Cloud("查询云镜像,", code, "bad", DateTime.Now));
+            Assert.Equal("服务器定向消息,查询密码错误", replies.Last());
+            cmd(Cloud("查询云镜像,", code, "pw", DateTime.Now));
+            Assert.Contains("提取码=" + code, replies.Last());
+
+            Assert.Equal(0, cmd("提取云镜像," + code));
+            Assert.Equal("远程写镜像,2,0,0,", replies.Last());
+            Assert.Throws<Exception>(() => cmd("提取云镜像," + code));
+            Assert.Contains("可被提取次数已用完", replies.Last());
+
+            cmd(Cloud("推送云镜像,", expiredCode, "pw", DateTime.Now.AddMinutes(-1)));
+            Assert.Throws<Exception>(() => cmd("提取云镜像," + expiredCode));
+            Assert.Contains("已过最迟可提取时间", replies.Last());
+            Assert.Throws<Exception>(() => cmd("提取云镜像," + Guid.NewGuid().ToString("N")));
+            Assert.StartsWith("服务器定向消息,没找到提取码为", replies.Last());
+
+            WaitFor(() => sink.Messages.Count == 5);   // 2 pushes, 2 queries, 1 fetch
+            Assert.All(sink.Messages, m => Assert.Contains("RCPT TO:<service_admin@163.com>", m));
+            remoteClient.Close();
+            far.Close();
+        }
+
+        static string Cloud(string command, string code, string password, DateTime limitTime)
+        {
+            CloudImage cloudImage = new CloudImage();
+            cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString = code;
+            cloudImage.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword = password;
+            cloudImage.cloudImageParaConfigPrj.cloudImageLimitTime = limitTime;
+            cloudImage.remoteImageInf = "远程写镜像,2,0,0,";
+            MemoryStream stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, cloudImage);
+            return command + Convert.ToBase64String(stream.ToArray());
+        }
+
+        static Form Host(Control page, int depth)
+        {
+            Form form = new Form { Size = new System.Drawing.Size(1000, 760) };
+            Control parent = form;
+            for (int i = 0; i < depth; i++)
+            {
+                Panel panel = new Panel { Dock = DockStyle.Fill };
+                parent.Controls.Add(panel);
+                parent = panel;
+            }
+            parent.Controls.Add(page);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static T Find<T>(Control page, string name) where T : Control
+        {
+            return (T)page.Controls.Find(name, true)[0];
+        }
+
+        static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        static void WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 500 && !condition(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(condition());
+        }
+    }
+}
