@@ -27,7 +27,8 @@ namespace SuperOfflineProgrammer.Tests
             Environment.SetEnvironmentVariable("OFFLINE_PROGRAMMER_STANDIN", "1");
             ServerControler server = new ServerControler();
             ClientControler client = new ClientControler();
-            Form serverForm = Host(server, 0), clientForm = Host(client, 4);   // the client reads its 4th parent's Text, as in the main page's tabs
+            SuperOfflineProgrammer.Stm8.Stm8SuperOfflineProgrammer stm8 = new SuperOfflineProgrammer.Stm8.Stm8SuperOfflineProgrammer();
+            Form serverForm = Host(server, 0), clientForm = Host(client, 4), stm8Form = Host(stm8, 0);   // the client reads its 4th parent's Text, as in the main page's tabs
             ListBox users = Find<ListBox>(server, "listBoxListUser");
             try
             {
@@ -48,7 +49,10 @@ namespace SuperOfflineProgrammer.Tests
                 users.SelectedIndex = 0;
                 Find<TextBox>(server, "textBoxChartMessage").Text = "hi";
                 Find<Button>(server, "buttonSentChartMessage").PerformClick();
-                server.buttonEraseAllImage.PerformClick();
+                server.stm8SuperOfflineProgrammer = stm8;   // as the main page hands its STM8 page over
+                stm8.controlLoader("");
+                stm8.comboBoxOfflineImageNum.Text = "2";
+                server.buttonOfflineWriteImage.PerformClick();
                 WaitFor(() => server.textBoxOfflineLog.Text.Split('\n').Count(l => l.Contains(NotBought)) == 2);
 
                 client.logout();
@@ -59,6 +63,7 @@ namespace SuperOfflineProgrammer.Tests
             {
                 serverForm.Dispose();
                 clientForm.Dispose();
+                stm8Form.Dispose();
             }
         }
 
