@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
@@ -114,6 +115,28 @@ namespace SuperOfflineProgrammer.Tests
             Assert.All(sink.Messages, m => Assert.Contains("RCPT TO:<service_admin@163.com>", m));
             remoteClient.Close();
             far.Close();
+        }
+
+        [Fact]
+        public void ClientSettingsSavedAsDefaultAreLoadedAtNextStart()
+        {
+            string path = Environment.CurrentDirectory + "\\default.CliCtlConfig";   // where Load looks
+            ClientControler first = new ClientControler(), second = new ClientControler();
+            Form firstForm = Host(first, 0), secondForm = null;
+            try
+            {
+                Find<TextBox>(first, "textBoxServerIpAddress").Text = "localhost";
+                Find<TextBox>(first, "textBoxServerPortNum").Text = "17000";
+                typeof(ClientControler).GetMethod("saveSettings", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(first, new object[] { path });
+                secondForm = Host(second, 0);
+                Assert.Equal(new[] { "localhost", "17000" }, new[] { Find<TextBox>(second, "textBoxServerIpAddress").Text, Find<TextBox>(second, "textBoxServerPortNum").Text });
+            }
+            finally
+            {
+                File.Delete(path);
+                firstForm.Dispose();
+                secondForm?.Dispose();
+            }
         }
 
         static string Cloud(string command, string code, string password, DateTime limitTime)
