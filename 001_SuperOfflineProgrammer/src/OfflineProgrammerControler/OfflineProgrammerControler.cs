@@ -1240,7 +1240,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
 
         public SuperOfflineProgrammer.Flash25xxx.Flash25xxxSuperOfflineProgrammer flash25xxxSuperOfflineProgrammer = new SuperOfflineProgrammer.Flash25xxx.Flash25xxxSuperOfflineProgrammer();
         
-        XuanWeiTimer timer = new XuanWeiTimer();
+        RenroLioTimer timer = new RenroLioTimer();
         string deviceId = "无设备接入";
         private byte[] offlineProgrammerUID = new byte[12];
 
@@ -1711,7 +1711,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                     this.offlineProgrammerUID[10].ToString("X2") + "," +
                     this.offlineProgrammerUID[11].ToString("X2");
 
-                deviceId = XuanWeiStringDes.DesEncrypt(deviceId);
+                deviceId = RenroLioStringDes.DesEncrypt(deviceId);
             }
             catch
             {
@@ -1808,7 +1808,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                     {
                         clientControler.offlineImage = offlineImage;
                         clientControler.LOG("超级脱机编程器设备已接入." + "设备序列号:" + this.offlineProgrammerConfig.offlineProgrammerSerialNumber);
-                        clientControler.zhuruma = XuanWeiStringDes.DesEncrypt((offlineProgrammerConfig.offlineProgrammerSerialNumber ^ offlineProgrammerConfig.totalOkTimes ^ Convert.ToUInt32(DateTime.Now.Ticks&0xffffffff)).ToString("X08") + "_" + offlineProgrammerConfig.offlineProgrammerSerialNumber + "_" + DateTime.Now);
+                        clientControler.zhuruma = RenroLioStringDes.DesEncrypt((offlineProgrammerConfig.offlineProgrammerSerialNumber ^ offlineProgrammerConfig.totalOkTimes ^ Convert.ToUInt32(DateTime.Now.Ticks&0xffffffff)).ToString("X08") + "_" + offlineProgrammerConfig.offlineProgrammerSerialNumber + "_" + DateTime.Now);
                         clientControler.LOG("编程器注入码:" + Environment.NewLine + clientControler.zhuruma);
                         clientControler.labelProgDeviceInf.Text = this.offlineProgrammerConfig.offlineProgrammerSerialNumber + "号设备已接入.";
                         clientControler.labelProgDeviceInf.ForeColor = System.Drawing.Color.Green;
@@ -2862,7 +2862,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
 
         public void loadWelretiaWeb()
         {
-            XuanWeiControls.XuanWeiWebLoader.loadWebPageByKeyword("http://www.programmer.example", "示例科技", webBrowserWelretiaCom, true, "无法访问示例科技官方网站,请检查您的网络连接.</br></br></br>您可访问示例科技官方网站:</br><a href=http://www.programmer.example>www.programmer.example</a></br>获取最新软件及产品信息.");
+            RenroLioControls.RenroLioWebLoader.loadWebPageByKeyword("http://www.programmer.example", "示例科技", webBrowserWelretiaCom, true, "无法访问示例科技官方网站,请检查您的网络连接.</br></br></br>您可访问示例科技官方网站:</br><a href=http://www.programmer.example>www.programmer.example</a></br>获取最新软件及产品信息.");
         }
 
         private void groupBoxWeb_Paint(object sender, PaintEventArgs e)
