@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Timer = System.Timers.Timer;
 using LibUsbDotNet;
 using LibUsbDotNet.DeviceNotify;
-using LibUsbDotNet.Info;
-using LibUsbDotNet.LibUsb;
 using LibUsbDotNet.Main;
 using PrireZo;
 // ReSharper disable EventExceptionNotDocumented
@@ -161,14 +159,14 @@ namespace SuperOfflineProgrammer.STM32
         }
 
         /// <summary>
-        /// Builds a multi-line readable summary of an image head. Images whose chip ID matches no
+        /// Builds a multi-line readable summary of an image head. Images whose chip type matches no
         /// built-in STM32 entry get a one-line notice instead.
         /// </summary>
         public string imageHeadInf(ImageHead imageHead)
         {
             Stm32List stm32List = new Stm32List();
             //先找到内置型号//
-            if (stm32List.stm32ChipList.Find(c => c.stm32ChipIdArray == imageHead.targetChipIdArray) == null)
+            if (stm32List.stm32ChipList.Find(c => c.chipNameNum == imageHead.targetChipType) == null)
             {
                 return "此镜像非STM32镜像";
             }
