@@ -168,6 +168,9 @@ namespace SuperOfflineProgrammer.Tests
                 nv32.loadSettings(path);
                 Assert.Equal("4321", nv32.textBoxOfflineImagePassword.Text);
                 Assert.Equal(new byte[] { 9, 8, 7 }, nv32.xuanWeiHexFileEditerFlashData.data);
+                ImageHead head;
+                Image(page, out head);   // the Configer's 3.3V and 无操作
+                Assert.Equal(new uint[] { 3, 0 }, new[] { head.imageVoltage, head.lastOperate });
                 nv32.loadSettings(path + ".none");
                 Assert.Contains("配置文件载入失败", Log(page));
             });

@@ -203,9 +203,22 @@ namespace SuperOfflineProgrammer.Nv32
             imageHead.boolVerifyFlash = Convert.ToUInt32(checkBoxOfflineboolVerifyFlash.Checked);
             imageHead.boolWriteOption = Convert.ToUInt32(checkBoxOfflineboolWriteOption.Checked);
             imageHead.boolCheckTargetUniqueId = Convert.ToUInt32(checkBoxCheckTargetUniqueId.Checked);
-            //电压与复位取STM32页的缺省值:自动,智能复位
-            imageHead.imageVoltage = 1;
-            imageHead.lastOperate = 1;
+            //电压与尾部操作取工程设置, 编码同STM32页
+            switch (config.comboBoxOfflineOutPower)
+            {
+                case "不输出": imageHead.imageVoltage = 0; break;
+                case "3.3V": imageHead.imageVoltage = 3; break;
+                case "5.0V": imageHead.imageVoltage = 5; break;
+                default: imageHead.imageVoltage = 1; break;
+            }
+            switch (config.comboBoxOfflinelastOperate)
+            {
+                case "无操作":
+                case "不复位": imageHead.lastOperate = 0; break;
+                case "发复位脉冲": imageHead.lastOperate = 2; break;
+                case "重上电复位": imageHead.lastOperate = 3; break;
+                default: imageHead.lastOperate = 1; break;
+            }
             imageHead.boolCrcVerify = 1;
             imageHead.offLineProgrammarHardwareVersion = 1;
             imageHead.offlineProgrammarSoftwareVersion = 1;
