@@ -1,5 +1,5 @@
 /*
- * TLCS870C1页面的视图(InitializeComponent): 配置页与FLASH、预置密码缓冲区页.
+ * Holds one saved programmer setup as public fields with defaults and has no methods, so any code
  * that saves, loads or edits a setup reads and writes these fields directly. Boolean fields switch
  * each step on or off. Most numeric settings are kept as text, such as the serial width "4",
  * flashOffset "00008000" and fill byte "FF", so whoever uses them must parse them. The flash and
