@@ -155,5 +155,26 @@ namespace SuperOfflineProgrammer
             hardVersion = BitConverter.ToInt32(readBuff, 4);
             return ret;
         }
+        /// <summary>
+        /// 读指定镜像的镜像头(命令2), 出错码累加到errorCount
+        /// </summary>
+        public ImageHead readImageHead(uint imageNum, ref int errorCount)
+        {
+            UsbCmd usbCmd = new UsbCmd();
+            return readImageHead(ref usbCmd, imageNum, ref errorCount);
+        }
+        /// <summary>
+        /// 同上, 用调用者的命令结构发送: 命令、长度与地址留在usbCmd中, 供其后的命令沿用
+        /// </summary>
+        public ImageHead readImageHead(ref UsbCmd usbCmd, uint imageNum, ref int errorCount)
+        {
+            byte[] imageHeadBytes = StructToBytes(new ImageHead());
+            usbCmd.cmd = (uint)usbCmdType.readImageHead;
+            usbCmd.transLength = Convert.ToUInt32(imageHeadBytes.Length);
+            usbCmd.address = imageNum;
+            errorCount += writeCmd(usbCmd);
+            errorCount += readData(imageHeadBytes);
+            return (ImageHead)BytesToStruct(imageHeadBytes, typeof(ImageHead));
+        }
     }
 }

@@ -375,25 +375,10 @@ namespace SuperOfflineProgrammer.Eep24xxx
             return errTotalCount;
         }
 
-        /// <summary>
-        /// 读镜像头(命令2)
-        /// </summary>
-        internal static ImageHead readImageHead(OfflineProgrammerUsbInterface offlineImage, uint imageNum, ref int errTotalCount)
-        {
-            UsbCmd usbCmd = new UsbCmd();
-            byte[] imageHeadBinSrc = OfflineProgrammerUsbInterface.StructToBytes(new ImageHead());
-            usbCmd.cmd = 2;
-            usbCmd.transLength = Convert.ToUInt32(imageHeadBinSrc.Length);
-            usbCmd.address = imageNum;
-            errTotalCount += offlineImage.writeCmd(usbCmd);
-            errTotalCount += offlineImage.readData(imageHeadBinSrc);
-            return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(imageHeadBinSrc, typeof(ImageHead));
-        }
-
         internal void eraseOfflineImage(uint imageNum)
         {
             int errTotalCount = 0;
-            ImageHead imageHead = readImageHead(offlineImage, imageNum, ref errTotalCount);
+            ImageHead imageHead = offlineImage.readImageHead(imageNum, ref errTotalCount);
             if (imageHead.imageTimes != 0)
             {
                 usbCmd.cmd = 9;
@@ -410,7 +395,7 @@ namespace SuperOfflineProgrammer.Eep24xxx
         internal void readOfflineImage(uint imageNum)
         {
             int errTotalCount = 0;
-            ImageHead imageHead = readImageHead(offlineImage, imageNum, ref errTotalCount);
+            ImageHead imageHead = offlineImage.readImageHead(imageNum, ref errTotalCount);
             uint password;
             if (uint.TryParse(textBoxOfflineImagePassword.Text, out password) && password == imageHead.imagePassword && imageHead.imageTimes != 0)//验证密码
             {

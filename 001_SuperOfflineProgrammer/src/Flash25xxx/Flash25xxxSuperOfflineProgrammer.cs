@@ -251,7 +251,7 @@ namespace SuperOfflineProgrammer.Flash25xxx
         internal void eraseOfflineImage(uint imageNum)
         {
             int errTotalCount = 0;
-            ImageHead imageHead = Eep24xxxSuperOfflineProgrammer.readImageHead(offlineImage, imageNum, ref errTotalCount);
+            ImageHead imageHead = offlineImage.readImageHead(imageNum, ref errTotalCount);
             if (imageHead.imageTimes != 0)
             {
                 usbCmd.cmd = 9;
@@ -268,7 +268,7 @@ namespace SuperOfflineProgrammer.Flash25xxx
         internal void readOfflineImage(uint imageNum)
         {
             int errTotalCount = 0;
-            ImageHead imageHead = Eep24xxxSuperOfflineProgrammer.readImageHead(offlineImage, imageNum, ref errTotalCount);
+            ImageHead imageHead = offlineImage.readImageHead(imageNum, ref errTotalCount);
             uint password;
             if (uint.TryParse(textBoxOfflineImagePassword.Text, out password) && password == imageHead.imagePassword && imageHead.imageTimes != 0)//验证密码
             {

@@ -190,21 +190,10 @@ namespace SuperOfflineProgrammer.Kinetis
             }
         }
 
-        private ImageHead readImageHead(uint imageNum, ref int error)
-        {
-            byte[] imageHeadBytes = OfflineProgrammerUsbInterface.StructToBytes(new ImageHead());
-            usbCmd.cmd = Convert.ToUInt32(OfflineProgrammerUsbInterface.usbCmdType.readImageHead);
-            usbCmd.transLength = Convert.ToUInt32(imageHeadBytes.Length);
-            usbCmd.address = imageNum;
-            error += offlineImage.writeCmd(usbCmd);
-            error += offlineImage.readData(imageHeadBytes);
-            return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(imageHeadBytes, typeof(ImageHead));
-        }
-
         internal void readOfflineImage(uint imageNum)
         {
             int error = 0;
-            ImageHead image = readImageHead(imageNum, ref error);
+            ImageHead image = offlineImage.readImageHead(ref usbCmd, imageNum, ref error);
             if (error == 0 && Convert.ToUInt32(textBoxOfflineImagePassword.Text, 10) == image.imagePassword && image.imageTimes != 0)
             {
                 LOG(imageHeadInf(image));
@@ -219,7 +208,7 @@ namespace SuperOfflineProgrammer.Kinetis
         internal void eraseOfflineImage(uint imageNum)
         {
             int error = 0;
-            ImageHead image = readImageHead(imageNum, ref error);
+            ImageHead image = offlineImage.readImageHead(ref usbCmd, imageNum, ref error);
             if (image.imageTimes != 0)
             {
                 usbCmd.cmd = Convert.ToUInt32(OfflineProgrammerUsbInterface.usbCmdType.erasePcToolImageInDevice);

@@ -334,7 +334,7 @@ namespace SuperOfflineProgrammer.RL78
         internal void eraseOfflineImage(uint imageNum)
         {
             int errTotalCount = 0;
-            ImageHead imageHead = Eep24xxxSuperOfflineProgrammer.readImageHead(offlineImage, imageNum, ref errTotalCount);
+            ImageHead imageHead = offlineImage.readImageHead(imageNum, ref errTotalCount);
             if (imageHead.imageTimes != 0)
             {
                 usbCmd.cmd = 9;
@@ -351,7 +351,7 @@ namespace SuperOfflineProgrammer.RL78
         internal void readOfflineImage(uint imageNum)
         {
             int errTotalCount = 0;
-            ImageHead imageHead = Eep24xxxSuperOfflineProgrammer.readImageHead(offlineImage, imageNum, ref errTotalCount);
+            ImageHead imageHead = offlineImage.readImageHead(imageNum, ref errTotalCount);
             uint password;
             if (uint.TryParse(textBoxOfflineImagePassword.Text, out password) && password == imageHead.imagePassword && imageHead.imageTimes != 0)//验证密码
             {

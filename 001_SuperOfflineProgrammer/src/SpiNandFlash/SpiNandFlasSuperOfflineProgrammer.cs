@@ -244,24 +244,13 @@ namespace SuperOfflineProgrammer.SpiNandFlash
             LOG(errorCode > 0 ? "镜像打入失败." : "镜像已成功打入脱机编程器.");
         }
 
-        private ImageHead readImageHead(uint imageNum, ref int errorCode)
-        {
-            byte[] byteImageHead = OfflineProgrammerUsbInterface.StructToBytes(new ImageHead());
-            usbCmd.standard.cmd = 2;
-            usbCmd.standard.transLength = Convert.ToUInt32(byteImageHead.Length);
-            usbCmd.standard.address = imageNum;
-            errorCode += offlineImage.writeCmd(usbCmd);
-            errorCode += offlineImage.readData(byteImageHead);
-            return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(byteImageHead, typeof(ImageHead));
-        }
-
         ///<summary>
         /// 擦除离线镜像
         /// </summary>
         internal void eraseOfflineImage(uint imageNum)
         {
             int errorCode = 0;
-            ImageHead imageHead = readImageHead(imageNum, ref errorCode);
+            ImageHead imageHead = offlineImage.readImageHead(ref usbCmd, imageNum, ref errorCode);
             if ((imageHead.imageTimes > 0) || (imageHead.lossTimes != 0))
             {
                 usbCmd.standard.cmd = 9;
@@ -281,7 +270,7 @@ namespace SuperOfflineProgrammer.SpiNandFlash
         internal void readOfflineImage(uint imageNum)
         {
             int errorCode = 0;
-            ImageHead imageHead = readImageHead(imageNum, ref errorCode);
+            ImageHead imageHead = offlineImage.readImageHead(ref usbCmd, imageNum, ref errorCode);
             try
             {
                 if ((Convert.ToUInt32(textBoxOfflineImagePassword.Text, 10) == imageHead.imagePassword) && (imageHead.imageTimes != 0))

@@ -267,20 +267,10 @@ namespace SuperOfflineProgrammer.Syrozo
             }
             LOG(errTotalCount > 0 ? "镜像打入失败." : "镜像已成功打入脱机编程器.");
         }
-        private ImageHead readImageHead(uint imageNum, ref int errTotalCount)
-        {
-            byte[] imageHeadBin = OfflineProgrammerUsbInterface.StructToBytes(new ImageHead());
-            usbCmd.cmd = 2;
-            usbCmd.transLength = Convert.ToUInt32(imageHeadBin.Length);
-            usbCmd.address = imageNum;
-            errTotalCount += offlineImage.writeCmd(usbCmd);
-            errTotalCount += offlineImage.readData(imageHeadBin);
-            return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(imageHeadBin, typeof(ImageHead));
-        }
         internal void eraseOfflineImage(uint imageNum)
         {
             int errTotalCount = 0;
-            if (readImageHead(imageNum, ref errTotalCount).imageTimes != 0)
+            if (offlineImage.readImageHead(ref usbCmd, imageNum, ref errTotalCount).imageTimes != 0)
             {
                 usbCmd.cmd = 9;
                 usbCmd.address = imageNum;
@@ -295,7 +285,7 @@ namespace SuperOfflineProgrammer.Syrozo
         internal void readOfflineImage(uint imageNum)
         {
             int errTotalCount = 0;
-            ImageHead imageHead = readImageHead(imageNum, ref errTotalCount);
+            ImageHead imageHead = offlineImage.readImageHead(ref usbCmd, imageNum, ref errTotalCount);
             try
             {
                 if (Convert.ToUInt32(textBoxOfflineImagePassword.Text, 10) == imageHead.imagePassword && imageHead.imageTimes != 0)//验证密码
