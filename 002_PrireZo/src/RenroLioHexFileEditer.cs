@@ -427,9 +427,12 @@ namespace PrireZo
 
                     // Watches just this file: the filter is its bare name and the path is the full
                     // path with that name removed, so "C:\fw\app.hex" gives the filter "app.hex"
-                    // and the path "C:\fw\".
+                    // and the path "C:\fw\". The watcher is stopped and started again, so that it
+                    // watches the file opened last.
+                    fileSystemWatcher.EnableRaisingEvents = false;
                     fileSystemWatcher.Filter = Path.GetFileName(this.FileName());
                     fileSystemWatcher.Path = Path.GetFullPath(this.FileName()).Replace(Path.GetFileName(this.FileName()), "");
+                    fileSystemWatcher.EnableRaisingEvents = true;
 
 
                     return 0;
@@ -1124,7 +1127,7 @@ namespace PrireZo
             // fileSystemWatcher
             // 
             this.fileSystemWatcher.EnableRaisingEvents = true;
-            this.fileSystemWatcher.NotifyFilter = System.IO.NotifyFilters.Attributes;
+            this.fileSystemWatcher.NotifyFilter = System.IO.NotifyFilters.Attributes | System.IO.NotifyFilters.LastWrite;
             this.fileSystemWatcher.SynchronizingObject = this;
             // 
             // controlText

@@ -41,9 +41,16 @@ public class ControllerTests
             Controler controler = Start(form);
             Assert.Contains("号设备已接入", controler.labelProgDeviceInf.Text);
             Assert.StartsWith("设备指纹", controler.labelDeviceUniqueId.Text);
-            Assert.False(controler.stm8SuperOfflineProgrammer.groupBoxImageIO.Enabled);
             Assert.Equal("非支持STM8的编程器接入", controler.stm8SuperOfflineProgrammer.labelProgDeviceInf.Text);
-            Assert.False(controler.kinetisSuperOfflineProgrammer.groupBoxImageIO.Enabled);
+            int pages = 0;
+            foreach (FieldInfo field in typeof(Controler).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                FieldInfo imageIO = field.FieldType.GetField("groupBoxImageIO");
+                if (imageIO == null) continue;
+                pages++;
+                Assert.False(((GroupBox)imageIO.GetValue(field.GetValue(controler))).Enabled, field.Name);
+            }
+            Assert.Equal(20, pages);
         }
     }
 

@@ -45,6 +45,11 @@ namespace SuperOfflineProgrammer.Tests
             return path;
         }
 
+        static void WaitFor(Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(10); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20)) Application.DoEvents();
+        }
+
         static ImageHead Head(byte[] bin) { return (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(bin, typeof(ImageHead)); }
 
         static ImageHead ReadHead(OfflineProgrammerUsbInterface device, uint imageNum)
@@ -92,9 +97,16 @@ namespace SuperOfflineProgrammer.Tests
 
                 Ctl<CheckBox>(page, "checkBoxReloadOnDataChanged").Checked = true;
                 File.WriteAllText(flash, ":02800000050673\r\n:00000001FF\r\n");
-                Call(page, "FlashFileSystemWatcher_Changed", null, new FileSystemEventArgs(WatcherChangeTypes.Changed, Path.GetDirectoryName(flash), Path.GetFileName(flash)));
+                WaitFor(() => page.xuanWeiHexFileEditerFlashData.data.SequenceEqual(new byte[] { 5, 6 }));
                 Assert.Equal(new byte[] { 5, 6 }, page.xuanWeiHexFileEditerFlashData.data);
                 Assert.Contains("FLASH数据文件已被修改,软件已重新进行加载.", Log(page));
+
+                // the file opened last is the one watched
+                string second = Temp(".hex", ":048000000102030472\r\n:00000001FF\r\n");
+                Assert.Equal(0, page.xuanWeiHexFileEditerFlashData.FileName(second, false));
+                File.WriteAllText(second, ":018000000778\r\n:00000001FF\r\n");
+                WaitFor(() => page.xuanWeiHexFileEditerFlashData.data.SequenceEqual(new byte[] { 7 }));
+                Assert.Equal(new byte[] { 7 }, page.xuanWeiHexFileEditerFlashData.data);
             });
         }
 
