@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -23,6 +24,14 @@ namespace SuperOfflineProgrammer.Tests
             new object[] { typeof(Syrozo.SyrozoSuperOfflineProgrammer), ChipType.SyrozoQN9020, "xuanWeiHexFileEditerAppData", "imageFlashStartAddress", "xuanWeiHexFileEditerNvdsData", "imageEepromStartAddress", "xuanWeiHexFileEditerOtaData", "imageOtpStartAddress" },
         };
         public static readonly TheoryData<int> Pages = new TheoryData<int> { 0, 1 };
+        // (control, text) pairs chosen on each page: 5.0V, 发复位脉冲, a jump to image 5, user text; on TLCS870C1 also a serial number and the UID constant
+        static readonly string[][] texts =
+        {
+            new[] { "comboBoxOfflineOutPower", "5.0V", "comboBoxOfflinelastOperate", "发复位脉冲", "comboBoxOfflineSkipToOtherImageMode", "跳转3秒后执行", "comboBoxOfflineSkipTargetImageNum", "5", "textBoxUserDefine", "note",
+                "comboBoxEndian", "大端常规编码", "textBoxOfflineSerialNumStartAddress", "100", "textBoxUidEnyptParaConst", "1234AB" },
+            new[] { "comboBoxOfflineOutPower", "5.0V", "comboBoxOfflinelastOperate", "发复位脉冲", "comboBoxOfflineSkipToOtherImageMode", "跳转3秒后执行", "comboBoxOfflineSkipTargetImageNum", "5", "textBoxUserDefine", "note" },
+        };
+        static readonly string[] tlcsBoxes = { "checkBoxOfflineboolWriteSerialNum", "checkBoxEncyptSwim", "checkBoxCheckTargetUniqueId" };
 
         static object Call(object o, string name, params object[] args)
         {
@@ -68,6 +77,30 @@ namespace SuperOfflineProgrammer.Tests
             }
         }
 
+        static void Choose(UserControl page, int index)
+        {
+            for (int i = 0; i < texts[index].Length; i += 2) Get<Control>(page, texts[index][i]).Text = texts[index][i + 1];
+            if (index != 0) return;
+            foreach (string box in tlcsBoxes) Get<CheckBox>(page, box).Checked = true;
+            Get<CheckedListBox>(page, "pageChecked").SetItemChecked(3, true);
+            Get<CheckedListBox>(page, "pageChecked").SetItemChecked(7, true);
+        }
+
+        // the image as the page makes it, its body decrypted (TLCS870C1 encrypts by default)
+        static byte[] Body(UserControl page, out ImageHead head)
+        {
+            object[] args = { null, null };
+            Call(page, "writeOfflineImageToBin", args);
+            head = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct((byte[])args[0], typeof(ImageHead));
+            byte[] body = (byte[])args[1];
+            if (head.boolImageIsEncypted != 0)
+            {
+                Rand rand = new Rand((ushort)(head.randSeed & 0xffff));
+                for (int i = 0; i < body.Length; i++) body[i] ^= rand.get_random_u8();
+            }
+            return body;
+        }
+
         static ImageHead ReadHead(UserControl page)
         {
             OfflineProgrammerUsbInterface device = Get<OfflineProgrammerUsbInterface>(page, "offlineImage");
@@ -86,17 +119,8 @@ namespace SuperOfflineProgrammer.Tests
         {
             OnPage(index, (page, p) =>
             {
-                byte[] headBin, body;
-                object[] args = { null, null };
-                Call(page, "writeOfflineImageToBin", args);
-                headBin = (byte[])args[0];
-                body = (byte[])args[1];
-                object head = OfflineProgrammerUsbInterface.BytesToStruct(headBin, typeof(ImageHead));
-                if (((ImageHead)head).boolImageIsEncypted != 0)   // TLCS870C1 encrypts by default
-                {
-                    Rand rand = new Rand((ushort)(((ImageHead)head).randSeed & 0xffff));
-                    for (int i = 0; i < body.Length; i++) body[i] ^= rand.get_random_u8();
-                }
+                ImageHead head;
+                byte[] body = Body(page, out head);
                 for (int b = 2; b < p.Length; b += 2)
                 {
                     uint start = (uint)typeof(ImageHead).GetField((string)p[b + 1]).GetValue(head);
@@ -108,6 +132,29 @@ namespace SuperOfflineProgrammer.Tests
                 ImageHead kept = ReadHead(page);
                 Assert.Equal(new uint[] { 1, 1234, 7, (uint)p[1] }, new[] { kept.imageNum, kept.imagePassword, kept.imageTimes, kept.targetChipType });
                 Assert.Contains("镜像已成功打入脱机编程器.", Log(page));
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(Pages))]
+        public void ChosenSettingsReachTheHeadAndNoOperationGivesZero(int index)
+        {
+            OnPage(index, (page, p) =>
+            {
+                Choose(page, index);
+                Call(page, "writeOfflineImage");
+                ImageHead head = ReadHead(page);
+                Assert.Equal(new uint[] { 5, 2, 2, 3000, 5 }, new[] { head.imageVoltage, head.lastOperate, head.skipToOtherImageMode, head.skipToOtherImageDelayTime, head.skipTargetImageNum });
+                if (index == 0)
+                {
+                    Assert.Equal(new uint[] { 2, 0x100, 1, 1 }, new[] { head.boolWriteSerialNum, head.serialNumStartAddress, head.boolProtolChainDisturb, head.boolCheckTargetUniqueId });
+                    byte[] body = Body(page, out head);
+                    Assert.Equal(0x1234ABu, BitConverter.ToUInt32(body, (int)head.uidEncyptParaStartAddress + 12));   // UidEnyptPara.constPara
+                    Assert.Equal(new byte[] { 3, 0, 0, 0, 7, 0, 0, 0 }, new ArraySegment<byte>(body, (int)head.imageEraseTargetPageStartAddress, (int)head.imageEraseTargetPageSize));
+                }
+                Get<ComboBox>(page, "comboBoxOfflinelastOperate").Text = "无操作";
+                Call(page, "writeOfflineImage");
+                Assert.Equal(0u, ReadHead(page).lastOperate);
             });
         }
 
@@ -138,12 +185,19 @@ namespace SuperOfflineProgrammer.Tests
             OnPage(index, (page, p) =>
             {
                 string path = Path.Combine(Path.GetTempPath(), "five-" + Path.GetRandomFileName() + ".cfg");
+                Choose(page, index);
                 Call(page, "saveSettings", path);
-                Get<TextBox>(page, "textBoxOfflineImagePassword").Text = "1";
-                Get<XuanWeiHexFileEditer>(page, (string)p[2]).data = new byte[0];
+                MethodInfo getSettings = page.GetType().GetMethod("getSettings", BindingFlags.Instance | BindingFlags.NonPublic);
+                Call(page, "setSettings", Activator.CreateInstance(getSettings.ReturnType));   // back to the defaults
                 Call(page, "loadSettings", path);
                 Assert.Equal("1234", Get<TextBox>(page, "textBoxOfflineImagePassword").Text);
                 Assert.Equal(Data(2), Get<XuanWeiHexFileEditer>(page, (string)p[2]).data);
+                for (int i = 0; i < texts[index].Length; i += 2) Assert.Equal(texts[index][i + 1], Get<Control>(page, texts[index][i]).Text);
+                if (index == 0)
+                {
+                    foreach (string box in tlcsBoxes) Assert.True(Get<CheckBox>(page, box).Checked, box);
+                    Assert.Equal(new object[] { "页3", "页7" }, Get<CheckedListBox>(page, "pageChecked").CheckedItems.Cast<object>());
+                }
                 Assert.Contains("已成功载入配置文件:", Log(page));
                 File.WriteAllText(path, "bad");
                 Call(page, "loadSettings", path);

@@ -1,9 +1,10 @@
 /*
- * Syrozo页面的视图(InitializeComponent): 配置页与APP/NVDS/OTA缓冲区页.
+ * Syrozo页面的视图(InitializeComponent): 配置页与APP/NVDS/OTA缓冲区页; 布局方法取自24xx EEPROM页面.
  */
 using System.Drawing;
 using System.Windows.Forms;
 using PrireZo;
+using static SuperOfflineProgrammer.Eep24xxx.Eep24xxxSuperOfflineProgrammer;
 
 namespace SuperOfflineProgrammer.Syrozo
 {
@@ -16,6 +17,9 @@ namespace SuperOfflineProgrammer.Syrozo
         public ComboBox comboBoxOfflineImageNum;
         public ComboBox comboBoxOfflineOutPower;
         public ComboBox comboBoxOfflinelastOperate;
+        public ComboBox comboBoxOfflineSkipToOtherImageMode;
+        public ComboBox comboBoxOfflineSkipTargetImageNum;
+        public TextBox textBoxUserDefine;
         public CheckBox checkBoxOfflineboolWriteNvds;
         public CheckBox checkBoxOfflineboolWriteApp;
         public CheckBox checkBoxOfflineboolWriteOta;
@@ -40,18 +44,6 @@ namespace SuperOfflineProgrammer.Syrozo
         public Button buttonEraseTheImage;
         public TextBox textBoxOfflineLog;
         public XuanWeiHexFileEditer xuanWeiHexFileEditerNvdsData;
-
-        /// <summary>
-        /// 把控件放到父控件的绝对位置上
-        /// </summary>
-        private static T place<T>(Control parent, T control, string text, int x, int y, int width, int height) where T : Control
-        {
-            control.Text = text;
-            control.Location = new Point(x, y);
-            control.Size = new Size(width, height);
-            parent.Controls.Add(control);
-            return control;
-        }
 
         private void InitializeComponent()
         {
@@ -95,6 +87,16 @@ namespace SuperOfflineProgrammer.Syrozo
             buttonExportPrj.Click += buttonExportPrj_Click;
             buttonLoadPrj = place(tabPageOfflineConfig, new Button(), "载入工程", 244, 252, 100, 30);
             buttonLoadPrj.Click += buttonLoadPrj_Click;
+            place(tabPageOfflineConfig, new Label(), "跳转方式:", 6, 326, 80, 18);
+            comboBoxOfflineSkipToOtherImageMode = place(tabPageOfflineConfig, new ComboBox(), "", 90, 322, 160, 22);
+            comboBoxOfflineSkipToOtherImageMode.Items.AddRange(new object[] { "不跳转", "跳转后按键执行", "自动模式下检测" });
+            for (int i = 1; i <= 30; i++) comboBoxOfflineSkipToOtherImageMode.Items.Add("跳转" + i + "秒后执行");
+            place(tabPageOfflineConfig, new Label(), "目标镜像:", 6, 354, 80, 18);
+            comboBoxOfflineSkipTargetImageNum = place(tabPageOfflineConfig, new ComboBox(), "", 90, 350, 80, 22);
+            comboBoxOfflineSkipTargetImageNum.Items.AddRange(numbers(0, 99));
+            place(tabPageOfflineConfig, new Label(), "用户说明:", 6, 382, 80, 18);
+            textBoxUserDefine = place(tabPageOfflineConfig, new TextBox(), "", 6, 402, 370, 230);
+            textBoxUserDefine.Multiline = true;
 
             labelProgDeviceInf = place(tabPageOfflineConfig, new Label(), "无设备接入", 390, 10, 360, 18);
             labelDeviceUniqueId = place(tabPageOfflineConfig, new Label(), "", 390, 32, 360, 18);

@@ -2,15 +2,16 @@
  * Syrozo(QN902x蓝牙)超级脱机编程器页面: 选芯片, APP/NVDS/OTA缓冲区, 读保护, 镜像密码及次数,
  * 生成镜像并写入/读取镜像头/删除镜像, 工程经 SyrozoSuperOfflineProgrammerConfiger 存取.
  * APP区放在镜像的FLASH区, NVDS区放在EEPROM区, OTA区放在OTP区.
- * 没有控件的配置项原样保存在 configer 中, 随工程存取.
+ * 镜像头的共同部分(电压, 尾部操作, 跳转, 注释), 加密及发送取自24xx EEPROM页面(Eep24xxxSuperOfflineProgrammer).
+ * 没有控件的配置项(蓝牙地址, 设备名, XCSEL, 文件改动时重载)原样保存在 configer 中, 随工程存取.
  */
 using System;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Text;
 using System.Windows.Forms;
 using PrireZo;
+using SuperOfflineProgrammer.Eep24xxx;
 using SyrozoConfiger = global::SyrozoSuperOfflineProgrammer.SyrozoSuperOfflineProgrammerConfiger;
 
 namespace SuperOfflineProgrammer.Syrozo
@@ -63,6 +64,9 @@ namespace SuperOfflineProgrammer.Syrozo
             configer.comboBoxOfflineImageNum = comboBoxOfflineImageNum.Text;
             configer.comboBoxOfflineOutPower = comboBoxOfflineOutPower.Text;
             configer.comboBoxOfflinelastOperate = comboBoxOfflinelastOperate.Text;
+            configer.comboBoxOfflineSkipToOtherImageMode = comboBoxOfflineSkipToOtherImageMode.Text;
+            configer.comboBoxOfflineSkipTargetImageNum = comboBoxOfflineSkipTargetImageNum.Text;
+            configer.textBoxUserDefine = textBoxUserDefine.Text;
             configer.checkBoxOfflineboolWriteNvds = checkBoxOfflineboolWriteNvds.Checked;
             configer.checkBoxOfflineboolWriteApp = checkBoxOfflineboolWriteApp.Checked;
             configer.checkBoxOfflineboolWriteOta = checkBoxOfflineboolWriteOta.Checked;
@@ -88,6 +92,9 @@ namespace SuperOfflineProgrammer.Syrozo
             comboBoxOfflineImageNum.Text = settings.comboBoxOfflineImageNum;
             comboBoxOfflineOutPower.Text = settings.comboBoxOfflineOutPower;
             comboBoxOfflinelastOperate.Text = settings.comboBoxOfflinelastOperate;
+            comboBoxOfflineSkipToOtherImageMode.Text = settings.comboBoxOfflineSkipToOtherImageMode;
+            comboBoxOfflineSkipTargetImageNum.Text = settings.comboBoxOfflineSkipTargetImageNum;
+            textBoxUserDefine.Text = settings.textBoxUserDefine;
             checkBoxOfflineboolWriteNvds.Checked = settings.checkBoxOfflineboolWriteNvds;
             checkBoxOfflineboolWriteApp.Checked = settings.checkBoxOfflineboolWriteApp;
             checkBoxOfflineboolWriteOta.Checked = settings.checkBoxOfflineboolWriteOta;
@@ -186,7 +193,7 @@ namespace SuperOfflineProgrammer.Syrozo
         }
 
         #region 脱机镜像
-        private unsafe ImageHead creatImageHead(SyrozoConfiger settings)
+        private ImageHead creatImageHead(SyrozoConfiger settings)
         {
             ImageHead imageHead = new ImageHead();
             imageHead.boolWriteFlash = Convert.ToUInt32(settings.checkBoxOfflineboolWriteApp);
@@ -202,21 +209,10 @@ namespace SuperOfflineProgrammer.Syrozo
             imageHead.imageEepromSize = Convert.ToUInt32(settings.xuanWeiHexFileEditerNvdsData.Length);
             imageHead.imageOtpCrc = Crc.getCrc(settings.xuanWeiHexFileEditerOtaData);
             imageHead.imageOtpSize = Convert.ToUInt32(settings.xuanWeiHexFileEditerOtaData.Length);
-            imageHead.imageNum = Convert.ToUInt32(settings.comboBoxOfflineImageNum, 10);
-            imageHead.imagePassword = Convert.ToUInt32(settings.textBoxOfflineImagePassword, 10);
-            imageHead.imageTimes = Convert.ToUInt32(settings.textBoxOfflineImageTimes, 10);
-            imageHead.imageVoltage = settings.comboBoxOfflineOutPower == "不输出" ? 0u : settings.comboBoxOfflineOutPower == "5.0V" ? 5u : 3u;
-            int lastOperate = Array.IndexOf(lastOperates, settings.comboBoxOfflinelastOperate);
-            imageHead.lastOperate = lastOperate < 0 ? 1u : (uint)lastOperate;
-            imageHead.offLineProgrammarHardwareVersion = 1;
-            imageHead.offlineProgrammarSoftwareVersion = 1;
+            Eep24xxxSuperOfflineProgrammer.setCommon(ref imageHead, settings.comboBoxOfflineImageNum, settings.textBoxOfflineImagePassword, settings.textBoxOfflineImageTimes, settings.comboBoxOfflineOutPower,
+                settings.comboBoxOfflinelastOperate, settings.comboBoxOfflineSkipToOtherImageMode, settings.comboBoxOfflineSkipTargetImageNum, settings.textBoxImageComment);
             imageHead.randSeed = Convert.ToUInt32(new Random(Convert.ToInt32(timer.consumeTimeInUs % 0x7FFFFFFF)).Next());
-            imageHead.skipTargetImageNum = Convert.ToUInt32(settings.comboBoxOfflineSkipTargetImageNum, 10);
             imageHead.targetChipType = targetChip.chipNameNum;
-            byte[] comment = new byte[20];
-            Encoding.ASCII.GetBytes(settings.textBoxImageComment).CopyTo(comment, 0);
-            byte* p = &imageHead.imageComment0;
-            for (int i = 0; i < 18; i++) p[i] = comment[i];
             imageHead.imageFlashStartAddress = 0;
             imageHead.imageEepromStartAddress = imageHead.imageFlashStartAddress + imageHead.imageFlashSize;
             imageHead.imageEepromStartAddress += 4 - (imageHead.imageEepromStartAddress % 4);
@@ -238,34 +234,14 @@ namespace SuperOfflineProgrammer.Syrozo
             ImageHead imageHead = creatImageHead(settings);
             bodyBin = creatImageBody(settings, imageHead);
             headBin = OfflineProgrammerUsbInterface.StructToBytes(imageHead);
-            //加密数据区
-            if (imageHead.boolImageIsEncypted != 0)
-            {
-                Rand rand = new Rand((UInt16)(imageHead.randSeed & 0xffff));
-                for (int j = 0; j < bodyBin.Length; j++) bodyBin[j] = Convert.ToByte(bodyBin[j] ^ rand.get_random_u8());
-            }
+            Eep24xxxSuperOfflineProgrammer.encrypt(imageHead, bodyBin);
             LOG(imageHeadInf(imageHead));
         }
         internal void writeOfflineImage()
         {
-            int errTotalCount = 0;
             byte[] headBin, bodyBin;
             writeOfflineImageToBin(out headBin, out bodyBin);
-            usbCmd.cmd = 0;
-            usbCmd.transLength = Convert.ToUInt32(headBin.Length);
-            errTotalCount += offlineImage.writeCmd(usbCmd);
-            errTotalCount += offlineImage.writeData(headBin);
-            usbCmd.cmd = 1;
-            usbCmd.transLength = Convert.ToUInt32(bodyBin.Length);
-            errTotalCount += offlineImage.writeCmd(usbCmd);
-            //分片发送Body数据
-            for (int i = 0; i < bodyBin.Length; i += 20480)
-            {
-                byte[] tmp = new byte[Math.Min(20480, bodyBin.Length - i)];
-                Array.Copy(bodyBin, i, tmp, 0, tmp.Length);
-                errTotalCount += offlineImage.writeData(tmp);
-            }
-            LOG(errTotalCount > 0 ? "镜像打入失败." : "镜像已成功打入脱机编程器.");
+            LOG(Eep24xxxSuperOfflineProgrammer.sendImage(offlineImage, headBin, bodyBin) > 0 ? "镜像打入失败." : "镜像已成功打入脱机编程器.");
         }
         internal void eraseOfflineImage(uint imageNum)
         {
@@ -313,14 +289,6 @@ namespace SuperOfflineProgrammer.Syrozo
             eraseOfflineImage(Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10));
         }
 
-        private static readonly string[] lastOperates = { "不复位", "智能复位", "发复位脉冲", "重上电复位" };
-        private static unsafe string imageComment(ImageHead imageHead)
-        {
-            string text = "";
-            byte* p = &imageHead.imageComment0;
-            for (int i = 0; i < 20; i++) if (p[i] != 0) text += Convert.ToChar(p[i]);
-            return text;
-        }
         public string imageHeadInf(ImageHead imageHead)
         {
             SyrozoChip chip = new SyrozoList().syrozoChipList.Find(c => c.chipNameNum == imageHead.targetChipType);
@@ -328,7 +296,6 @@ namespace SuperOfflineProgrammer.Syrozo
                 return "此镜像非Syrozo镜像";
             string imageInf = "\x20" + Environment.NewLine;
             imageInf += "适用芯片类型=" + chip.chipNameString + Environment.NewLine;
-            imageInf += "镜像输出电压状态=" + (imageHead.imageVoltage == 0 ? "不输出" : imageHead.imageVoltage + "V") + Environment.NewLine;
             imageInf += "是否写APP=" + Convert.ToBoolean(imageHead.boolWriteFlash) + Environment.NewLine;
             imageInf += "是否写NVDS=" + Convert.ToBoolean(imageHead.boolWriteEeprom) + Environment.NewLine;
             imageInf += "是否写OTA=" + Convert.ToBoolean(imageHead.boolWriteOtp) + Environment.NewLine;
@@ -339,11 +306,7 @@ namespace SuperOfflineProgrammer.Syrozo
             imageInf += "NVDS指纹=0x" + imageHead.imageEepromCrc.ToString("X") + Environment.NewLine;
             imageInf += "OTA数据量=" + imageHead.imageOtpSize + Environment.NewLine;
             imageInf += "OTA指纹=0x" + imageHead.imageOtpCrc.ToString("X") + Environment.NewLine;
-            imageInf += "镜像密码=" + imageHead.imagePassword + Environment.NewLine;
-            imageInf += "镜像有效次数=" + imageHead.imageTimes + Environment.NewLine;
-            imageInf += "镜像注释:" + imageComment(imageHead) + Environment.NewLine;
-            imageInf += "镜像已成功烧写次数=" + imageHead.lossTimes;
-            return imageInf;
+            return imageInf + Eep24xxxSuperOfflineProgrammer.commonInf(imageHead);
         }
         #endregion
     }

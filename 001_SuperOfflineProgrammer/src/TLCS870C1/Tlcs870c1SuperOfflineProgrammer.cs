@@ -1,15 +1,16 @@
 /*
  * TLCS870C1 超级脱机编程器页面(同STM32页面): 选芯片, FLASH及预置密码缓冲区(预置密码放在镜像的OTP区), 镜像密码及次数,
  * 生成镜像并写入/读取镜像头/删除镜像, 工程经 Tlcs870c1SuperOfflineProgrammerConfiger 存取.
- * 没有控件的配置项原样保存在 configer 中, 随工程存取.
+ * 镜像头的共同部分(滚码, 电压, 尾部操作, 跳转, 注释), 加密及发送取自24xx EEPROM页面(Eep24xxxSuperOfflineProgrammer);
+ * 写选项, SWIM链路复杂化, 核查绑定UID, UID加密常数及烧写页表与STM32页面相同.
  */
 using System;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Text;
 using System.Windows.Forms;
 using PrireZo;
+using SuperOfflineProgrammer.Eep24xxx;
 
 namespace SuperOfflineProgrammer.TLCS870C1
 {
@@ -35,6 +36,8 @@ namespace SuperOfflineProgrammer.TLCS870C1
             comboBoxSelectChip.Items.Clear();
             comboBoxSelectChip.Items.Add(chipNameString);
             setSettings(new Tlcs870c1SuperOfflineProgrammerConfiger());
+            Eep24xxxSuperOfflineProgrammer.watch(xuanWeiHexFileEditerFlashData, checkBoxReloadOnDataChanged, LOG, "FLASH");
+            Eep24xxxSuperOfflineProgrammer.watch(xuanWeiHexFileEditerPrePasswordData, checkBoxReloadOnDataChanged, LOG, "预置密码");
             LOG("已恢复软件默认配置.");
         }
 
@@ -64,6 +67,25 @@ namespace SuperOfflineProgrammer.TLCS870C1
             configer.checkBoxOfflineboolEraseChip = checkBoxOfflineboolEraseChip.Checked;
             configer.checkBoxOfflineboolWriteFlash = checkBoxOfflineboolWriteFlash.Checked;
             configer.checkBoxOfflineboolVerifyFlash = checkBoxOfflineboolVerifyFlash.Checked;
+            configer.checkBoxOfflineboolWriteOption = checkBoxOfflineboolWriteOption.Checked;
+            configer.checkBoxEncyptSwim = checkBoxEncyptSwim.Checked;
+            configer.checkBoxReloadOnDataChanged = checkBoxReloadOnDataChanged.Checked;
+            configer.checkBoxCheckTargetUniqueId = checkBoxCheckTargetUniqueId.Checked;
+            configer.checkBoxOfflineboolWriteSerialNum = checkBoxOfflineboolWriteSerialNum.Checked;
+            configer.checkBoxPrintInf = checkBoxPrintInf.Checked;
+            configer.checkBoxVerifyMode1 = checkBoxVerifyMode1.Checked;
+            configer.checkBoxVerifyMode2 = checkBoxVerifyMode2.Checked;
+            configer.checkBoxVerifyMode3 = checkBoxVerifyMode3.Checked;
+            configer.checkBoxVerifyMode4 = checkBoxVerifyMode4.Checked;
+            configer.comboBoxOfflineSerialNumLength = comboBoxOfflineSerialNumLength.Text;
+            configer.textBoxOfflineSerialNumStartValue = textBoxOfflineSerialNumStartValue.Text;
+            configer.textBoxOfflineSerialNumStepValue = textBoxOfflineSerialNumStepValue.Text;
+            configer.textBoxOfflineSerialNumStartAddress = textBoxOfflineSerialNumStartAddress.Text;
+            configer.comboBoxOfflineSkipToOtherImageMode = comboBoxOfflineSkipToOtherImageMode.Text;
+            configer.comboBoxOfflineSkipTargetImageNum = comboBoxOfflineSkipTargetImageNum.Text;
+            configer.comboBoxEndian = comboBoxEndian.Text;
+            configer.textBoxUidEnyptParaConst = textBoxUidEnyptParaConst.Text;
+            configer.textBoxUserDefine = textBoxUserDefine.Text;
             configer.radioButtonOfflineEncryptTrue = radioButtonOfflineEncryptTrue.Checked;
             configer.radioButtonOfflineEncryptFalse = radioButtonOfflineEncryptFalse.Checked;
             configer.textBoxOfflineImagePassword = textBoxOfflineImagePassword.Text;
@@ -75,6 +97,8 @@ namespace SuperOfflineProgrammer.TLCS870C1
             configer.prePasswordOffset = xuanWeiHexFileEditerPrePasswordData.textBoxOffset.Text;
             configer.prePasswordBlankFillData = xuanWeiHexFileEditerPrePasswordData.textBoxFillData.Text;
             configer.renroLioHexFileEditerPrePasswordData = xuanWeiHexFileEditerPrePasswordData.data;
+            configer.pageChecked = new bool[0x800];
+            for (int i = 0; i < pageChecked.Items.Count; i++) configer.pageChecked[i] = pageChecked.GetItemChecked(i);
             return configer;
         }
         private void setSettings(Tlcs870c1SuperOfflineProgrammerConfiger settings)
@@ -87,6 +111,25 @@ namespace SuperOfflineProgrammer.TLCS870C1
             checkBoxOfflineboolEraseChip.Checked = settings.checkBoxOfflineboolEraseChip;
             checkBoxOfflineboolWriteFlash.Checked = settings.checkBoxOfflineboolWriteFlash;
             checkBoxOfflineboolVerifyFlash.Checked = settings.checkBoxOfflineboolVerifyFlash;
+            checkBoxOfflineboolWriteOption.Checked = settings.checkBoxOfflineboolWriteOption;
+            checkBoxEncyptSwim.Checked = settings.checkBoxEncyptSwim;
+            checkBoxReloadOnDataChanged.Checked = settings.checkBoxReloadOnDataChanged;
+            checkBoxCheckTargetUniqueId.Checked = settings.checkBoxCheckTargetUniqueId;
+            checkBoxOfflineboolWriteSerialNum.Checked = settings.checkBoxOfflineboolWriteSerialNum;
+            checkBoxPrintInf.Checked = settings.checkBoxPrintInf;
+            checkBoxVerifyMode1.Checked = settings.checkBoxVerifyMode1;
+            checkBoxVerifyMode2.Checked = settings.checkBoxVerifyMode2;
+            checkBoxVerifyMode3.Checked = settings.checkBoxVerifyMode3;
+            checkBoxVerifyMode4.Checked = settings.checkBoxVerifyMode4;
+            comboBoxOfflineSerialNumLength.Text = settings.comboBoxOfflineSerialNumLength;
+            textBoxOfflineSerialNumStartValue.Text = settings.textBoxOfflineSerialNumStartValue;
+            textBoxOfflineSerialNumStepValue.Text = settings.textBoxOfflineSerialNumStepValue;
+            textBoxOfflineSerialNumStartAddress.Text = settings.textBoxOfflineSerialNumStartAddress;
+            comboBoxOfflineSkipToOtherImageMode.Text = settings.comboBoxOfflineSkipToOtherImageMode;
+            comboBoxOfflineSkipTargetImageNum.Text = settings.comboBoxOfflineSkipTargetImageNum;
+            comboBoxEndian.Text = settings.comboBoxEndian;
+            textBoxUidEnyptParaConst.Text = settings.textBoxUidEnyptParaConst;
+            textBoxUserDefine.Text = settings.textBoxUserDefine;
             radioButtonOfflineEncryptTrue.Checked = settings.radioButtonOfflineEncryptTrue;
             radioButtonOfflineEncryptFalse.Checked = settings.radioButtonOfflineEncryptFalse;
             textBoxOfflineImagePassword.Text = settings.textBoxOfflineImagePassword;
@@ -98,6 +141,7 @@ namespace SuperOfflineProgrammer.TLCS870C1
             xuanWeiHexFileEditerPrePasswordData.textBoxOffset.Text = settings.prePasswordOffset;
             xuanWeiHexFileEditerPrePasswordData.textBoxFillData.Text = settings.prePasswordBlankFillData;
             xuanWeiHexFileEditerPrePasswordData.data = settings.renroLioHexFileEditerPrePasswordData;
+            for (int i = 0; i < pageChecked.Items.Count && i < settings.pageChecked.Length; i++) pageChecked.SetItemChecked(i, settings.pageChecked[i]);
         }
 
         /// <summary>
@@ -194,40 +238,44 @@ namespace SuperOfflineProgrammer.TLCS870C1
             imageHead.imageOtpCrc = Crc.getCrc(settings.renroLioHexFileEditerPrePasswordData);
             imageHead.imageOtpSize = Convert.ToUInt32(settings.renroLioHexFileEditerPrePasswordData.Length);
             imageHead.targetChipOtpSize = Convert.ToUInt32(settings.prePasswordOffset, 16);
-            imageHead.boolWriteSerialNum = Convert.ToUInt32(settings.checkBoxOfflineboolWriteSerialNum);
+            Eep24xxxSuperOfflineProgrammer.setSerialNum(ref imageHead, settings.checkBoxOfflineboolWriteSerialNum, settings.comboBoxEndian, settings.comboBoxOfflineSerialNumLength,
+                settings.textBoxOfflineSerialNumStartAddress, settings.textBoxOfflineSerialNumStartValue, settings.textBoxOfflineSerialNumStepValue);
             imageHead.boolEraseChip = Convert.ToUInt32(settings.checkBoxOfflineboolEraseChip);
             imageHead.imageFlashCrc = Crc.getCrc(settings.renroLioHexFileEditerFlashData);
             imageHead.imageFlashSize = Convert.ToUInt32(settings.renroLioHexFileEditerFlashData.Length);
-            imageHead.imageNum = Convert.ToUInt32(settings.comboBoxOfflineImageNum, 10);
-            imageHead.imagePassword = Convert.ToUInt32(settings.textBoxOfflineImagePassword, 10);
-            imageHead.imageTimes = Convert.ToUInt32(settings.textBoxOfflineImageTimes, 10);
-            imageHead.imageVoltage = settings.comboBoxOfflineOutPower == "不输出" ? 0u : settings.comboBoxOfflineOutPower == "5.0V" ? 5u : 3u;
-            int lastOperate = Array.IndexOf(lastOperates, settings.comboBoxOfflinelastOperate);
-            imageHead.lastOperate = lastOperate < 0 ? 1u : (uint)lastOperate;
-            imageHead.offLineProgrammarHardwareVersion = 1;
-            imageHead.offlineProgrammarSoftwareVersion = 1;
+            Eep24xxxSuperOfflineProgrammer.setCommon(ref imageHead, settings.comboBoxOfflineImageNum, settings.textBoxOfflineImagePassword, settings.textBoxOfflineImageTimes, settings.comboBoxOfflineOutPower,
+                settings.comboBoxOfflinelastOperate, settings.comboBoxOfflineSkipToOtherImageMode, settings.comboBoxOfflineSkipTargetImageNum, settings.textBoxImageComment);
             imageHead.randSeed = Convert.ToUInt32(new Random(Convert.ToInt32(timer.consumeTimeInUs % 0x7FFFFFFF)).Next());
-            imageHead.serialNumStartAddress = Convert.ToUInt32(settings.textBoxOfflineSerialNumStartAddress, 16);
-            imageHead.serialNumStartValue = Convert.ToUInt32(settings.textBoxOfflineSerialNumStartValue, 10);
-            imageHead.serialNumStepValue = Convert.ToUInt32(settings.textBoxOfflineSerialNumStepValue, 10);
-            imageHead.skipTargetImageNum = Convert.ToUInt32(settings.comboBoxOfflineSkipTargetImageNum, 10);
             imageHead.targetChipType = ChipType.TMP89FM42UG;
-            byte[] comment = new byte[20];
-            Encoding.ASCII.GetBytes(settings.textBoxImageComment).CopyTo(comment, 0);
-            byte* p = &imageHead.imageComment0;
-            for (int i = 0; i < 18; i++) p[i] = comment[i];
             imageHead.imageFlashStartAddress = 0;
             imageHead.imageEepromStartAddress = imageHead.imageFlashStartAddress + imageHead.imageFlashSize;
             imageHead.imageEepromStartAddress += 4 - (imageHead.imageEepromStartAddress % 4);
             //预置密码区放在OTP区
             imageHead.imageOtpStartAddress = imageHead.imageEepromStartAddress;
+            //UID加密参数及烧写页表(每个勾选的页4字节页号)依次放在其后, 与STM32页面相同
+            imageHead.uidEncyptParaSize = Convert.ToUInt32(sizeof(UidEnyptPara));
+            imageHead.uidEncyptParaStartAddress = imageHead.imageOtpStartAddress + imageHead.imageOtpSize;
+            imageHead.uidEncyptParaStartAddress += 4 - (imageHead.uidEncyptParaStartAddress % 4);
+            imageHead.imageEraseTargetPageSize = Convert.ToUInt32(Array.FindAll(settings.pageChecked, c => c).Length * 4);
+            imageHead.imageEraseTargetPageStartAddress = imageHead.uidEncyptParaStartAddress + imageHead.uidEncyptParaSize;
+            imageHead.imageEraseTargetPageStartAddress += 4 - (imageHead.imageEraseTargetPageStartAddress % 4);
             return imageHead;
         }
         private byte[] creatImageBody(Tlcs870c1SuperOfflineProgrammerConfiger settings, ImageHead imageHead)
         {
-            byte[] imageBody = new byte[imageHead.imageOtpStartAddress + imageHead.imageOtpSize];
+            byte[] imageBody = new byte[imageHead.imageEraseTargetPageStartAddress + imageHead.imageEraseTargetPageSize];
             settings.renroLioHexFileEditerPrePasswordData.CopyTo(imageBody, imageHead.imageOtpStartAddress);
             settings.renroLioHexFileEditerFlashData.CopyTo(imageBody, imageHead.imageFlashStartAddress);
+            UidEnyptPara uidEnyptPara = new UidEnyptPara();
+            uidEnyptPara.constPara = Convert.ToUInt32(settings.textBoxUidEnyptParaConst, 16);
+            OfflineProgrammerUsbInterface.StructToBytes(uidEnyptPara).CopyTo(imageBody, imageHead.uidEncyptParaStartAddress);
+            uint page = imageHead.imageEraseTargetPageStartAddress;
+            for (int i = 0; i < settings.pageChecked.Length; i++)
+            {
+                if (!settings.pageChecked[i]) continue;
+                BitConverter.GetBytes(i).CopyTo(imageBody, page);
+                page += 4;
+            }
             return imageBody;
         }
         public void writeOfflineImageToBin(out byte[] headBin, out byte[] bodyBin)
@@ -236,34 +284,14 @@ namespace SuperOfflineProgrammer.TLCS870C1
             ImageHead imageHead = creatImageHead(settings);
             bodyBin = creatImageBody(settings, imageHead);
             headBin = OfflineProgrammerUsbInterface.StructToBytes(imageHead);
-            //加密数据区
-            if (imageHead.boolImageIsEncypted != 0)
-            {
-                Rand rand = new Rand((UInt16)(imageHead.randSeed & 0xffff));
-                for (int j = 0; j < bodyBin.Length; j++) bodyBin[j] = Convert.ToByte(bodyBin[j] ^ rand.get_random_u8());
-            }
+            Eep24xxxSuperOfflineProgrammer.encrypt(imageHead, bodyBin);
             LOG(imageHeadInf(imageHead));
         }
         internal void writeOfflineImage()
         {
-            int errTotalCount = 0;
             byte[] headBin, bodyBin;
             writeOfflineImageToBin(out headBin, out bodyBin);
-            usbCmd.cmd = 0;
-            usbCmd.transLength = Convert.ToUInt32(headBin.Length);
-            errTotalCount += offlineImage.writeCmd(usbCmd);
-            errTotalCount += offlineImage.writeData(headBin);
-            usbCmd.cmd = 1;
-            usbCmd.transLength = Convert.ToUInt32(bodyBin.Length);
-            errTotalCount += offlineImage.writeCmd(usbCmd);
-            //分片发送Body数据
-            for (int i = 0; i < bodyBin.Length; i += 20480)
-            {
-                byte[] tmp = new byte[Math.Min(20480, bodyBin.Length - i)];
-                Array.Copy(bodyBin, i, tmp, 0, tmp.Length);
-                errTotalCount += offlineImage.writeData(tmp);
-            }
-            LOG(errTotalCount > 0 ? "镜像打入失败." : "镜像已成功打入脱机编程器.");
+            LOG(Eep24xxxSuperOfflineProgrammer.sendImage(offlineImage, headBin, bodyBin) > 0 ? "镜像打入失败." : "镜像已成功打入脱机编程器.");
         }
         internal void eraseOfflineImage(uint imageNum)
         {
@@ -311,21 +339,12 @@ namespace SuperOfflineProgrammer.TLCS870C1
             eraseOfflineImage(Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10));
         }
 
-        private static readonly string[] lastOperates = { "不复位", "智能复位", "发复位脉冲", "重上电复位" };
-        private static unsafe string imageComment(ImageHead imageHead)
-        {
-            string text = "";
-            byte* p = &imageHead.imageComment0;
-            for (int i = 0; i < 20; i++) if (p[i] != 0) text += Convert.ToChar(p[i]);
-            return text;
-        }
         public string imageHeadInf(ImageHead imageHead)
         {
             if (imageHead.targetChipType != ChipType.TMP89FM42UG)
                 return "此镜像非TLCS870C1镜像";
             string imageInf = "\x20" + Environment.NewLine;
             imageInf += "适用芯片类型=" + chipNameString + Environment.NewLine;
-            imageInf += "镜像输出电压状态=" + (imageHead.imageVoltage == 0 ? "不输出" : imageHead.imageVoltage + "V") + Environment.NewLine;
             imageInf += "是否在写前清空芯片=" + Convert.ToBoolean(imageHead.boolEraseChip) + Environment.NewLine;
             imageInf += "是否写FLASH=" + Convert.ToBoolean(imageHead.boolWriteFlash) + Environment.NewLine;
             imageInf += "是否校验FLASH=" + Convert.ToBoolean(imageHead.boolVerifyFlash) + Environment.NewLine;
@@ -334,11 +353,7 @@ namespace SuperOfflineProgrammer.TLCS870C1
             imageInf += "FLASH基地址=0x" + imageHead.targetChipFlashSize.ToString("X8") + Environment.NewLine;
             imageInf += "预置密码基地址=0x" + imageHead.targetChipOtpSize.ToString("X8") + Environment.NewLine;
             imageInf += "预置密码数据量=" + imageHead.imageOtpSize + Environment.NewLine;
-            imageInf += "镜像密码=" + imageHead.imagePassword + Environment.NewLine;
-            imageInf += "镜像有效次数=" + imageHead.imageTimes + Environment.NewLine;
-            imageInf += "镜像注释:" + imageComment(imageHead) + Environment.NewLine;
-            imageInf += "镜像已成功烧写次数=" + imageHead.lossTimes;
-            return imageInf;
+            return imageInf + Eep24xxxSuperOfflineProgrammer.commonInf(imageHead);
         }
         #endregion
     }
