@@ -64,7 +64,15 @@ namespace SuperOfflineProgrammer.Tests
             object[] args = { null, null };
             Call(page, "writeOfflineImageToBin", args);
             head = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct((byte[])args[0], typeof(ImageHead));
-            return (byte[])args[1];
+            return Plain(head, (byte[])args[1]);
+        }
+
+        /// <summary>An encrypted body (NV32's Configer encrypts by default) XORed back with the head's seed.</summary>
+        static byte[] Plain(ImageHead head, byte[] body)
+        {
+            Rand rand = new Rand((ushort)(head.randSeed & 0xffff));
+            for (int i = 0; head.boolImageIsEncypted != 0 && i < body.Length; i++) body[i] ^= rand.get_random_u8();
+            return body;
         }
 
         [Theory, MemberData(nameof(Pages))]
@@ -86,6 +94,7 @@ namespace SuperOfflineProgrammer.Tests
         /// <summary>The last chip of each list: its FLASH base goes to the editor, its pages to the list.</summary>
         [Theory]
         [InlineData(typeof(Kinetis.KinetisSuperOfflineProgrammer), "0", 128)]
+        [InlineData(typeof(Nv32.Nv32SuperOfflineProgrammer), "0", 128)]
         [InlineData(typeof(AtSam.AtSamSuperOfflineProgrammer), "400000", 1024)]
         [InlineData(typeof(KF0513.Kf0513SuperOfflineProgrammer), "0", 32)]
         [InlineData(typeof(MM32.Mm32SuperOfflineProgrammer), "8000000", 128)]
@@ -162,17 +171,86 @@ namespace SuperOfflineProgrammer.Tests
                 Nv32.Nv32SuperOfflineProgrammer nv32 = (Nv32.Nv32SuperOfflineProgrammer)page;
                 nv32.textBoxOfflineImagePassword.Text = "4321";
                 nv32.xuanWeiHexFileEditerFlashData.data = new byte[] { 9, 8, 7 };
-                nv32.saveSettings(path);
-                nv32.textBoxOfflineImagePassword.Text = "1";
-                nv32.xuanWeiHexFileEditerFlashData.data = new byte[0];
-                nv32.loadSettings(path);
-                Assert.Equal("4321", nv32.textBoxOfflineImagePassword.Text);
-                Assert.Equal(new byte[] { 9, 8, 7 }, nv32.xuanWeiHexFileEditerFlashData.data);
                 ImageHead head;
                 Image(page, out head);   // the Configer's 3.3V and 无操作
                 Assert.Equal(new uint[] { 3, 0 }, new[] { head.imageVoltage, head.lastOperate });
+                Nv32Settings(nv32, "5.0V", "发复位脉冲", true, "77", "跳转后按键执行", "9", true);
+                nv32.saveSettings(path);
+                nv32.textBoxOfflineImagePassword.Text = "1";
+                nv32.xuanWeiHexFileEditerFlashData.data = new byte[0];
+                Nv32Settings(nv32, "3.3V", "无操作", false, "0", "不跳转", "0", false);
+                nv32.loadSettings(path);
+                Assert.Equal("4321", nv32.textBoxOfflineImagePassword.Text);
+                Assert.Equal(new byte[] { 9, 8, 7 }, nv32.xuanWeiHexFileEditerFlashData.data);
+                Assert.True(nv32.checkedListBoxFlashPage.GetItemChecked(5));
+                Image(page, out head);
+                Assert.Equal(new uint[] { 5, 2, 1, 77, 1, 9, 1, 4 }, new[] { head.imageVoltage, head.lastOperate, head.boolWriteSerialNum, head.serialNumStartValue,
+                    head.skipToOtherImageMode, head.skipTargetImageNum, head.boolUidEnypt, head.imageEraseTargetPageSize });
                 nv32.loadSettings(path + ".none");
                 Assert.Contains("配置文件载入失败", Log(page));
+            });
+        }
+
+        static void Nv32Settings(Nv32.Nv32SuperOfflineProgrammer nv32, string power, string last, bool serial, string start, string skip, string target, bool uid)
+        {
+            nv32.comboBoxOfflineOutPower.Text = power;
+            nv32.comboBoxOfflinelastOperate.Text = last;
+            nv32.checkBoxOfflineboolWriteSerialNum.Checked = serial;
+            nv32.textBoxOfflineSerialNumStartValue.Text = start;
+            nv32.comboBoxOfflineSkipToOtherImageMode.Text = skip;
+            nv32.comboBoxOfflineSkipTargetImageNum.Text = target;
+            nv32.checkBoxOfflineboolUidEncrypt.Checked = uid;
+            nv32.checkedListBoxFlashPage.SetItemChecked(5, uid);
+        }
+
+        /// <summary>5.0V, 发复位脉冲, a serial number and a jump held in the head the stand-in keeps, as a 24xx image holds them.</summary>
+        [Fact]
+        public void Nv32ImageHeadHoldsPowerResetSerialNumberAndJump()
+        {
+            Environment.SetEnvironmentVariable("OFFLINE_PROGRAMMER_STANDIN", "1");
+            OnPage(typeof(Nv32.Nv32SuperOfflineProgrammer), page =>
+            {
+                Nv32.Nv32SuperOfflineProgrammer nv32 = (Nv32.Nv32SuperOfflineProgrammer)page;
+                OfflineProgrammerUsbInterface device = new OfflineProgrammerUsbInterface();
+                nv32.offlineImage = device;
+                nv32.comboBoxOfflineImageNum.Text = "3";
+                Nv32Settings(nv32, "5.0V", "发复位脉冲", true, "100", "跳转2秒后执行", "9", true);
+                nv32.comboBoxEndian.Text = "大端常规编码";
+                nv32.comboBoxOfflineSerialNumLength.Text = "2";
+                nv32.textBoxOfflineSerialNumStartAddress.Text = "1F0";
+                nv32.textBoxOfflineSerialNumStepValue.Text = "3";
+                nv32.textBoxUidEncryptStartAddress.Text = "200";
+                nv32.checkBoxOfflineBoolSecureChip.Checked = true;
+                nv32.checkBoxEncyptSwim.Checked = true;
+                nv32.checkBoxVerifyMode4.Checked = false;
+                nv32.writeOfflineImage();
+                ImageHead head = ReadHead(device, 3);
+                Assert.Equal(new uint[] { 5, 2, 2, 2, 0x1F0, 100, 3, 2, 2000, 9, 1, 1, 1, 0 }, new[] { head.imageVoltage, head.lastOperate, head.boolWriteSerialNum,
+                    head.osccalXorValue, head.serialNumStartAddress, head.serialNumStartValue, head.serialNumStepValue, head.skipToOtherImageMode,
+                    head.skipToOtherImageDelayTime, head.skipTargetImageNum, head.boolUidEnypt, head.boolWriteLockBits, head.boolProtolChainDisturb, head.boolCrcVerify });
+
+                nv32.comboBoxOfflinelastOperate.Text = "无操作";
+                byte[] body = Image(page, out head);
+                Assert.Equal(0u, head.lastOperate);
+                Assert.Equal(new uint[] { 0x200, 4, 110, 0x6AB85F }, Enumerable.Range(0, 4).Select(i => BitConverter.ToUInt32(body, (int)head.uidEncyptParaStartAddress + i * 4)));
+            });
+        }
+
+        [Fact]
+        public void Nv32EncryptedImageBodyDecryptsToItsFlashBytes()
+        {
+            OnPage(typeof(Nv32.Nv32SuperOfflineProgrammer), page =>
+            {
+                Nv32.Nv32SuperOfflineProgrammer nv32 = (Nv32.Nv32SuperOfflineProgrammer)page;
+                byte[] flash = { 1, 2, 3, 4, 5, 6, 7, 8 };
+                nv32.xuanWeiHexFileEditerFlashData.data = flash;
+                nv32.radioButtonOfflineEncryptTrue.Checked = true;
+                byte[] headBin, body;
+                nv32.writeOfflineImageToBin(out headBin, out body);
+                ImageHead head = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(headBin, typeof(ImageHead));
+                Assert.Equal(1u, head.boolImageIsEncypted);
+                Assert.NotEqual(flash, body.Take(8));
+                Assert.Equal(flash, Plain(head, body).Take(8));
             });
         }
 

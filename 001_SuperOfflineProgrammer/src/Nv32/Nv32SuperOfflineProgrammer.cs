@@ -1,7 +1,8 @@
 /*
- * NV32脱机编程页: FLASH缓冲区, 选项字节, 目标芯片ID绑定, 密码与次数, 工程的保存与载入
+ * NV32脱机编程页: FLASH缓冲区, 页列表, 选项字节, 目标芯片ID绑定, 密码与次数, 工程的保存与载入
  * (经Nv32SuperOfflineProgrammerConfiger), 生成镜像并写入/读取镜像头/删除脱机编程器中的镜像.
- * NV32没有芯片列表, 只有缺省芯片NV32F100. 按STM32页的做法.
+ * NV32没有芯片列表, 只有缺省芯片NV32F100. 按STM32页的做法; 电压, 尾部操作, 跳转, 滚码, 校验方式,
+ * 镜像加密及发送取自24xx EEPROM页(Eep24xxxSuperOfflineProgrammer).
  */
 using System;
 using System.IO;
@@ -10,6 +11,8 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Windows.Forms;
+using SuperOfflineProgrammer.Eep24xxx;
+using SuperOfflineProgrammer.Kinetis;
 using SuperOfflineProgrammer.Nv32.targetUniqueIdsEditer;
 using SuperOfflineProgrammer.Target.Nv32.OptionBytes;
 
@@ -35,6 +38,13 @@ namespace SuperOfflineProgrammer.Nv32
         {
             //本目录的OptionBytesList只有与STM32同样的表, 取其第一张
             nv32OptionBytesEditer.init(new OptionBytesList().stm32F0OptionBytes);
+            //页列表: NV32F100按与其同类的MKE02Z64, 64K FLASH, 512字节一页
+            uint pageAddress = 0;
+            for (int i = 0; i < KinetisPageBound.sector512_64k.Length; i++)
+            {
+                checkedListBoxFlashPage.Items.Add(new FlashPage(i, KinetisPageBound.sector512_64k[i], pageAddress));
+                pageAddress += Convert.ToUInt32(KinetisPageBound.sector512_64k[i]);
+            }
             //启动默认值
             setSettings(new Nv32SuperOfflineProgrammerConfiger());
         }
@@ -75,6 +85,49 @@ namespace SuperOfflineProgrammer.Nv32
             config.checkBoxOfflineboolWriteFlash = checkBoxOfflineboolWriteFlash.Checked;
             config.checkBoxOfflineboolVerifyFlash = checkBoxOfflineboolVerifyFlash.Checked;
             config.checkBoxCheckTargetUniqueId = checkBoxCheckTargetUniqueId.Checked;
+            config.checkBoxOfflineboolWriteFlashBySecter = checkBoxOfflineboolWriteFlashBySecter.Checked;
+            config.checkBoxOfflineBoolSecureChip = checkBoxOfflineBoolSecureChip.Checked;
+            config.checkBoxOfflineboolUidEncrypt = checkBoxOfflineboolUidEncrypt.Checked;
+            config.checkBoxOfflineboolWriteSerialNum = checkBoxOfflineboolWriteSerialNum.Checked;
+            config.radioButtonOfflineEncryptTrue = radioButtonOfflineEncryptTrue.Checked;
+            config.radioButtonOfflineEncryptFalse = radioButtonOfflineEncryptFalse.Checked;
+            config.checkBoxEncyptSwim = checkBoxEncyptSwim.Checked;
+            config.checkBoxPrintInf = checkBoxPrintInf.Checked;
+            config.checkBoxVerifyMode1 = checkBoxVerifyMode1.Checked;
+            config.checkBoxVerifyMode2 = checkBoxVerifyMode2.Checked;
+            config.checkBoxVerifyMode3 = checkBoxVerifyMode3.Checked;
+            config.checkBoxVerifyMode4 = checkBoxVerifyMode4.Checked;
+            config.comboBoxOfflinelastOperate = comboBoxOfflinelastOperate.Text;
+            config.comboBoxOfflineOutPower = comboBoxOfflineOutPower.Text;
+            config.comboBoxEndian = comboBoxEndian.Text;
+            config.comboBoxOfflineSkipToOtherImageMode = comboBoxOfflineSkipToOtherImageMode.Text;
+            config.comboBoxOfflineSkipTargetImageNum = comboBoxOfflineSkipTargetImageNum.Text;
+            config.comboBoxOfflineSerialNumLength = comboBoxOfflineSerialNumLength.Text;
+            config.textBoxOfflineSerialNumStartValue = textBoxOfflineSerialNumStartValue.Text;
+            config.textBoxOfflineSerialNumStepValue = textBoxOfflineSerialNumStepValue.Text;
+            config.textBoxOfflineSerialNumStartAddress = textBoxOfflineSerialNumStartAddress.Text;
+            config.textBoxUidEncryptStartAddress = textBoxUidEncryptStartAddress.Text;
+            config.comboBoxUidEnyptLength = comboBoxUidEnyptLength.Text;
+            config.textBoxUidEnyptParaConst = textBoxUidEnyptParaConst.Text;
+            config.textBoxUserDefine = textBoxUserDefine.Text;
+            config.comboBoxUidEnyptFormula = comboBoxUidEnyptFormula.Text;
+            config.comboBoxUidEnyptD0 = comboBoxUidEnyptD0.Text;
+            config.comboBoxUidEnyptD1 = comboBoxUidEnyptD1.Text;
+            config.comboBoxUidEnyptD2 = comboBoxUidEnyptD2.Text;
+            config.comboBoxUidEnyptD3 = comboBoxUidEnyptD3.Text;
+            config.comboBoxUidEnyptD4 = comboBoxUidEnyptD4.Text;
+            config.comboBoxUidEnyptD5 = comboBoxUidEnyptD5.Text;
+            config.comboBoxUidEnyptD6 = comboBoxUidEnyptD6.Text;
+            config.comboBoxUidEnyptD7 = comboBoxUidEnyptD7.Text;
+            config.comboBoxUidEnyptD8 = comboBoxUidEnyptD8.Text;
+            config.comboBoxUidEnyptD9 = comboBoxUidEnyptD9.Text;
+            config.comboBoxUidEnyptDA = comboBoxUidEnyptDA.Text;
+            config.comboBoxUidEnyptDB = comboBoxUidEnyptDB.Text;
+            config.pageChecked = new bool[2048];
+            for (int i = 0; i < checkedListBoxFlashPage.Items.Count; i++)
+            {
+                config.pageChecked[i] = checkedListBoxFlashPage.GetItemChecked(i);
+            }
             config.flashOffset = xuanWeiHexFileEditerFlashData.textBoxOffset.Text;
             config.flashBlankFillData = xuanWeiHexFileEditerFlashData.textBoxFillData.Text;
             config.renroLioHexFileEditerFlashData = xuanWeiHexFileEditerFlashData.data;
@@ -97,6 +150,48 @@ namespace SuperOfflineProgrammer.Nv32
             checkBoxOfflineboolWriteFlash.Checked = config.checkBoxOfflineboolWriteFlash;
             checkBoxOfflineboolVerifyFlash.Checked = config.checkBoxOfflineboolVerifyFlash;
             checkBoxCheckTargetUniqueId.Checked = config.checkBoxCheckTargetUniqueId;
+            checkBoxOfflineboolWriteFlashBySecter.Checked = config.checkBoxOfflineboolWriteFlashBySecter;
+            checkBoxOfflineBoolSecureChip.Checked = config.checkBoxOfflineBoolSecureChip;
+            checkBoxOfflineboolUidEncrypt.Checked = config.checkBoxOfflineboolUidEncrypt;
+            checkBoxOfflineboolWriteSerialNum.Checked = config.checkBoxOfflineboolWriteSerialNum;
+            radioButtonOfflineEncryptFalse.Checked = config.radioButtonOfflineEncryptFalse;
+            radioButtonOfflineEncryptTrue.Checked = config.radioButtonOfflineEncryptTrue;
+            checkBoxEncyptSwim.Checked = config.checkBoxEncyptSwim;
+            checkBoxPrintInf.Checked = config.checkBoxPrintInf;
+            checkBoxVerifyMode1.Checked = config.checkBoxVerifyMode1;
+            checkBoxVerifyMode2.Checked = config.checkBoxVerifyMode2;
+            checkBoxVerifyMode3.Checked = config.checkBoxVerifyMode3;
+            checkBoxVerifyMode4.Checked = config.checkBoxVerifyMode4;
+            comboBoxOfflinelastOperate.Text = config.comboBoxOfflinelastOperate;
+            comboBoxOfflineOutPower.Text = config.comboBoxOfflineOutPower;
+            comboBoxEndian.Text = config.comboBoxEndian;
+            comboBoxOfflineSkipToOtherImageMode.Text = config.comboBoxOfflineSkipToOtherImageMode;
+            comboBoxOfflineSkipTargetImageNum.Text = config.comboBoxOfflineSkipTargetImageNum;
+            comboBoxOfflineSerialNumLength.Text = config.comboBoxOfflineSerialNumLength;
+            textBoxOfflineSerialNumStartValue.Text = config.textBoxOfflineSerialNumStartValue;
+            textBoxOfflineSerialNumStepValue.Text = config.textBoxOfflineSerialNumStepValue;
+            textBoxOfflineSerialNumStartAddress.Text = config.textBoxOfflineSerialNumStartAddress;
+            textBoxUidEncryptStartAddress.Text = config.textBoxUidEncryptStartAddress;
+            comboBoxUidEnyptLength.Text = config.comboBoxUidEnyptLength;
+            textBoxUidEnyptParaConst.Text = config.textBoxUidEnyptParaConst;
+            textBoxUserDefine.Text = config.textBoxUserDefine;
+            comboBoxUidEnyptFormula.Text = config.comboBoxUidEnyptFormula;
+            comboBoxUidEnyptD0.Text = config.comboBoxUidEnyptD0;
+            comboBoxUidEnyptD1.Text = config.comboBoxUidEnyptD1;
+            comboBoxUidEnyptD2.Text = config.comboBoxUidEnyptD2;
+            comboBoxUidEnyptD3.Text = config.comboBoxUidEnyptD3;
+            comboBoxUidEnyptD4.Text = config.comboBoxUidEnyptD4;
+            comboBoxUidEnyptD5.Text = config.comboBoxUidEnyptD5;
+            comboBoxUidEnyptD6.Text = config.comboBoxUidEnyptD6;
+            comboBoxUidEnyptD7.Text = config.comboBoxUidEnyptD7;
+            comboBoxUidEnyptD8.Text = config.comboBoxUidEnyptD8;
+            comboBoxUidEnyptD9.Text = config.comboBoxUidEnyptD9;
+            comboBoxUidEnyptDA.Text = config.comboBoxUidEnyptDA;
+            comboBoxUidEnyptDB.Text = config.comboBoxUidEnyptDB;
+            for (int i = 0; i < checkedListBoxFlashPage.Items.Count; i++)
+            {
+                checkedListBoxFlashPage.SetItemChecked(i, config.pageChecked[i]);
+            }
             xuanWeiHexFileEditerFlashData.textBoxOffset.Text = config.flashOffset;
             xuanWeiHexFileEditerFlashData.textBoxFillData.Text = config.flashBlankFillData;
             xuanWeiHexFileEditerFlashData.data = config.renroLioHexFileEditerFlashData;
@@ -193,9 +288,22 @@ namespace SuperOfflineProgrammer.Nv32
         private unsafe ImageHead creatImageHead()
         {
             ImageHead imageHead = new ImageHead();
-            imageHead.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
-            imageHead.imagePassword = Convert.ToUInt32(textBoxOfflineImagePassword.Text, 10);
-            imageHead.imageTimes = Convert.ToUInt32(textBoxOfflineImageTimes.Text, 10);
+            //镜像号, 密码, 次数, 电压, 尾部操作, 跳转, 注释, 滚码, 校验方式: 同24xx页
+            Eep24xxxSuperOfflineProgrammer.setCommon(ref imageHead, comboBoxOfflineImageNum.Text, textBoxOfflineImagePassword.Text, textBoxOfflineImageTimes.Text, comboBoxOfflineOutPower.Text,
+                comboBoxOfflinelastOperate.Text, comboBoxOfflineSkipToOtherImageMode.Text, comboBoxOfflineSkipTargetImageNum.Text, textBoxImageComment.Text);
+            Eep24xxxSuperOfflineProgrammer.setSerialNum(ref imageHead, checkBoxOfflineboolWriteSerialNum.Checked, comboBoxEndian.Text, comboBoxOfflineSerialNumLength.Text,
+                textBoxOfflineSerialNumStartAddress.Text, textBoxOfflineSerialNumStartValue.Text, textBoxOfflineSerialNumStepValue.Text);
+            imageHead.boolPrintInf = Convert.ToUInt32(checkBoxPrintInf.Checked);
+            imageHead.boolHashVerify = Convert.ToUInt32(checkBoxVerifyMode1.Checked);
+            imageHead.boolMd5Verify = Convert.ToUInt32(checkBoxVerifyMode2.Checked);
+            imageHead.boolEveryCmpVerify = Convert.ToUInt32(checkBoxVerifyMode3.Checked);
+            imageHead.boolCrcVerify = Convert.ToUInt32(checkBoxVerifyMode4.Checked);
+            imageHead.boolImageIsEncypted = Convert.ToUInt32(radioButtonOfflineEncryptTrue.Checked);
+            //SWIM链路复杂化与UID加密同STM32页; 加密芯片同AVR8页的写加密位; 按扇区写时给出扇区大小
+            imageHead.boolProtolChainDisturb = Convert.ToUInt32(checkBoxEncyptSwim.Checked);
+            imageHead.boolUidEnypt = Convert.ToUInt32(checkBoxOfflineboolUidEncrypt.Checked);
+            imageHead.boolWriteLockBits = Convert.ToUInt32(checkBoxOfflineBoolSecureChip.Checked);
+            imageHead.flashPageSize = checkBoxOfflineboolWriteFlashBySecter.Checked ? Convert.ToUInt32(KinetisPageBound.sector512_64k[0]) : 0;
             imageHead.targetChipType = ChipType.NV32;
             imageHead.boolEraseChip = Convert.ToUInt32(checkBoxOfflineboolEraseChip.Checked);
             imageHead.boolEraseTargetPage = Convert.ToUInt32(checkBoxOfflineboolEraseTargetPage.Checked);
@@ -203,34 +311,9 @@ namespace SuperOfflineProgrammer.Nv32
             imageHead.boolVerifyFlash = Convert.ToUInt32(checkBoxOfflineboolVerifyFlash.Checked);
             imageHead.boolWriteOption = Convert.ToUInt32(checkBoxOfflineboolWriteOption.Checked);
             imageHead.boolCheckTargetUniqueId = Convert.ToUInt32(checkBoxCheckTargetUniqueId.Checked);
-            //电压与尾部操作取工程设置, 编码同STM32页
-            switch (config.comboBoxOfflineOutPower)
-            {
-                case "不输出": imageHead.imageVoltage = 0; break;
-                case "3.3V": imageHead.imageVoltage = 3; break;
-                case "5.0V": imageHead.imageVoltage = 5; break;
-                default: imageHead.imageVoltage = 1; break;
-            }
-            switch (config.comboBoxOfflinelastOperate)
-            {
-                case "无操作":
-                case "不复位": imageHead.lastOperate = 0; break;
-                case "发复位脉冲": imageHead.lastOperate = 2; break;
-                case "重上电复位": imageHead.lastOperate = 3; break;
-                default: imageHead.lastOperate = 1; break;
-            }
-            imageHead.boolCrcVerify = 1;
-            imageHead.offLineProgrammarHardwareVersion = 1;
-            imageHead.offlineProgrammarSoftwareVersion = 1;
             imageHead.randSeed = Convert.ToUInt32(new Random(Convert.ToInt32(timer.consumeTimeInUs % int.MaxValue)).Next());
             imageHead.uidEncyptParaSize = Convert.ToUInt32(sizeof(UidEnyptPara));
-            byte[] comment = new byte[20];
-            ASCIIEncoding.ASCII.GetBytes(textBoxImageComment.Text).CopyTo(comment, 0);
-            //imageComment0~17依次相连,后两字节为0
-            byte* commentStart = &imageHead.imageComment0;
-            for (int i = 0; i < 18; i++)
-                commentStart[i] = comment[i];
-            //镜像体: FLASH, UID加密参数, 选项字节, 绑定的目标ID, 各段4字节对齐
+            //镜像体: FLASH, UID加密参数, 选项字节, 绑定的目标ID, 擦除页地址, 各段4字节对齐
             imageHead.imageFlashStartAddress = 0;
             imageHead.imageFlashSize = Convert.ToUInt32(xuanWeiHexFileEditerFlashData.data.Length);
             imageHead.imageFlashCrc = Crc.getCrc(xuanWeiHexFileEditerFlashData.data);
@@ -240,6 +323,7 @@ namespace SuperOfflineProgrammer.Nv32
             imageHead.imageCheckTargetUniqueIdStartAddress = align4(imageHead.imageOptionStartAddress + imageHead.imageOptionSize);
             imageHead.imageCheckTargetUniqueIdSize = Convert.ToUInt32(targetUniqueIdEditer.TargetUniqueIdsBytes.Length);
             imageHead.imageEraseTargetPageStartAddress = align4(imageHead.imageCheckTargetUniqueIdStartAddress + imageHead.imageCheckTargetUniqueIdSize);
+            imageHead.imageEraseTargetPageSize = Convert.ToUInt32(checkedListBoxFlashPage.CheckedItems.Count * 4);
             return imageHead;
         }
 
@@ -256,7 +340,30 @@ namespace SuperOfflineProgrammer.Nv32
             {
                 imageBody[imageHead.imageOptionStartAddress + i] = nv32OptionBytesEditer.outOptionBytes.listOptionByte[i].defaultValue;
             }
+            //UID加密参数, 同STM32页
+            UidEnyptPara uidEnyptPara = new UidEnyptPara();
+            uidEnyptPara.startAddress = Convert.ToUInt32(textBoxUidEncryptStartAddress.Text, 16);
+            uidEnyptPara.saveSize = Convert.ToUInt32(comboBoxUidEnyptLength.Text, 10);
+            uidEnyptPara.formulaIndex = Convert.ToUInt32(comboBoxUidEnyptFormula.Text, 10);
+            uidEnyptPara.constPara = Convert.ToUInt32(textBoxUidEnyptParaConst.Text, 16);
+            uidEnyptPara.d0 = Convert.ToUInt32(comboBoxUidEnyptD0.Text, 16);
+            uidEnyptPara.d1 = Convert.ToUInt32(comboBoxUidEnyptD1.Text, 16);
+            uidEnyptPara.d2 = Convert.ToUInt32(comboBoxUidEnyptD2.Text, 16);
+            uidEnyptPara.d3 = Convert.ToUInt32(comboBoxUidEnyptD3.Text, 16);
+            uidEnyptPara.d4 = Convert.ToUInt32(comboBoxUidEnyptD4.Text, 16);
+            uidEnyptPara.d5 = Convert.ToUInt32(comboBoxUidEnyptD5.Text, 16);
+            uidEnyptPara.d6 = Convert.ToUInt32(comboBoxUidEnyptD6.Text, 16);
+            uidEnyptPara.d7 = Convert.ToUInt32(comboBoxUidEnyptD7.Text, 16);
+            uidEnyptPara.d8 = Convert.ToUInt32(comboBoxUidEnyptD8.Text, 16);
+            uidEnyptPara.d9 = Convert.ToUInt32(comboBoxUidEnyptD9.Text, 16);
+            uidEnyptPara.d10 = Convert.ToUInt32(comboBoxUidEnyptDA.Text, 16);
+            uidEnyptPara.d11 = Convert.ToUInt32(comboBoxUidEnyptDB.Text, 16);
+            OfflineProgrammerUsbInterface.StructToBytes(uidEnyptPara).CopyTo(imageBody, imageHead.uidEncyptParaStartAddress);
             targetUniqueIdEditer.TargetUniqueIdsBytes.CopyTo(imageBody, imageHead.imageCheckTargetUniqueIdStartAddress);
+            for (int i = 0; i < checkedListBoxFlashPage.CheckedItems.Count; i++)
+            {
+                BitConverter.GetBytes(((FlashPage)checkedListBoxFlashPage.CheckedItems[i]).startAddress).CopyTo(imageBody, imageHead.imageEraseTargetPageStartAddress + i * 4);
+            }
             return imageBody;
         }
 
@@ -268,6 +375,7 @@ namespace SuperOfflineProgrammer.Nv32
             ImageHead imageHead = creatImageHead();
             bodyBin = creatImageBody(imageHead);
             headBin = OfflineProgrammerUsbInterface.StructToBytes(imageHead);
+            Eep24xxxSuperOfflineProgrammer.encrypt(imageHead, bodyBin);
             LOG(imageHeadInf(imageHead));
         }
 
@@ -276,25 +384,9 @@ namespace SuperOfflineProgrammer.Nv32
         /// </summary>
         internal void writeOfflineImage()
         {
-            int error = 0;
             byte[] imageHeadBytes, imageBodyBytes;
             writeOfflineImageToBin(out imageHeadBytes, out imageBodyBytes);
-            usbCmd.cmd = Convert.ToUInt32(OfflineProgrammerUsbInterface.usbCmdType.writeImageHead);
-            usbCmd.transLength = Convert.ToUInt32(imageHeadBytes.Length);
-            error += offlineImage.writeCmd(usbCmd);
-            error += offlineImage.writeData(imageHeadBytes);
-            usbCmd.cmd = Convert.ToUInt32(OfflineProgrammerUsbInterface.usbCmdType.writeImageBody);
-            usbCmd.transLength = Convert.ToUInt32(imageBodyBytes.Length);
-            error += offlineImage.writeCmd(usbCmd);
-            error += offlineImage.writeData(imageBodyBytes);
-            if (error > 0)
-            {
-                LOG("镜像打入失败.");
-            }
-            else
-            {
-                LOG("镜像已成功打入脱机编程器.");
-            }
+            LOG(Eep24xxxSuperOfflineProgrammer.sendImage(offlineImage, imageHeadBytes, imageBodyBytes) > 0 ? "镜像打入失败." : "镜像已成功打入脱机编程器.");
         }
 
         internal void readOfflineImage(uint imageNum)
@@ -364,10 +456,11 @@ namespace SuperOfflineProgrammer.Nv32
             str += "FLASH指纹=0x" + imageHead.imageFlashCrc.ToString("X") + Environment.NewLine;
             str += "选项字节数据量=" + imageHead.imageOptionSize + Environment.NewLine;
             str += "绑定目标ID数据量=" + imageHead.imageCheckTargetUniqueIdSize + Environment.NewLine;
-            str += "镜像密码=" + imageHead.imagePassword + Environment.NewLine;
-            str += "镜像有效次数=" + imageHead.imageTimes + Environment.NewLine;
-            str += "镜像已成功烧写次数=" + imageHead.lossTimes;
-            return str;
+            str += "是否利用UID进行自定义加密=" + Convert.ToBoolean(imageHead.boolUidEnypt) + Environment.NewLine;
+            str += "是否加密芯片=" + Convert.ToBoolean(imageHead.boolWriteLockBits) + Environment.NewLine;
+            str += "按扇区写FLASH的扇区大小=" + imageHead.flashPageSize + Environment.NewLine;
+            str += "擦除页数=" + imageHead.imageEraseTargetPageSize / 4 + Environment.NewLine;
+            return str + Eep24xxxSuperOfflineProgrammer.commonInf(imageHead);
         }
     }
 }
