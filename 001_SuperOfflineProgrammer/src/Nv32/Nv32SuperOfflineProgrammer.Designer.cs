@@ -240,7 +240,7 @@ namespace SuperOfflineProgrammer.Nv32
             this.radioButtonOfflineEncryptTrue.Location = new Point(10, 320);
             this.radioButtonOfflineEncryptTrue.AutoSize = true;
             this.radioButtonOfflineEncryptFalse.Text = "不加密";
-            this.radioButtonOfflineEncryptFalse.Location = new Point(100, 320);
+            this.radioButtonOfflineEncryptFalse.Location = new Point(130, 320);
             this.radioButtonOfflineEncryptFalse.AutoSize = true;
             this.textBoxUserDefine.Multiline = true;
             this.textBoxUserDefine.Location = new Point(10, 345);
