@@ -9,7 +9,6 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Text;
 using System.Windows.Forms;
 using SuperOfflineProgrammer.Eep24xxx;
 using SuperOfflineProgrammer.Kinetis;
