@@ -183,11 +183,25 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal("4321", nv32.textBoxOfflineImagePassword.Text);
                 Assert.Equal(new byte[] { 9, 8, 7 }, nv32.xuanWeiHexFileEditerFlashData.data);
                 Assert.True(nv32.checkedListBoxFlashPage.GetItemChecked(5));
+                Assert.True(nv32.checkBoxReloadOnDataChanged.Checked);
                 Image(page, out head);
                 Assert.Equal(new uint[] { 5, 2, 1, 77, 1, 9, 1, 4 }, new[] { head.imageVoltage, head.lastOperate, head.boolWriteSerialNum, head.serialNumStartValue,
                     head.skipToOtherImageMode, head.skipTargetImageNum, head.boolUidEnypt, head.imageEraseTargetPageSize });
                 nv32.loadSettings(path + ".none");
                 Assert.Contains("配置文件载入失败", Log(page));
+            });
+        }
+
+        [Fact]
+        public void Nv32ReloadsRewrittenFlashFileOnlyWhenTicked()
+        {
+            OnPage(typeof(Nv32.Nv32SuperOfflineProgrammer), page =>
+            {
+                Nv32.Nv32SuperOfflineProgrammer nv32 = (Nv32.Nv32SuperOfflineProgrammer)page;
+                string path = Path.Combine(Path.GetTempPath(), "six-" + Path.GetRandomFileName() + ".bin");
+                File.WriteAllBytes(path, new byte[] { 9, 8, 7 });
+                Assert.Equal(0, nv32.xuanWeiHexFileEditerFlashData.FileName(path, false));
+                TlcsSyrozoTests.ReloadsOnlyWhenTicked(page, nv32.xuanWeiHexFileEditerFlashData, "FLASH");
             });
         }
 
@@ -201,6 +215,7 @@ namespace SuperOfflineProgrammer.Tests
             nv32.comboBoxOfflineSkipTargetImageNum.Text = target;
             nv32.checkBoxOfflineboolUidEncrypt.Checked = uid;
             nv32.checkedListBoxFlashPage.SetItemChecked(5, uid);
+            nv32.checkBoxReloadOnDataChanged.Checked = uid;
         }
 
         /// <summary>5.0V, 发复位脉冲, a serial number and a jump held in the head the stand-in keeps, as a 24xx image holds them.</summary>

@@ -45,7 +45,7 @@ namespace SuperOfflineProgrammer.Tests
             return path;
         }
 
-        static void WaitFor(Func<bool> done)
+        internal static void WaitFor(Func<bool> done)
         {
             for (DateTime end = DateTime.Now.AddSeconds(10); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20)) Application.DoEvents();
         }

@@ -41,7 +41,7 @@ namespace SuperOfflineProgrammer.Tests
         {
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
         }
-        static string Log(UserControl page)
+        internal static string Log(UserControl page)
         {
             Application.DoEvents();
             return Get<TextBox>(page, "textBoxOfflineLog").Text;
@@ -80,6 +80,7 @@ namespace SuperOfflineProgrammer.Tests
         static void Choose(UserControl page, int index)
         {
             for (int i = 0; i < texts[index].Length; i += 2) Get<Control>(page, texts[index][i]).Text = texts[index][i + 1];
+            Get<CheckBox>(page, "checkBoxReloadOnDataChanged").Checked = true;
             if (index != 0) return;
             foreach (string box in tlcsBoxes) Get<CheckBox>(page, box).Checked = true;
             Get<CheckedListBox>(page, "pageChecked").SetItemChecked(3, true);
@@ -178,6 +179,33 @@ namespace SuperOfflineProgrammer.Tests
             });
         }
 
+        /// <summary>Rewrites the file loaded into the editor: unticked the buffer stays and the log says so; ticked it loads again.</summary>
+        internal static void ReloadsOnlyWhenTicked(UserControl page, XuanWeiHexFileEditer editer, string name)
+        {
+            byte[] before = editer.data;
+            Get<CheckBox>(page, "checkBoxReloadOnDataChanged").Checked = false;
+            File.WriteAllBytes(editer.FileName(), new byte[] { 1, 2, 3 });
+            Stm8Tests.WaitFor(() => Log(page).Contains(name + "数据文件已被修改,但软件没有启动自动重加载."));
+            Assert.Contains(name + "数据文件已被修改,但软件没有启动自动重加载.", Log(page));
+            Assert.Equal(before, editer.data);
+            Get<CheckBox>(page, "checkBoxReloadOnDataChanged").Checked = true;
+            File.WriteAllBytes(editer.FileName(), new byte[] { 4, 5 });
+            Stm8Tests.WaitFor(() => editer.data.SequenceEqual(new byte[] { 4, 5 }) && Log(page).Contains(name + "数据文件已被修改,软件已重新进行加载."));
+            Assert.Equal(new byte[] { 4, 5 }, editer.data);
+            Assert.Contains(name + "数据文件已被修改,软件已重新进行加载.", Log(page));
+        }
+
+        [Fact]
+        public void SyrozoReloadsEachRewrittenDataFileOnlyWhenTicked()
+        {
+            OnPage(1, (page, p) =>
+            {
+                ReloadsOnlyWhenTicked(page, Get<XuanWeiHexFileEditer>(page, "xuanWeiHexFileEditerAppData"), "APP");
+                ReloadsOnlyWhenTicked(page, Get<XuanWeiHexFileEditer>(page, "xuanWeiHexFileEditerNvdsData"), "NVDS");
+                ReloadsOnlyWhenTicked(page, Get<XuanWeiHexFileEditer>(page, "xuanWeiHexFileEditerOtaData"), "OTA");
+            });
+        }
+
         [Theory]
         [MemberData(nameof(Pages))]
         public void ProjectSavesAndLoadsBack(int index)
@@ -193,6 +221,7 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal("1234", Get<TextBox>(page, "textBoxOfflineImagePassword").Text);
                 Assert.Equal(Data(2), Get<XuanWeiHexFileEditer>(page, (string)p[2]).data);
                 for (int i = 0; i < texts[index].Length; i += 2) Assert.Equal(texts[index][i + 1], Get<Control>(page, texts[index][i]).Text);
+                Assert.True(Get<CheckBox>(page, "checkBoxReloadOnDataChanged").Checked);
                 if (index == 0)
                 {
                     foreach (string box in tlcsBoxes) Assert.True(Get<CheckBox>(page, box).Checked, box);

@@ -91,6 +91,7 @@ namespace SuperOfflineProgrammer.Nv32
             this.checkBoxEncyptSwim = new CheckBox();
             this.checkBoxOfflineBoolSecureChip = new CheckBox();
             this.checkBoxOfflineboolWriteFlashBySecter = new CheckBox();
+            this.checkBoxReloadOnDataChanged = new CheckBox();
             this.checkedListBoxFlashPage = new CheckedListBox();
             this.buttonLoadFlashDataFile = new Button();
             this.buttonExportPrj = new Button();
@@ -138,7 +139,7 @@ namespace SuperOfflineProgrammer.Nv32
                 this.comboBoxUidEnyptD0, this.comboBoxUidEnyptD1, this.comboBoxUidEnyptD2, this.comboBoxUidEnyptD3, this.comboBoxUidEnyptD4, this.comboBoxUidEnyptD5,
                 this.comboBoxUidEnyptD6, this.comboBoxUidEnyptD7, this.comboBoxUidEnyptD8, this.comboBoxUidEnyptD9, this.comboBoxUidEnyptDA, this.comboBoxUidEnyptDB,
                 this.checkBoxVerifyMode1, this.checkBoxVerifyMode2, this.checkBoxVerifyMode3, this.checkBoxVerifyMode4, this.checkBoxPrintInf, this.checkBoxEncyptSwim,
-                this.checkBoxOfflineBoolSecureChip, this.checkBoxOfflineboolWriteFlashBySecter });
+                this.checkBoxOfflineBoolSecureChip, this.checkBoxOfflineboolWriteFlashBySecter, this.checkBoxReloadOnDataChanged });
             this.labelSelectChip.Text = "目标芯片:";
             this.labelSelectChip.Location = new Point(10, 13);
             this.labelSelectChip.AutoSize = true;
@@ -313,7 +314,7 @@ namespace SuperOfflineProgrammer.Nv32
                 uidEnyptD[i].Location = new Point(490 + i % 6 * 36, 350 + i / 6 * 28);
                 uidEnyptD[i].Size = new Size(34, 20);
             }
-            // 校验方式, 链路复杂化, 加密芯片, 按扇区写
+            // 校验方式, 链路复杂化, 加密芯片, 按扇区写, 文件改动时重载
             this.checkBoxVerifyMode1.Text = "HASH散列校验";
             this.checkBoxVerifyMode1.Location = new Point(730, 200);
             this.checkBoxVerifyMode1.AutoSize = true;
@@ -338,6 +339,9 @@ namespace SuperOfflineProgrammer.Nv32
             this.checkBoxOfflineboolWriteFlashBySecter.Text = "按扇区写FLASH";
             this.checkBoxOfflineboolWriteFlashBySecter.Location = new Point(730, 375);
             this.checkBoxOfflineboolWriteFlashBySecter.AutoSize = true;
+            this.checkBoxReloadOnDataChanged.Text = "文件改动时重载";
+            this.checkBoxReloadOnDataChanged.Location = new Point(785, 170);
+            this.checkBoxReloadOnDataChanged.AutoSize = true;
             // groupBoxOfflineDeviceInf
             this.groupBoxOfflineDeviceInf.Text = "脱机编程器";
             this.groupBoxOfflineDeviceInf.Location = new Point(560, 5);
@@ -466,6 +470,7 @@ namespace SuperOfflineProgrammer.Nv32
         public CheckBox checkBoxEncyptSwim;
         public CheckBox checkBoxOfflineBoolSecureChip;
         public CheckBox checkBoxOfflineboolWriteFlashBySecter;
+        public CheckBox checkBoxReloadOnDataChanged;
         public CheckedListBox checkedListBoxFlashPage;
         public Button buttonLoadFlashDataFile;
         public Button buttonExportPrj;

@@ -46,6 +46,7 @@ namespace SuperOfflineProgrammer.Nv32
             }
             //启动默认值
             setSettings(new Nv32SuperOfflineProgrammerConfiger());
+            Eep24xxxSuperOfflineProgrammer.watch(xuanWeiHexFileEditerFlashData, checkBoxReloadOnDataChanged, LOG, "FLASH");
         }
 
         private delegate void OtherThreadDelegate(object obj);
@@ -92,6 +93,7 @@ namespace SuperOfflineProgrammer.Nv32
             config.radioButtonOfflineEncryptFalse = radioButtonOfflineEncryptFalse.Checked;
             config.checkBoxEncyptSwim = checkBoxEncyptSwim.Checked;
             config.checkBoxPrintInf = checkBoxPrintInf.Checked;
+            config.checkBoxReloadOnDataChanged = checkBoxReloadOnDataChanged.Checked;
             config.checkBoxVerifyMode1 = checkBoxVerifyMode1.Checked;
             config.checkBoxVerifyMode2 = checkBoxVerifyMode2.Checked;
             config.checkBoxVerifyMode3 = checkBoxVerifyMode3.Checked;
@@ -157,6 +159,7 @@ namespace SuperOfflineProgrammer.Nv32
             radioButtonOfflineEncryptTrue.Checked = config.radioButtonOfflineEncryptTrue;
             checkBoxEncyptSwim.Checked = config.checkBoxEncyptSwim;
             checkBoxPrintInf.Checked = config.checkBoxPrintInf;
+            checkBoxReloadOnDataChanged.Checked = config.checkBoxReloadOnDataChanged;
             checkBoxVerifyMode1.Checked = config.checkBoxVerifyMode1;
             checkBoxVerifyMode2.Checked = config.checkBoxVerifyMode2;
             checkBoxVerifyMode3.Checked = config.checkBoxVerifyMode3;
@@ -436,7 +439,7 @@ namespace SuperOfflineProgrammer.Nv32
         }
 
         /// <summary>
-        /// 镜像头的可读说明; 芯片类型不属于Kinetis的镜像只给一行提示.
+        /// 镜像头的可读说明; 芯片类型不属于NV32的镜像只给一行提示.
         /// </summary>
         public string imageHeadInf(ImageHead imageHead)
         {

@@ -24,6 +24,7 @@ namespace SuperOfflineProgrammer.Syrozo
         public CheckBox checkBoxOfflineboolWriteApp;
         public CheckBox checkBoxOfflineboolWriteOta;
         public CheckBox checkBoxReadProtectEnable;
+        public CheckBox checkBoxReloadOnDataChanged;
         public Button buttonLoadOtaDataFile;
         public TabPage tabPageOtaBuffer;
         public XuanWeiHexFileEditer xuanWeiHexFileEditerOtaData;
@@ -70,6 +71,7 @@ namespace SuperOfflineProgrammer.Syrozo
             checkBoxOfflineboolWriteApp = place(tabPageOfflineConfig, new CheckBox(), "写APP", 130, 118, 100, 20);
             checkBoxOfflineboolWriteOta = place(tabPageOfflineConfig, new CheckBox(), "写OTA", 230, 118, 90, 20);
             checkBoxReadProtectEnable = place(tabPageOfflineConfig, new CheckBox(), "读保护", 6, 142, 100, 20);
+            checkBoxReloadOnDataChanged = place(tabPageOfflineConfig, new CheckBox(), "文件改动时重载", 130, 142, 130, 20);
             buttonLoadOtaDataFile = place(tabPageOfflineConfig, new Button(), "载入OTA文件", 140, 286, 130, 30);
             buttonLoadOtaDataFile.Click += buttonLoadOtaDataFile_Click;
             buttonLoadAppDataFile = place(tabPageOfflineConfig, new Button(), "载入APP文件", 6, 286, 130, 30);

@@ -3,7 +3,7 @@
  * 生成镜像并写入/读取镜像头/删除镜像, 工程经 SyrozoSuperOfflineProgrammerConfiger 存取.
  * APP区放在镜像的FLASH区, NVDS区放在EEPROM区, OTA区放在OTP区.
  * 镜像头的共同部分(电压, 尾部操作, 跳转, 注释), 加密及发送取自24xx EEPROM页面(Eep24xxxSuperOfflineProgrammer).
- * 没有控件的配置项(蓝牙地址, 设备名, XCSEL, 文件改动时重载)原样保存在 configer 中, 随工程存取.
+ * 没有控件的配置项(蓝牙地址, 设备名, XCSEL)原样保存在 configer 中, 随工程存取.
  */
 using System;
 using System.IO;
@@ -38,6 +38,9 @@ namespace SuperOfflineProgrammer.Syrozo
             comboBoxSelectChip.Items.Clear();
             comboBoxSelectChip.Items.AddRange(new SyrozoList().syrozoChipList.ToArray());
             setSettings(new SyrozoConfiger());
+            Eep24xxxSuperOfflineProgrammer.watch(xuanWeiHexFileEditerAppData, checkBoxReloadOnDataChanged, LOG, "APP");
+            Eep24xxxSuperOfflineProgrammer.watch(xuanWeiHexFileEditerNvdsData, checkBoxReloadOnDataChanged, LOG, "NVDS");
+            Eep24xxxSuperOfflineProgrammer.watch(xuanWeiHexFileEditerOtaData, checkBoxReloadOnDataChanged, LOG, "OTA");
             LOG("已恢复软件默认配置.");
         }
 
@@ -71,6 +74,7 @@ namespace SuperOfflineProgrammer.Syrozo
             configer.checkBoxOfflineboolWriteApp = checkBoxOfflineboolWriteApp.Checked;
             configer.checkBoxOfflineboolWriteOta = checkBoxOfflineboolWriteOta.Checked;
             configer.checkBoxReadProtectEnable = checkBoxReadProtectEnable.Checked;
+            configer.checkBoxReloadOnDataChanged = checkBoxReloadOnDataChanged.Checked;
             configer.otaOffset = xuanWeiHexFileEditerOtaData.textBoxOffset.Text;
             configer.otaBlankFillData = xuanWeiHexFileEditerOtaData.textBoxFillData.Text;
             configer.xuanWeiHexFileEditerOtaData = xuanWeiHexFileEditerOtaData.data;
@@ -99,6 +103,7 @@ namespace SuperOfflineProgrammer.Syrozo
             checkBoxOfflineboolWriteApp.Checked = settings.checkBoxOfflineboolWriteApp;
             checkBoxOfflineboolWriteOta.Checked = settings.checkBoxOfflineboolWriteOta;
             checkBoxReadProtectEnable.Checked = settings.checkBoxReadProtectEnable;
+            checkBoxReloadOnDataChanged.Checked = settings.checkBoxReloadOnDataChanged;
             xuanWeiHexFileEditerOtaData.textBoxOffset.Text = settings.otaOffset;
             xuanWeiHexFileEditerOtaData.textBoxFillData.Text = settings.otaBlankFillData;
             xuanWeiHexFileEditerOtaData.data = settings.xuanWeiHexFileEditerOtaData;
