@@ -197,7 +197,7 @@ namespace SuperOfflineProgrammer.AVR8
             // This is the first entry using the 40-80 set. The other three users follow a little
             // further down, each with a tenth argument of 2048 instead of this entry's 4096.
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATtiny4313", ChipType.AVR8, 64, 4, 1, 1, 0x0D021E, 0x01FFFF, 3, 4096, 256, _40_80_OsccalInfList, 0xFFDF62));
+            "ATtiny4313", ChipType.AVR8, 64, 4, 1, 1, 0x0D921E, 0x01FFFF, 3, 4096, 256, _40_80_OsccalInfList, 0xFFDF62));
 
             // Breaks from the neighbouring pattern: fifth argument 0, an eighth value of 0x001FFF,
             // and a thirteenth value whose top byte is 0x00. Entries of one naming group therefore
@@ -242,7 +242,7 @@ namespace SuperOfflineProgrammer.AVR8
             "ATtiny2313", ChipType.AVR8, 32, 4, 1, 0, 0x0A911E, 0x01FFFF, 3, 2048, 128, _40_80_OsccalInfList, 0xFFDF62));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATtiny167", ChipType.AVR8, 128, 4, 1, 0, 0x97941E, 0x01FFFF, 3, 16384, 512, _80_OsccalInfList, 0xFFDF62));
+            "ATtiny167", ChipType.AVR8, 128, 4, 1, 0, 0x87941E, 0x01FFFF, 3, 16384, 512, _80_OsccalInfList, 0xFFDF62));
 
             // This entry and the next are the only ones with 6 as the ninth argument and the only
             // users of the 16 set. They also share the eighth value 0x0000F3 and the thirteenth
@@ -366,19 +366,19 @@ namespace SuperOfflineProgrammer.AVR8
             "ATmega645P", ChipType.AVR8, 256, 8, 1, 0, 0x0D961E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATmega645A", ChipType.AVR8, 256, 8, 1, 0, 0x05951E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
+            "ATmega645A", ChipType.AVR8, 256, 8, 1, 0, 0x05961E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATmega6450V", ChipType.AVR8, 256, 8, 1, 0, 0x06061E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
+            "ATmega6450V", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATmega6450P", ChipType.AVR8, 256, 8, 1, 0, 0x0E951E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
+            "ATmega6450P", ChipType.AVR8, 256, 8, 1, 0, 0x0E961E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
             "ATmega6450A", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATmega6450", ChipType.AVR8, 256, 8, 1, 0, 0x06061E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
+            "ATmega6450", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
             "ATmega645", ChipType.AVR8, 256, 8, 1, 0, 0x05961E, 0x07FFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
@@ -747,10 +747,10 @@ namespace SuperOfflineProgrammer.AVR8
             "AT90PWM1", ChipType.AVR8, 64, 4, 1, 1, 0x83931E, 0xB7FFFF, 63, 8192, 512, _80_OsccalInfList, 0xFFD941));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "AT90CAN64", ChipType.AVR8, 256, 8, 1, 1, 0x81961E, 0x0FFFFF, 63, 65536, 1024, _80_OsccalInfList, 0xFF9962));
+            "AT90CAN64", ChipType.AVR8, 256, 8, 1, 1, 0x81961E, 0x0FFFFF, 63, 65536, 2048, _80_OsccalInfList, 0xFF9962));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "AT90CAN32", ChipType.AVR8, 256, 8, 1, 1, 0x81951E, 0x0FFFFF, 63, 32768, 2048, _80_OsccalInfList, 0xFF9962));
+            "AT90CAN32", ChipType.AVR8, 256, 8, 1, 1, 0x81951E, 0x0FFFFF, 63, 32768, 1024, _80_OsccalInfList, 0xFF9962));
 
             // This is the last Add in the constructor, so this entry sits at the final index of
             // the chip list. An entry added after it would take the next index and leave all
