@@ -134,7 +134,7 @@ namespace SuperOfflineProgrammer.AVR8
             Avr8ChipList.Add(new Avr8Chip("ATtiny861V", ChipType.AVR8, 64, 4, 1, 0, 0x0D931E, 0xFFFFFF, 3, 8192, 512, _80_OsccalInfList, 0xFFDF62));
             Avr8ChipList.Add(new Avr8Chip("ATtiny861A", ChipType.AVR8, 64, 4, 1, 0, 0x0D931E, 0xFFFFFF, 3, 8192, 512, _80_OsccalInfList, 0xFFDF62));
             Avr8ChipList.Add(new Avr8Chip("ATtiny861", ChipType.AVR8, 64, 4, 1, 0, 0x0D931E, 0xFFFFFF, 3, 8192, 512, _80_OsccalInfList, 0xFFDF62));
-            Avr8ChipList.Add(new Avr8Chip("ATtiny85V", ChipType.AVR8, 64, 4, 1, 1, 0x0B931E, 0xFFFFFF, 3, 8192, 512, _64_80_OsccalInfList, 0xFFDF622, _obl.optionBytesAttiny25_45_85_25V_45V_85V));
+            Avr8ChipList.Add(new Avr8Chip("ATtiny85V", ChipType.AVR8, 64, 4, 1, 1, 0x0B931E, 0xFFFFFF, 3, 8192, 512, _64_80_OsccalInfList, 0xFFDF62, _obl.optionBytesAttiny25_45_85_25V_45V_85V));
             Avr8ChipList.Add(new Avr8Chip("ATtiny85", ChipType.AVR8, 64, 4, 1, 1, 0x0B931E, 0xFFFFFF, 3, 8192, 512, _64_80_OsccalInfList, 0xFFDF62, _obl.optionBytesAttiny25_45_85_25V_45V_85V));
             // ATtiny84A and ATtiny84 are given the same optionBytesAttiny24A_44A_84A object from
             // _obl as the ATtiny44 and ATtiny24 rows, so all six rows share one set object.
@@ -214,8 +214,8 @@ namespace SuperOfflineProgrammer.AVR8
             // row repeats the values of the plain row.
             Avr8ChipList.Add(new Avr8Chip("ATmega8535L", ChipType.AVR8, 64, 4, 0, 1, 0x08931E, 0x00FFFF, 0x3F, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
             Avr8ChipList.Add(new Avr8Chip("ATmega8535", ChipType.AVR8, 64, 4, 0, 1, 0x08931E, 0x00FFFF, 0x3F, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
-            Avr8ChipList.Add(new Avr8Chip("ATmega8515L", ChipType.AVR8, 64, 4, 0, 1, 0x06931E, 0x00FFFF, 0x3F, 4096, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
-            Avr8ChipList.Add(new Avr8Chip("ATmega8515", ChipType.AVR8, 64, 4, 0, 1, 0x06931E, 0x00FFFF, 0x3F, 4096, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
+            Avr8ChipList.Add(new Avr8Chip("ATmega8515L", ChipType.AVR8, 64, 4, 0, 1, 0x06931E, 0x00FFFF, 0x3F, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
+            Avr8ChipList.Add(new Avr8Chip("ATmega8515", ChipType.AVR8, 64, 4, 0, 1, 0x06931E, 0x00FFFF, 0x3F, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
             Avr8ChipList.Add(new Avr8Chip("ATmega8", ChipType.AVR8, 64, 4, 0, 0, 0x07931E, 0x00FFFF, 0x3F, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1, _obl.optionBytesAtmega8A));
             // The rows with 256 as the third argument start here. Throughout the table, every row
             // whose third argument is 256 passes 8 as the fourth, and every other row passes 4.
@@ -238,7 +238,7 @@ namespace SuperOfflineProgrammer.AVR8
             Avr8ChipList.Add(new Avr8Chip("ATmega649", ChipType.AVR8, 256, 8, 1, 0, 0x03961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega645V", ChipType.AVR8, 256, 8, 1, 0, 0x05961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega645P", ChipType.AVR8, 256, 8, 1, 0, 0x0D961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
-            Avr8ChipList.Add(new Avr8Chip("ATmega645A", ChipType.AVR8, 256, 8, 1, 0, 0x05951E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
+            Avr8ChipList.Add(new Avr8Chip("ATmega645A", ChipType.AVR8, 256, 8, 1, 0, 0x05961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega6450V", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega6450P", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega6450A", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
@@ -257,7 +257,7 @@ namespace SuperOfflineProgrammer.AVR8
             Avr8ChipList.Add(new Avr8Chip("ATmega640", ChipType.AVR8, 256, 8, 1, 1, 0x08961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962, _obl.optionBytesAtmega640_640V));
             Avr8ChipList.Add(new Avr8Chip("ATmega64", ChipType.AVR8, 256, 8, 0, 1, 0x02961E, 0xFFFFFF, 0x3F, 65536, 2048, _10_20_40_80_OsccalInfList, 0xFD99E1, _obl.optionBytesAtmega64_64L_64A));
             // All seven ATmega48 rows are given the same optionBytesAtmega48PA_48A_48_48V object.
-            Avr8ChipList.Add(new Avr8Chip("ATmega48V", ChipType.AVR8, 64, 4, 1, 0, 0x05921E, 0xFFFFFF, 3, 4096, 256, _80_OsccalInfList, 0xF9D941, _obl.optionBytesAtmega48PA_48A_48_48V));
+            Avr8ChipList.Add(new Avr8Chip("ATmega48V", ChipType.AVR8, 64, 4, 1, 0, 0x05921E, 0xFFFFFF, 3, 4096, 256, _80_OsccalInfList, 0xFFDF62, _obl.optionBytesAtmega48PA_48A_48_48V));
             Avr8ChipList.Add(new Avr8Chip("ATmega48PA", ChipType.AVR8, 64, 4, 1, 1, 0x0A921E, 0xFFFFFF, 3, 4096, 256, _80_OsccalInfList, 0xFFDF62, _obl.optionBytesAtmega48PA_48A_48_48V));
             Avr8ChipList.Add(new Avr8Chip("ATmega48PB", ChipType.AVR8, 64, 4, 1, 1, 0x10921E, 0xFFFFFF, 3, 4096, 256, _80_OsccalInfList, 0xFFDF62, _obl.optionBytesAtmega48PA_48A_48_48V));
             Avr8ChipList.Add(new Avr8Chip("ATmega48PV", ChipType.AVR8, 64, 4, 1, 1, 0x0A921E, 0xFFFFFF, 3, 4096, 256, _80_OsccalInfList, 0xFFDF62, _obl.optionBytesAtmega48PA_48A_48_48V));
@@ -407,8 +407,8 @@ namespace SuperOfflineProgrammer.AVR8
             Avr8ChipList.Add(new Avr8Chip("AT90PWM1", ChipType.AVR8, 64, 4, 1, 1, 0x83931E, 0xFFFFFF, 0x3F, 8192, 512, _80_OsccalInfList, 0xFFD941));
             // The AT90CAN rows close the table. After the last Add the constructor returns,
             // leaving Avr8ChipList with every row above in the order it was added.
-            Avr8ChipList.Add(new Avr8Chip("AT90CAN64", ChipType.AVR8, 256, 8, 1, 1, 0x81961E, 0xFFFFFF, 0x3F, 65536, 1024, _80_OsccalInfList, 0xFF9962));
-            Avr8ChipList.Add(new Avr8Chip("AT90CAN32", ChipType.AVR8, 256, 8, 1, 1, 0x81951E, 0xFFFFFF, 0x3F, 32768, 2048, _80_OsccalInfList, 0xFF9962));
+            Avr8ChipList.Add(new Avr8Chip("AT90CAN64", ChipType.AVR8, 256, 8, 1, 1, 0x81961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
+            Avr8ChipList.Add(new Avr8Chip("AT90CAN32", ChipType.AVR8, 256, 8, 1, 1, 0x81951E, 0xFFFFFF, 0x3F, 32768, 1024, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("AT90CAN128", ChipType.AVR8, 256, 8, 1, 1, 0x81971E, 0xFFFFFF, 0x3F, 131072, 4096, _80_OsccalInfList, 0xFF9962));
         }
     }
