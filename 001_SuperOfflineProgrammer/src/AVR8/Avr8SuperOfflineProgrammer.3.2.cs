@@ -495,6 +495,8 @@ namespace SuperOfflineProgrammer.AVR8
         /// </summary>
         private void buttonEraseTheImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHeadNow;
             imageHeadNow = new ImageHead();
             imageHeadNow.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
@@ -512,6 +514,8 @@ namespace SuperOfflineProgrammer.AVR8
 
         private void buttonOfflineReadImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
 
             ImageHead imageHeadNow;
             imageHeadNow = new ImageHead();
@@ -522,6 +526,8 @@ namespace SuperOfflineProgrammer.AVR8
 
         private void buttonOfflineWriteImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             writeOfflineImage();
         }
     }
