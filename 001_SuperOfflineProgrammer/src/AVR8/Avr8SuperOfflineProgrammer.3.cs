@@ -50,7 +50,7 @@ namespace SuperOfflineProgrammer.AVR8
                             // this file. A match means an earlier file in the batch already wrote
                             // to that image number, so the user decides whether this file
                             // overwrites it.
-                            if (writedNum.Contains(comboBoxOfflineImageNum.Text) == true)
+                            if (("," + writedNum).Contains("," + comboBoxOfflineImageNum.Text + ",") == true)
                             {
                                 if (MessageBox.Show("您选择的镜像配置文件中,已有一个镜像号为 " + comboBoxOfflineImageNum.Text + " 的镜像已被注入编程器.目前又发现一个相同镜像号的配置文件,其注释为 " + textBoxImageComment.Text + " 您确定要覆盖已打入的那个镜像吗?", "发现重复镜像号的配置文件", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
                                 {
