@@ -193,7 +193,7 @@ namespace SuperOfflineProgrammer.AtSam.targetUniqueIdsEditer
 
                     //字节越界
                     foreach (string lineTargetUniqueIdByte in splitStringOfTargetUniqueId)
-                        if (Convert.ToInt32(lineTargetUniqueIdByte, 16) > 0xFF)
+                        if (Convert.ToUInt32(lineTargetUniqueIdByte, 16) > 0xFF)
                             throw new Exception();
                 }
                 textBoxImageTargetID.BackColor = Color.LimeGreen;
