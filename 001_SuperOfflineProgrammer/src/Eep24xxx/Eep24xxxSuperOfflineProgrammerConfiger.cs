@@ -26,7 +26,7 @@ namespace SuperOfflineProgrammer.Eep24xxx
         public bool checkBoxOfflineboolWriteEeprom = true;
         public bool checkBoxOfflineboolWriteSerialNum = false;
         public bool checkBoxEncyptSpi = false;
-        public bool radioButtonOfflineEncryptFalse = true;
+        public bool radioButtonOfflineEncryptFalse = false;
 
         public bool radioButtonOfflineEncryptTrue = true;
         public bool checkBoxReloadOnDataChanged = false;
