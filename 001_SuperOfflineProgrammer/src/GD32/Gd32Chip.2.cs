@@ -94,7 +94,7 @@ namespace SuperOfflineProgrammer.GD32
                 flashBaseAddress = 0x08000000;
                 eepromBaseAddress = 0x08080000;
 
-                flashBlankFillData = 0xff;                          //flash空白填充数据
+                flashBlankFillData = 0x00;                          //flash空白填充数据
                 eepromBlankFillData = 0x00;                         //EEPROM空白填充数据
                 otpBlankFillData = 0xff;                            //OTP空白填充数据
             }
