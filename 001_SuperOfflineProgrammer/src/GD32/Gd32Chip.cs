@@ -103,7 +103,7 @@ namespace SuperOfflineProgrammer.GD32
             {
                 this.flashBaseAddress = 0x0800_0000;
                 this.eepromBaseAddress = 0x0808_0000;
-                this.flashBlankFillData = 0xFF;
+                this.flashBlankFillData = 0x00;
                 this.eepromBlankFillData = 0x00;
                 this.otpBlankFillData = 0xFF;
             }
