@@ -208,22 +208,21 @@ namespace SuperOfflineProgrammer.GD32
             stm32ChipList.Add(new Gd32Chip("STM32F205ZF", ChipType.stm32F2, 768, 128, Gd32PageBound.stm32f2_768k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F205ZG", ChipType.stm32F2, 1024, 128, Gd32PageBound.stm32f2_1024k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F215ZG", ChipType.stm32F2, 1024, 128, Gd32PageBound.stm32f2_1024k, 0, 0x210));
-            // Each 256-flash F207 row is paired with the stm32f2_512k bound rather than a 256k
-            // one. The IC and ZC rows below do the same, so check the bound separately from the
-            // flash number when editing.
-            stm32ChipList.Add(new Gd32Chip("STM32F207VC", ChipType.stm32F2, 256, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
+            // Each 256-flash F207 row is paired with the stm32f2_256k bound, as are the IC and ZC
+            // rows below.
+            stm32ChipList.Add(new Gd32Chip("STM32F207VC", ChipType.stm32F2, 256, 128, Gd32PageBound.stm32f2_256k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F207VE", ChipType.stm32F2, 512, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F217VE", ChipType.stm32F2, 512, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F207VF", ChipType.stm32F2, 768, 128, Gd32PageBound.stm32f2_768k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F207VG", ChipType.stm32F2, 1024, 128, Gd32PageBound.stm32f2_1024k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F217VG", ChipType.stm32F2, 1024, 128, Gd32PageBound.stm32f2_1024k, 0, 0x210));
-            stm32ChipList.Add(new Gd32Chip("STM32F207ZC", ChipType.stm32F2, 256, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
+            stm32ChipList.Add(new Gd32Chip("STM32F207ZC", ChipType.stm32F2, 256, 128, Gd32PageBound.stm32f2_256k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F207ZE", ChipType.stm32F2, 512, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F217ZE", ChipType.stm32F2, 512, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F207ZF", ChipType.stm32F2, 768, 128, Gd32PageBound.stm32f2_768k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F207ZG", ChipType.stm32F2, 1024, 128, Gd32PageBound.stm32f2_1024k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F217ZG", ChipType.stm32F2, 1024, 128, Gd32PageBound.stm32f2_1024k, 0, 0x210));
-            stm32ChipList.Add(new Gd32Chip("STM32F207IC", ChipType.stm32F2, 256, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
+            stm32ChipList.Add(new Gd32Chip("STM32F207IC", ChipType.stm32F2, 256, 128, Gd32PageBound.stm32f2_256k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F207IE", ChipType.stm32F2, 512, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F217IE", ChipType.stm32F2, 512, 128, Gd32PageBound.stm32f2_512k, 0, 0x210));
             stm32ChipList.Add(new Gd32Chip("STM32F207IF", ChipType.stm32F2, 768, 128, Gd32PageBound.stm32f2_768k, 0, 0x210));
