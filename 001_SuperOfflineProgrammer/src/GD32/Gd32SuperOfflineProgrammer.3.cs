@@ -116,10 +116,8 @@ namespace SuperOfflineProgrammer.GD32
                 int 操作字节数 = 0;
                 optionBytes = new byte[0];
 
-                // The length check reads this control's own text box, not the configurer's string
-                // that is actually parsed. A short local entry rejects the call even when the
-                // configurer's text is valid.
-                if (this.textBoxOfflineOptionNow.Text.Length < 8)
+                // The length check reads the configurer's string that is actually parsed.
+                if (tempString.Length < 8)
                 {
                     throw new Exception();
                 }
