@@ -330,7 +330,7 @@ namespace SuperOfflineProgrammer.HCS12
             Hcs12ChipList.Add(new Hcs12Chip("SC9S12XET128", (uint)ChipType.MC9S12XHY128, 0x7E0000, 0x100000, 0x400100, 0x200, 0x100, 0x20000, 0x2000, Hcs12PageBound.hcs12_128k_1024, Hcs12PageBound.hcs12_8k_256));
             Hcs12ChipList.Add(new Hcs12Chip("SC9S12XET256", (uint)ChipType.MC9S12XHY128, 0x7C0000, 0x100000, 0x400100, 0x200, 0x100, 0x40000, 0x2000, Hcs12PageBound.hcs12_256k_1024, Hcs12PageBound.hcs12_8k_256));
 
-            Hcs12ChipList.Add(new Hcs12Chip("SC9S12XQ512", (uint)ChipType.MC9S12XHY128, 0x7E0000, 0x100000, 0x400100, 0x200, 0x100, 0x20000, 0x2000, Hcs12PageBound.hcs12_128k_1024, Hcs12PageBound.hcs12_8k_256));
+            Hcs12ChipList.Add(new Hcs12Chip("SC9S12XQ512", (uint)ChipType.MC9S12XHY128, 0x780000, 0x100000, 0x400100, 0x200, 0x100, 0x20000, 0x2000, Hcs12PageBound.hcs12_128k_1024, Hcs12PageBound.hcs12_8k_256));
 
 
 
