@@ -300,6 +300,8 @@ namespace SuperOfflineProgrammer.HCS12
 
         private void buttonEraseTheImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHeadTargetTemp;
             imageHeadTargetTemp = new ImageHead();
             imageHeadTargetTemp.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
@@ -317,6 +319,8 @@ namespace SuperOfflineProgrammer.HCS12
 
         private void buttonOfflineReadImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHeadTargetTemp;
             imageHeadTargetTemp = new ImageHead();
             imageHeadTargetTemp.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
@@ -325,6 +329,8 @@ namespace SuperOfflineProgrammer.HCS12
 
         private void buttonOfflineWriteImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             writeOfflineImage();
         }
 
