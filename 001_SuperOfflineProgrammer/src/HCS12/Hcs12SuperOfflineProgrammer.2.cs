@@ -14,6 +14,7 @@ namespace SuperOfflineProgrammer.HCS12
 {
     public partial class Hcs12SuperOfflineProgrammer : UserControl
     {
+        private bool loadSettingsSucceeded;
         //保存和读取配置文件部分.
         Hcs12SuperOfflineProgrammerConfiger getSettings()
         {
@@ -178,10 +179,12 @@ namespace SuperOfflineProgrammer.HCS12
             {
                 Hcs12SuperOfflineProgrammerConfiger tempsetting = getSettings();
 
-                System.IO.Stream fStream = new FileStream(configFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);//把文件设置成非独占状态读写方式
-                BinaryFormatter bFormatter = new BinaryFormatter();
-                bFormatter.Serialize(fStream, tempsetting);
-                fStream.Close();
+                using (System.IO.Stream fStream = new FileStream(configFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))//把文件设置成非独占状态读写方式
+                {
+                    BinaryFormatter bFormatter = new BinaryFormatter();
+                    bFormatter.Serialize(fStream, tempsetting);
+                    fStream.Close();
+                }
             }
             catch (Exception e)
             {
@@ -194,6 +197,7 @@ namespace SuperOfflineProgrammer.HCS12
 
         private void loadSettings(object configFilePath)   //载入配置文件
         {
+            loadSettingsSucceeded = false;
             try
             {
                 using (System.IO.FileStream fs = new System.IO.FileStream((string)configFilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))//把文件设置成非独占状态读写方式
@@ -204,6 +208,7 @@ namespace SuperOfflineProgrammer.HCS12
                     Hcs12SuperOfflineProgrammerConfiger retrivedSettings = (Hcs12SuperOfflineProgrammerConfiger)bFormatter.Deserialize(fs);
                     fs.Close();
                     setSettings(retrivedSettings);
+                    loadSettingsSucceeded = true;
                 }
             }
             catch
@@ -510,6 +515,11 @@ namespace SuperOfflineProgrammer.HCS12
                     foreach (string filepath in p_dlg.FileNames)
                     {
                         this.loadSettings(filepath);//加载文件.
+                        if (!loadSettingsSucceeded)
+                        {
+                            LOG("配置文件载入失败,已跳过:" + filepath);
+                            continue;
+                        }
 
                         if (("," + alreadyImagenum).Contains("," + this.comboBoxOfflineImageNum.Text + ","))
                         {
