@@ -36,8 +36,8 @@ namespace SuperOfflineProgrammer.HCS12
             // text.
             string tempString = "/*********************************************************/" + "\r\n";
             // Voltage codes: 0 means no output, 1 automatic, 3 means 3.3 V and 5 means 5.0 V. Any
-            // other value adds no line at all. creatImageHead stores 5 both for "自动" and for
-            // "5.0V", and it stores 1 only when the combo box text matches none of its cases.
+            // other value adds no line at all. creatImageHead stores 1 for "自动", and also when
+            // the combo box text matches none of its cases.
             switch (imageHead.imageVoltage)
             { //电压输出方式
                 case 0:
@@ -311,14 +311,14 @@ namespace SuperOfflineProgrammer.HCS12
             // Image number, password and use count are converted without a base argument.
             imageHeadRead.imageTimes = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.textBoxOfflineImageTimes);
             imageHeadRead.imageTimes = Convert.ToUInt32(hcs12SuperOfflineProgrammerConfiger.textBoxOfflineImageTimes);
-            // Voltage codes: "不输出" gives 0, "3.3V" gives 3, and both "自动" and "5.0V" give 5. Any
+            // Voltage codes: "不输出" gives 0, "自动" gives 1, "3.3V" gives 3, and "5.0V" gives 5. Any
             // text not listed gives 1.
             switch (hcs12SuperOfflineProgrammerConfiger.comboBoxOfflineOutPower)
             {
                 case "不输出":
                     imageHeadRead.imageVoltage = 0; break;
                 case "自动":
-                    imageHeadRead.imageVoltage = 5; break;
+                    imageHeadRead.imageVoltage = 1; break;
                 case "3.3V":
                     imageHeadRead.imageVoltage = 3; break;
                 case "5.0V":
