@@ -197,7 +197,7 @@ namespace SuperOfflineProgrammer.Kinetis
             kinetisChipList.Add(new KinetisChip("MKL14Z64xxx4", ChipType.MKL02Z32VFM4, 64, 12, 4, KinetisPageBound.sector1024_64k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKL15Z64xxx4", ChipType.MKL02Z32VFM4, 64, 12, 4, KinetisPageBound.sector1024_64k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKL16Z64xxx4", ChipType.MKL02Z32VFM4, 64, 12, 4, KinetisPageBound.sector1024_64k, 0, KinetisPageBound.sector0_0k));
-            kinetisChipList.Add(new KinetisChip("MKL34Z64xxx4", ChipType.MKL02Z32VFM4, 64, 12, 4, KinetisPageBound.sector2048_512k, 0, KinetisPageBound.sector0_0k));
+            kinetisChipList.Add(new KinetisChip("MKL34Z64xxx4", ChipType.MKL02Z32VFM4, 64, 12, 4, KinetisPageBound.sector1024_64k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKL36Z64xxx4", ChipType.MKL02Z32VFM4, 64, 12, 4, KinetisPageBound.sector1024_64k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKL43Z64xxx4", ChipType.MKL02Z32VFM4, 64, 12, 4, KinetisPageBound.sector1024_64k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKL15Z128xxx4", ChipType.MKL02Z32VFM4, 128, 12, 4, KinetisPageBound.sector1024_128k, 0, KinetisPageBound.sector0_0k));
@@ -271,7 +271,7 @@ namespace SuperOfflineProgrammer.Kinetis
             // 1024 in the third position pairs with sector1024_1024k, the largest sector1024 bound
             // used in this table.
             kinetisChipList.Add(new KinetisChip("MK10FN1M0xxx12", ChipType.KINETIS_K, 1024, 16, 4, KinetisPageBound.sector1024_1024k, 0, KinetisPageBound.sector0_0k));
-            kinetisChipList.Add(new KinetisChip("MK10FX512xxx12", ChipType.KINETIS_K, 512, 16, 4, KinetisPageBound.sector1024_512k, 512, KinetisPageBound.sector0_0k));
+            kinetisChipList.Add(new KinetisChip("MK10FX512xxx12", ChipType.KINETIS_K, 512, 16, 4, KinetisPageBound.sector1024_512k, 512, KinetisPageBound.sector4096_512k));
             kinetisChipList.Add(new KinetisChip("MK11DN512xxx5", ChipType.KINETIS_K, 512, 16, 4, KinetisPageBound.sector1024_512k, 0, KinetisPageBound.sector0_0k));
             // K11, K12 and later K21 DX rows use 64 with sector2048_64k as their second region.
             // This pair differs from the 32 and sector1024_32k pair of the K10 and K20 rows.
@@ -321,7 +321,7 @@ namespace SuperOfflineProgrammer.Kinetis
             kinetisChipList.Add(new KinetisChip("MK22FN128xxx10", ChipType.KINETIS_K, 128, 16, 4, KinetisPageBound.sector1024_128k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MK22FN1M0xxx10", ChipType.KINETIS_K, 1024, 16, 4, KinetisPageBound.sector1024_1024k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MK22FN256xxx12", ChipType.KINETIS_K, 256, 16, 4, KinetisPageBound.sector1024_256k, 0, KinetisPageBound.sector0_0k));
-            kinetisChipList.Add(new KinetisChip("MK22FN512xxx12", ChipType.KINETIS_L, 512, 16, 4, KinetisPageBound.sector1024_512k, 0, KinetisPageBound.sector0_0k));
+            kinetisChipList.Add(new KinetisChip("MK22FN512xxx12", ChipType.KINETIS_K, 512, 16, 4, KinetisPageBound.sector1024_512k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MK22FX512xxx10", ChipType.KINETIS_K, 512, 16, 4, KinetisPageBound.sector1024_512k, 64, KinetisPageBound.sector2048_64k));
             kinetisChipList.Add(new KinetisChip("MK22FX512xxx12", ChipType.KINETIS_K, 512, 16, 4, KinetisPageBound.sector1024_512k, 64, KinetisPageBound.sector2048_64k));
             kinetisChipList.Add(new KinetisChip("MK22FN1M0xxx12", ChipType.KINETIS_K, 1024, 16, 4, KinetisPageBound.sector1024_1024k, 0, KinetisPageBound.sector0_0k));
@@ -433,7 +433,7 @@ namespace SuperOfflineProgrammer.Kinetis
             // rows, each one passes sector2048_512k as its main bound.
             kinetisChipList.Add(new KinetisChip("MKV10Z16xxx7", ChipType.KINETIS_V, 16, 16, 4, KinetisPageBound.sector2048_512k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKV10Z32xxx7", ChipType.KINETIS_V, 32, 16, 4, KinetisPageBound.sector2048_512k, 0, KinetisPageBound.sector0_0k));
-            kinetisChipList.Add(new KinetisChip("MKV30F128xxx10", ChipType.KINETIS_V, 512, 16, 4, KinetisPageBound.sector2048_512k, 0, KinetisPageBound.sector0_0k));
+            kinetisChipList.Add(new KinetisChip("MKV30F128xxx10", ChipType.KINETIS_V, 128, 16, 4, KinetisPageBound.sector2048_512k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKV30F64xxx10", ChipType.KINETIS_V, 64, 16, 4, KinetisPageBound.sector2048_512k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKV31F128xxx10", ChipType.KINETIS_V, 128, 16, 4, KinetisPageBound.sector2048_512k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MKV31F256xxx12", ChipType.KINETIS_V, 256, 16, 4, KinetisPageBound.sector2048_512k, 0, KinetisPageBound.sector0_0k));
