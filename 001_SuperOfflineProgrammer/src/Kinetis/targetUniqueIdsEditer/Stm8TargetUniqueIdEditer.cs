@@ -174,7 +174,7 @@ namespace SuperOfflineProgrammer.Kinetis.targetUniqueIdsEditer
 							
 							foreach(string tmpByteString in strs)
 							{
-								if(System.Convert.ToInt32(tmpByteString,16)>255)
+								if(System.Convert.ToUInt32(tmpByteString,16)>255)
 									throw new Exception();
 							}
 						}
