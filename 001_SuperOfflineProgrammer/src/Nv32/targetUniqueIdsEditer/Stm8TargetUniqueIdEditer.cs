@@ -171,7 +171,7 @@ namespace SuperOfflineProgrammer.Nv32.targetUniqueIdsEditer
                             if (tmpArrayString.Length != 16)
                                 throw new Exception ();
                             foreach (string singleChar in tmpArrayString)
-                                if (Convert.ToInt32 ( singleChar, 16 ) > 255)
+                                if (Convert.ToUInt32 ( singleChar, 16 ) > 255)
                                     throw new Exception ();
                         }
                     }
