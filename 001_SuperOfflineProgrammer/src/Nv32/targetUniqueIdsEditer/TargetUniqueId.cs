@@ -29,9 +29,9 @@ namespace SuperOfflineProgrammer.Nv32.targetUniqueIdsEditer
             get
             {
                 string s = "";
-                // Shows only bits 11 down to 0, highest first, so the default 0xFFF gives twelve
-                // "1" entries.
-                for (int i = 11; i >= 0; i--)
+                // Shows bits 15 down to 0, highest first, so the default 0xFFF gives four "0"
+                // entries followed by twelve "1" entries.
+                for (int i = 15; i >= 0; i--)
                 {
                     if ((targetUniqueIdMask >> i & 1) > 0)
                     { s += "1 "; }
