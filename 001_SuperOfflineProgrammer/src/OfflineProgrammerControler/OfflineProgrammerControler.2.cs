@@ -162,7 +162,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                     offlineProgrammerUID[11].ToString("X2");
                 deviceId = RenroLioStringDes.DesEncrypt(deviceId);
             }
-            catch (Exception) { }
+            catch (Exception) { return 2; }
             labelDeviceUniqueId.Text = "设备指纹:" + deviceId;
             return 0;
         }
@@ -301,11 +301,12 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                     }
                 }
             }
-            catch { }
+            catch (Exception ex) { LOG(ex.Message); }
         }
 
         private void deviceRemoveComplete()
         {
+            if (InvokeRequired) { BeginInvoke(new MethodInvoker(deviceRemoveComplete)); return; }
             Control.CheckForIllegalCrossThreadCalls = false;
             labelProgDeviceInf.Text = "无设备接入.";
             labelProgDeviceInf.ForeColor = Color.Red;
@@ -519,6 +520,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
             {
                 firmware = new Firmware();
             }
+            myWebClient.Dispose();
             getFirmwareIsRunning = false;
         }
 
