@@ -1362,15 +1362,17 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
             path += "\\logo1.png";
             try
             {
-                FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                if (fileStream.Length == 0)
+                using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    return;
+                    if (fileStream.Length == 0)
+                    {
+                        return;
+                    }
+                    Bitmap b = new Bitmap(fileStream);
+                    fileStream.Close();
+                    this.pictureBoxWelretiaLabel.Image = b;
+                    this.pictureBoxWelretiaLabel.Refresh();
                 }
-                Bitmap b = new Bitmap(fileStream);
-                fileStream.Close();
-                this.pictureBoxWelretiaLabel.Image = b;
-                this.pictureBoxWelretiaLabel.Refresh();
             }
             catch (Exception e)
             {
@@ -1384,15 +1386,17 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
             path += "\\logo2.ico";
             try
             {
-                FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                if (fileStream.Length == 0)
+                using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    return;
-                }
-                Icon icon = new Icon(fileStream);
+                    if (fileStream.Length == 0)
+                    {
+                        return;
+                    }
+                    Icon icon = new Icon(fileStream);
 
-                fileStream.Close();
-                ((Form)(this.Parent)).Icon = icon;
+                    fileStream.Close();
+                    ((Form)(this.Parent)).Icon = icon;
+                }
             }
             catch (Exception e)
             {
@@ -1419,8 +1423,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                     }
                     if (line == "")
                     {
-                        sr.Close();
-                        return;
+                        continue;
                     }
 
                     if (line.StartsWith("title="))
@@ -1747,6 +1750,11 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
         }
         private void deviceArrival()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(deviceArrival));
+                return;
+            }
             try
             {
                 this.labelProgDeviceInf.Text = "设备已接入.";
@@ -1791,12 +1799,12 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                     this.usbCmd.standard.para0 = Convert.ToUInt32(this.firmware.data.Length);
                     if (offlineImage.writeCmd(this.usbCmd) > 0)
                     {
-                        offlineImage = null;
+                        Array.Clear(this.deviceFirmwareCrc, 0, this.deviceFirmwareCrc.Length);
                     }
 
                     if (offlineImage.readData(this.deviceFirmwareCrc) > 0)
                     {
-                        offlineImage = null;
+                        Array.Clear(this.deviceFirmwareCrc, 0, this.deviceFirmwareCrc.Length);
                     }
                     Thread th = new Thread(getFirmware);
                     th.Start();
@@ -2132,14 +2140,20 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                     this.kf0513SuperOfflineProgrammer.LOG(str);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                LOG("设备接入处理失败:" + ex.Message);
             }
             return;
         }
 
         private void deviceRemoveComplete()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(deviceRemoveComplete));
+                return;
+            }
             CheckForIllegalCrossThreadCalls = false;
             this.labelProgDeviceInf.Text = "无设备接入.";
             this.labelProgDeviceInf.ForeColor = System.Drawing.Color.Red;
@@ -2446,6 +2460,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                     startInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     Process p = new Process();
                     p.StartInfo = startInfo;
+                    p.EnableRaisingEvents = true;
                     p.Exited += p_Exited;
                     this.backgroundWorkerDriverInstal.RunWorkerAsync();
 
@@ -2571,30 +2586,34 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
         }
 
         bool getFirmwareIsRunning = false;
+        private readonly object getFirmwareLock = new object();
 
         void getFirmware()
         {
-            if (getFirmwareIsRunning == true)
+            lock (getFirmwareLock)
             {
-                return;
-            }
-            getFirmwareIsRunning = true;
-            BinaryFormatter flashFormatter = new BinaryFormatter();
-            flashFormatter.Binder = new FirmwareSerializationBinder();
-            WebClient MyWebClient = new WebClient();
-            try
-            {
+                if (getFirmwareIsRunning == true)
+                {
+                    return;
+                }
+                getFirmwareIsRunning = true;
+                BinaryFormatter flashFormatter = new BinaryFormatter();
+                flashFormatter.Binder = new FirmwareSerializationBinder();
+                WebClient MyWebClient = new WebClient();
+                try
+                {
 
-                Stream fileStream = new MemoryStream(MyWebClient.DownloadData(firmwarePath));
-                this.firmware = (Firmware)flashFormatter.Deserialize(fileStream);
-                fileStream.Close();
-                checkFirmwareUpdate();
+                    Stream fileStream = new MemoryStream(MyWebClient.DownloadData(firmwarePath));
+                    this.firmware = (Firmware)flashFormatter.Deserialize(fileStream);
+                    fileStream.Close();
+                    checkFirmwareUpdate();
+                }
+                catch
+                {
+                    this.firmware = new Firmware();
+                }
+                getFirmwareIsRunning = false;
             }
-            catch
-            {
-                this.firmware = new Firmware();
-            }
-            getFirmwareIsRunning = false;
         }
 
         private int writeConfig(OfflineProgrammerConfig offlineProgrammerConfig)
