@@ -27,6 +27,7 @@ namespace SuperOfflineProgrammer.Remote.Client
         private int serverPort = 0;
 
         private TcpClient client = null;
+        private readonly object sendLock = new object();
         public BinaryReader binaryReader = null;
         public BinaryWriter binaryWriter = null;
         public ClientControler()
@@ -61,8 +62,11 @@ namespace SuperOfflineProgrammer.Remote.Client
         {
             try
             {
-                binaryWriter.Write(message);
-                binaryWriter.Flush();
+                lock (sendLock)
+                {
+                    binaryWriter.Write(message);
+                    binaryWriter.Flush();
+                }
                 return 0;
             }
             catch
@@ -131,9 +135,12 @@ namespace SuperOfflineProgrammer.Remote.Client
                     if (!isExit)
                     {
                         LOG("与服务器失去连接");
-                        buttonLoginServer.Enabled = true;
-                        buttonlogoutServer.Enabled = false;
-                        buttonSentChartMessage.Enabled = false;
+                        this.BeginInvoke((MethodInvoker)delegate
+                        {
+                            buttonLoginServer.Enabled = true;
+                            buttonlogoutServer.Enabled = false;
+                            buttonSentChartMessage.Enabled = false;
+                        });
                         MessageBox.Show("与服务器失去连接");
                     }
                     return;
@@ -184,9 +191,9 @@ namespace SuperOfflineProgrammer.Remote.Client
                     }
                     else if (cmd == RemoteCmd.远程读镜像配置)
                     {
-                        uint imageNum = Convert.ToUInt32(ss[1], 10);
+                        uint imageNum = 0;
                         byte[] imageBin = new byte[0];
-                        if (readOfflineImageToBin(imageNum, out imageBin) == 0)
+                        if (uint.TryParse(ss[1], out imageNum) && readOfflineImageToBin(imageNum, out imageBin) == 0)
                         {
                             sendMessage(RemoteCmd.向服务器回送镜像配置 + Convert.ToBase64String(imageBin));
                             LOG(string.Format("{0}号镜像配置读取成功", imageNum));
@@ -200,8 +207,10 @@ namespace SuperOfflineProgrammer.Remote.Client
                     else if (cmd == RemoteCmd.远程擦指定镜像)
                     {
                         ImageHead imageHeadTarget = new ImageHead();
-                        imageHeadTarget.imageNum = Convert.ToUInt32(ss[1], 10);
-                        if (eraseOfflineImage(imageHeadTarget) == 0)
+                        uint targetNum;
+                        bool validNum = uint.TryParse(ss[1], out targetNum);
+                        imageHeadTarget.imageNum = targetNum;
+                        if (validNum && eraseOfflineImage(imageHeadTarget) == 0)
                         {
                             sendMessage(RemoteCmd.向服务器发消息 + string.Format("{0}号镜像已擦除", ss[1]));
                         }
@@ -239,8 +248,11 @@ namespace SuperOfflineProgrammer.Remote.Client
                 }
                 else if (cmd == RemoteCmd.写编程器配置)
                 {
-                    byte[] offlineProgrammerConfigBin = Convert.FromBase64String(ss[2]);
-                    if (writeConfig(Convert.ToUInt32(ss[1], 10), offlineProgrammerConfigBin) == 0)
+                    byte[] offlineProgrammerConfigBin = null;
+                    uint configCmd = 0;
+                    if (ss.Length > 2 && uint.TryParse(ss[1], out configCmd)
+                        && tryDecodeBase64(ss[2], out offlineProgrammerConfigBin)
+                        && writeConfig(configCmd, offlineProgrammerConfigBin) == 0)
                     {
                         sendMessage(RemoteCmd.向服务器发消息 + "配置写入成功");
                     }
@@ -350,6 +362,11 @@ namespace SuperOfflineProgrammer.Remote.Client
 
             isOperateSuccess += this.offlineImage.writeCmd(this.usbCmd);
             isOperateSuccess += this.offlineImage.readData(ImageConfigBin);
+            if (isOperateSuccess > 0)
+            {
+                LOG("镜像" + imgTargetB.imageNum + "删除失败.");
+                return 1;
+            }
             imgTargetB = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(ImageConfigBin, imgTargetB.GetType());
 
             if (imgTargetB.imageTimes != 0)
