@@ -119,6 +119,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
 
             try
             {
+                logout();
                 client = new TcpClient();
                 client.Connect(serverIp, serverPort);
 
@@ -127,7 +128,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 binaryReader = new BinaryReader(networkStream);
                 binaryWriter = new BinaryWriter(networkStream);
 
-                ThreadPool.QueueUserWorkItem(new WaitCallback(receiveData));
+                ThreadPool.QueueUserWorkItem(new WaitCallback(receiveData), binaryReader);
 
                 return 0;
             }
@@ -175,19 +176,20 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
 
         private void receiveData(object obj)
         {
+            BinaryReader reader = (BinaryReader)obj;
             string receiveString = string.Empty;
             while (!isExit)
             {
                 try
                 {
                     //接受命令
-                    receiveString = binaryReader.ReadString();
+                    receiveString = reader.ReadString();
                     //命令解析与分发执行
                     cmdFind(receiveString);
                 }
                 catch
                 {
-                    if (!isExit)
+                    if (!isExit && reader == binaryReader)
                     {
                         MessageBox.Show("与服务器失去连接");
                     }
@@ -235,6 +237,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 {
                     infShowEvent("推送完成状态未知,认为推送失败");
                 }
+                logout();
                 return 1;
             }
 
@@ -248,6 +251,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                     {
                         infShowEvent("推送完成状态未知,认为推送失败");
                     }
+                    logout();
                     return 1;
                 }
             }
@@ -257,6 +261,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 {
                     infShowEvent("推送完成状态未知,认为推送失败");
                 }
+                logout();
                 return 1;
             }
 
@@ -296,6 +301,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 {
                     infShowEvent("查询失败");
                 }
+                logout();
                 return 1;
             }
 
@@ -309,6 +315,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                     {
                         infShowEvent("查询失败");
                     }
+                    logout();
                     return 1;
                 }
             }
@@ -318,6 +325,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 {
                     infShowEvent("查询失败");
                 }
+                logout();
                 return 1;
             }
             return 0;
