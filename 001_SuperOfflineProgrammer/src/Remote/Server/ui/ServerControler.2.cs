@@ -30,7 +30,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
         /// </summary>
         private void ReceiveData(object userState)
         {
-            // This thread writes to the log and to listBoxListUser directly. Turning the static
+            // This thread writes to the log directly; list changes are posted to the UI thread. Turning the static
             // cross-thread check off stops Windows Forms from raising InvalidOperationException on
             // those accesses. The property is static, so it applies to every control in the
             // process, not only this one.
@@ -71,7 +71,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                         LOG(string.Format("与[{0}]失去联系，已终止接收该用户信息", client.Client.RemoteEndPoint));
                         // The client is removed only on the unexpected path. The deliberate-stop
                         // path leaves the list as it is.
-                        RemoveUser(remoteClient);
+                        BeginInvoke((MethodInvoker)delegate { RemoveUser(remoteClient); });
                     }
                     // Reached on both paths, so a connection whose read failed never gets another
                     // read on this thread.
@@ -103,15 +103,17 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                     // Clearing and re-adding every client from listRemoteClient makes the list box
                     // show each item's current text. That way the name just stored can show up,
                     // instead of a stale entry from before the login.
-                    listBoxListUser.Items.Clear();
-                    listBoxListUser.Items.AddRange(listRemoteClient.ToArray());
+                    BeginInvoke((MethodInvoker)delegate
+                    {
+                        listBoxListUser.Items.Clear();
+                        listBoxListUser.Items.AddRange(listRemoteClient.ToArray());
+                    });
                 }
                 // Logout needs no argument part. Any text after the comma is ignored.
                 if (splitString[0] == @"登出服务器,")
                 {
-                    // The client is handed to RemoveUser before the method ends, so the list
-                    // change happens on this thread.
-                    RemoveUser(remoteClient);
+                    // The client is handed to RemoveUser on the UI thread before the method ends.
+                    BeginInvoke((MethodInvoker)delegate { RemoveUser(remoteClient); });
                     // return ends the method at once, so no further read is issued for this
                     // connection. Because nothing follows the loop, it behaves the same as leaving
                     // the loop.
@@ -165,6 +167,8 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                     // ImageHead. The type passed in and the cast must stay in step, or the cast
                     // throws.
                     imageHead = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(imageConfigBytes, imageHead.GetType());
+                    try
+                    {
                     // Each family below is tested on its own, with no else between them. Every
                     // family whose radio button is checked judges the same ImageHead against its
                     // own password box, in the fixed order the blocks appear, and logs its own
@@ -175,7 +179,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                         // The password box text is parsed as a base-10 UInt32 each time a
                         // configuration arrives, so whatever is typed at that moment is used. Text
                         // that is not an in-range decimal number makes Convert.ToUInt32 throw, and
-                        // nothing in this method catches it. Example: box "123456", imagePassword
+                        // that is logged as a failed read. Example: box "123456", imagePassword
                         // 123456 and imageTimes 3 take this branch.
                         if ((Convert.ToUInt32(this.stm32SuperOfflineProgrammer.textBoxOfflineImagePassword.Text, 10) == imageHead.imagePassword) && (imageHead.imageTimes != 0))
                         {
@@ -1223,6 +1227,20 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                             // waits for the device's next string.
                             LOG("镜像读取失败!");
                         }
+                    }
+                    }
+                    catch (FormatException)
+                    {
+                        // A password box that is not a decimal number counts as a failed read.
+                        LOG("镜像读取失败!");
+                    }
+                    catch (OverflowException)
+                    {
+                        LOG("镜像读取失败!");
+                    }
+                    catch (ArgumentException)
+                    {
+                        LOG("镜像读取失败!");
                     }
                 }
             }
