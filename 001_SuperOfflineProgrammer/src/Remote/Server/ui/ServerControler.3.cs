@@ -309,12 +309,13 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
             {
                 SaveFileDialog sfd = new SaveFileDialog();
                 sfd.Filter = "远程配置文件|*.remoteConfig";
-                sfd.FileName = "远程配置文件_时间=" + DateTime.Now.Year.ToString("D4") + DateTime.Now.Month.ToString("D2") + DateTime.Now.Day.ToString("D2") + DateTime.Now.Hour.ToString("D2") + DateTime.Now.Minute + DateTime.Now.Second.ToString("D2");
+                sfd.FileName = "远程配置文件_时间=" + DateTime.Now.Year.ToString("D4") + DateTime.Now.Month.ToString("D2") + DateTime.Now.Day.ToString("D2") + DateTime.Now.Hour.ToString("D2") + DateTime.Now.Minute.ToString("D2") + DateTime.Now.Second.ToString("D2");
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     StreamWriter configFile = File.CreateText(sfd.FileName);
                     configFile.Write(RenroLioStringDes.DesEncrypt(sendString));
                     configFile.Flush();
+                    configFile.Close();
                 }
             }
         }
@@ -334,7 +335,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
             string tempZhurumaString = RenroLioStringDes.DesDecrypt(textBoxZhuruma.Text);
             try
             {
-                if (tempZhurumaString.Contains("_") == false) throw new Exception("无");
+                if (tempZhurumaString.Split('_').Length < 3) throw new Exception("无");
             }
             catch
             {
@@ -352,12 +353,13 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
             {
                 SaveFileDialog sfd = new SaveFileDialog();
                 sfd.Filter = "远程配置文件|*.remoteOnceConfig";
-                sfd.FileName = "远程配置文件_时间=" +  DateTime.Now.Year.ToString("D4") + DateTime.Now.Month.ToString("D2") + DateTime.Now.Day.ToString("D2") + DateTime.Now.Hour.ToString("D2") + DateTime.Now.Minute + DateTime.Now.Second.ToString("D2");
+                sfd.FileName = "远程配置文件_时间=" +  DateTime.Now.Year.ToString("D4") + DateTime.Now.Month.ToString("D2") + DateTime.Now.Day.ToString("D2") + DateTime.Now.Hour.ToString("D2") + DateTime.Now.Minute.ToString("D2") + DateTime.Now.Second.ToString("D2");
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     StreamWriter configFile = File.CreateText(sfd.FileName);
                     configFile.Write(RenroLioStringDes.DesEncrypt(sendString, textBoxZhuruma.Text));
                     configFile.Flush();
+                    configFile.Close();
                 }
             }
         }
@@ -366,7 +368,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "文本文件|*.txt";
-            sfd.FileName = "远程主机日志_导出时间=" + DateTime.Now.Year.ToString("D4") + DateTime.Now.Month.ToString("D2") + DateTime.Now.Day.ToString("D2") + DateTime.Now.Hour.ToString("D2") + DateTime.Now.Minute + DateTime.Now.Second.ToString("D2");
+            sfd.FileName = "远程主机日志_导出时间=" + DateTime.Now.Year.ToString("D4") + DateTime.Now.Month.ToString("D2") + DateTime.Now.Day.ToString("D2") + DateTime.Now.Hour.ToString("D2") + DateTime.Now.Minute.ToString("D2") + DateTime.Now.Second.ToString("D2");
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 FileStream fs = new FileStream(sfd.FileName, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
@@ -388,7 +390,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 CloudImage cloudImage = null;
                 byte[] headBin = new byte[0];
                 byte[] bodyBin = new byte[0];
-                getImageInf(out headBin, out bodyBin, out imageNum);
+                Invoke((MethodInvoker)delegate { getImageInf(out headBin, out bodyBin, out imageNum); });
                 byte[] context = new byte[headBin.Length + bodyBin.Length];
                 headBin.CopyTo(context, 0);
                 bodyBin.CopyTo(context, headBin.Length);
