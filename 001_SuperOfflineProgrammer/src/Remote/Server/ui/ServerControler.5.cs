@@ -181,9 +181,12 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
         {
             isNormalExit = true;
             //关闭对应的各个流
+            lock (listRemoteClient)
+            {
             for (int i= listRemoteClient.Count-1;i>=0;i--)
             {
                 RemoveUser(listRemoteClient[i]);
+            }
             }
             //关闭服务器监听线程
             serverListener.Stop();
@@ -218,11 +221,14 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                     return;
                 }
                 RemoteClient newRemoteClient = new RemoteClient(newClientConnet);
+                lock (listRemoteClient)
+                {
+                    listRemoteClient.Add(newRemoteClient);
+                }
                 //开启接收该用户消息线程
                 Thread thread = new Thread(ReceiveData);
                 thread.Start(newRemoteClient);
 
-                listRemoteClient.Add(newRemoteClient);
                 LOG(string.Format("检测到[{0}]接入,当前连接数={1}", newClientConnet.Client.RemoteEndPoint, listRemoteClient.Count));
             }
         }
@@ -253,7 +259,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                     }
                     break;
                 }
-                string[] remoteMsgSplited = receiveString.Split(',');
+                string[] remoteMsgSplited = receiveString.Split(new char[] { ',' }, 2);
                 remoteMsgSplited[0] = remoteMsgSplited[0] + ",";
                 string remoteMsgArg = remoteMsgSplited.Length > 1 ? remoteMsgSplited[1] : string.Empty;
                 //request 用户登录
@@ -261,8 +267,7 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 {
                     remoteClient.userName = remoteMsgArg;
                     LOG(string.Format("{0}号编程器已接入.", remoteClient.userName));
-                    listBoxListUser.Items.Clear();
-                    listBoxListUser.Items.AddRange(listRemoteClient.ToArray());
+                    refreshRemoteClientList();
                 }
                 //request 用户登出
                 if (remoteMsgSplited[0] == RemoteCmd.登出服务器)
@@ -294,6 +299,8 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                         LOG("镜像读取失败!");
                         continue;
                     }
+                    try
+                    {
                     if (radioButtonStm32.Checked)
                     {
                         if ((Convert.ToUInt32(stm32SuperOfflineProgrammer.textBoxOfflineImagePassword.Text, 10) == imageHeadInf.imagePassword) && (imageHeadInf.imageTimes != 0))
@@ -349,6 +356,11 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                             LOG("镜像读取失败!");
                         }
                     }
+                    }
+                    catch (Exception)
+                    {
+                        LOG("镜像读取失败!");
+                    }
                 }
             }
         }
@@ -380,9 +392,12 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
         private int SendToAllClient(string message)
         {
             int returnNum = 0;
+            lock (listRemoteClient)
+            {
             for (int i = 0; i < listRemoteClient.Count; i++)
             {
                 returnNum += SendToClient(listRemoteClient[i], message);
+            }
             }
             return returnNum;
         }
@@ -392,13 +407,29 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
         /// <param name="remoteClient"></param>
         private void RemoveUser(RemoteClient remoteClient)
         {
-            listRemoteClient.Remove(remoteClient);
+            lock (listRemoteClient)
+            {
+                listRemoteClient.Remove(remoteClient);
+            }
             //关闭对应的各个流
             remoteClient.Close();
-            listBoxListUser.Items.Clear();
-            listBoxListUser.Items.AddRange(listRemoteClient.ToArray());
+            refreshRemoteClientList();
             LOG(string.Format("{0}号编程器已断开.", remoteClient.userName));
             LOG(string.Format("当前连接用户数：{0}",listRemoteClient.Count));
+        }
+        /// <summary>
+        /// 刷新连接列表
+        /// </summary>
+        private void refreshRemoteClientList()
+        {
+            this.BeginInvoke((MethodInvoker)delegate
+            {
+                listBoxListUser.Items.Clear();
+                lock (listRemoteClient)
+                {
+                    listBoxListUser.Items.AddRange(listRemoteClient.ToArray());
+                }
+            });
         }
 
         #region 事件
