@@ -204,9 +204,11 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 // C:\app\browser.exe, and the rest, so index 1 is the program path. A missing key,
                 // an unquoted value or a failed Process.Start throws, and the empty catch leaves
                 // the click doing nothing.
-                RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command");
-                string[] getPath = key.GetValue("").ToString().Split('\"');
-                Process.Start(getPath[1], "http://www.vendor.example/ad/bianchengqiyunfuwujiaocheng.html");
+                using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command"))
+                {
+                    string[] getPath = key.GetValue("").ToString().Split('\"');
+                    Process.Start(getPath[1], "http://www.vendor.example/ad/bianchengqiyunfuwujiaocheng.html");
+                }
             }
             catch
             {
@@ -219,9 +221,11 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
             {
                 // Same browser lookup as the other link label; only the page passed to the browser
                 // differs.
-                RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command");
-                string[] getPath = key.GetValue("").ToString().Split('\"');
-                Process.Start(getPath[1], "http://www.vendor.example/ad/yuanchengyicixingjingxiangwenjianjiaocheng.html");
+                using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command"))
+                {
+                    string[] getPath = key.GetValue("").ToString().Split('\"');
+                    Process.Start(getPath[1], "http://www.vendor.example/ad/yuanchengyicixingjingxiangwenjianjiaocheng.html");
+                }
             }
             catch
             {
