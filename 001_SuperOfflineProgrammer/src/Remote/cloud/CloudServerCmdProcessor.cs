@@ -110,20 +110,31 @@ namespace SuperOfflineProgrammer.Remote.cloud
 
 			try
 			{
-				string currentDirectory = Environment.CurrentDirectory;
-				currentDirectory = currentDirectory + @"\cloudImage\" + getString + ".cloudImage";
-
-				FileStream fileStream = new FileStream(currentDirectory, FileMode.Open, FileAccess.Read, FileShare.Read);
-
-				if (fileStream.Length == 0)
+				if (getString.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
 				{
 					throw new Exception();
 				}
 
-				BinaryFormatter binaryFormatter = new BinaryFormatter();
+				string currentDirectory = Environment.CurrentDirectory;
+				currentDirectory = currentDirectory + @"\cloudImage\" + getString + ".cloudImage";
 
-				CloudImage obj = (CloudImage)binaryFormatter.Deserialize(fileStream);
-				fileStream.Close();
+				FileStream fileStream = new FileStream(currentDirectory, FileMode.Open, FileAccess.Read, FileShare.Read);
+				BinaryFormatter binaryFormatter = new BinaryFormatter();
+				CloudImage obj;
+
+				try
+				{
+					if (fileStream.Length == 0)
+					{
+						throw new Exception();
+					}
+
+					obj = (CloudImage)binaryFormatter.Deserialize(fileStream);
+				}
+				finally
+				{
+					fileStream.Close();
+				}
 
 				this.logShowEvent("要提取的镜像:");
 				this.logShowEvent(obj);
@@ -246,15 +257,22 @@ namespace SuperOfflineProgrammer.Remote.cloud
 			try
 			{
 				FileStream fileStream = new FileStream(Environment.CurrentDirectory + @"\cloudImage\" + cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString + ".cloudImage", FileMode.Open, FileAccess.Read, FileShare.Read);
+				CloudImage cloudImage1;
 
-				if (fileStream.Length == 0)
+				try
 				{
-					throw new Exception();
-				}
+					if (fileStream.Length == 0)
+					{
+						throw new Exception();
+					}
 
-				BinaryFormatter binaryFormatter = new BinaryFormatter();
-				CloudImage cloudImage1 = (CloudImage)binaryFormatter.Deserialize(fileStream);
-				fileStream.Close();
+					BinaryFormatter binaryFormatter = new BinaryFormatter();
+					cloudImage1 = (CloudImage)binaryFormatter.Deserialize(fileStream);
+				}
+				finally
+				{
+					fileStream.Close();
+				}
 
 				if (cloudImage1.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword == cloudImage.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword)
 				{
@@ -326,15 +344,22 @@ namespace SuperOfflineProgrammer.Remote.cloud
 			try
 			{
 				FileStream fileStream = new FileStream(Environment.CurrentDirectory + @"\cloudImage\" + cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString + ".cloudImage", FileMode.Open, FileAccess.Read, FileShare.Read);
+				CloudImage obj;
 
-				if (fileStream.Length == 0)
+				try
 				{
-					throw new Exception();
-				}
+					if (fileStream.Length == 0)
+					{
+						throw new Exception();
+					}
 
-				BinaryFormatter binaryFormatter = new BinaryFormatter();
-				CloudImage obj = (CloudImage)binaryFormatter.Deserialize(fileStream);
-				fileStream.Close();
+					BinaryFormatter binaryFormatter = new BinaryFormatter();
+					obj = (CloudImage)binaryFormatter.Deserialize(fileStream);
+				}
+				finally
+				{
+					fileStream.Close();
+				}
 
 				if (obj.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword != cloudImage.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword)
 				{
@@ -348,6 +373,11 @@ namespace SuperOfflineProgrammer.Remote.cloud
 
 			try
 			{
+				if (cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+				{
+					throw new Exception();
+				}
+
 				Stream fileStream = new FileStream(Environment.CurrentDirectory + @"\cloudImage\" + cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString + ".cloudImage", FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
 				BinaryFormatter binaryFormatter = new BinaryFormatter();
 				binaryFormatter.Serialize(fileStream, cloudImage);
