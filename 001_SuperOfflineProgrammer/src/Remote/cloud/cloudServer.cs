@@ -55,6 +55,15 @@ namespace SuperOfflineProgrammer.Remote.cloud
         }
 
         /// <summary>
+        /// Runs on the UI thread; rebuilds the list box from a snapshot of the roster.
+        /// </summary>
+        private void refreshClientList(object clients)
+        {
+            listBoxListUser.Items.Clear();
+            listBoxListUser.Items.AddRange((object[])clients);
+        }
+
+        /// <summary>
         /// 记录操作情况函数
         /// </summary>
         /// <param name="log">日志信息</param>
@@ -134,9 +143,12 @@ namespace SuperOfflineProgrammer.Remote.cloud
         {
             // Always removes index 0 because RemoveUser shrinks the list, so enumerating it with
             // foreach would throw.
-            while (listRemoteClient.Count > 0)
+            lock (listRemoteClient)
             {
-                RemoveUser(listRemoteClient[0]);
+                while (listRemoteClient.Count > 0)
+                {
+                    RemoveUser(listRemoteClient[0]);
+                }
             }
             // Stopping makes the blocked AcceptTcpClient throw, which ends the accept loop.
             serverListener.Stop();
@@ -172,11 +184,13 @@ namespace SuperOfflineProgrammer.Remote.cloud
                 RemoteClient client = new RemoteClient(newClient);
                 // Each client gets its own receive loop on a pool thread.
                 ThreadPool.QueueUserWorkItem(new WaitCallback(ReceiveData), client);
-                listRemoteClient.Add(client);
-                // Rebuilt from the roster so the box shows one entry per connected client.
-                listBoxListUser.Items.Clear();
-                listBoxListUser.Items.AddRange(listRemoteClient.ToArray());
-                LOG(String.Format("检测到[{0}]接入,当前连接数={1}", client.userName, listRemoteClient.Count));
+                lock (listRemoteClient)
+                {
+                    listRemoteClient.Add(client);
+                    // Rebuilt from the roster so the box shows one entry per connected client.
+                    this.BeginInvoke(new OtherThreadDelegate(refreshClientList), new object[] { listRemoteClient.ToArray() });
+                    LOG(String.Format("检测到[{0}]接入,当前连接数={1}", client.userName, listRemoteClient.Count));
+                }
             }
         }
 
@@ -233,8 +247,11 @@ namespace SuperOfflineProgrammer.Remote.cloud
             try
             {
                 // Flush sends buffered bytes now instead of waiting for more writes.
-                remoteClient.binaryWriter.Write(message);
-                remoteClient.binaryWriter.Flush();
+                lock (remoteClient)
+                {
+                    remoteClient.binaryWriter.Write(message);
+                    remoteClient.binaryWriter.Flush();
+                }
                 return 0;
             }
             catch
@@ -255,7 +272,12 @@ namespace SuperOfflineProgrammer.Remote.cloud
             // Counts failed sends. For example, with three clients of which two fail, it returns
             // 2, and callers treat any non-zero value as failure.
             int result = 0;
-            foreach (RemoteClient client in listRemoteClient)
+            RemoteClient[] clients;
+            lock (listRemoteClient)
+            {
+                clients = listRemoteClient.ToArray();
+            }
+            foreach (RemoteClient client in clients)
             {
                 result += SendToClient(client, message);
             }
@@ -268,15 +290,20 @@ namespace SuperOfflineProgrammer.Remote.cloud
         /// <param name="remoteClient">要移除的远端用户对象</param>
         private void RemoveUser(RemoteClient remoteClient)
         {
-            listRemoteClient.Remove(remoteClient);
+            lock (listRemoteClient)
+            {
+                listRemoteClient.Remove(remoteClient);
+            }
             remoteClient.Close();
             //** 更新客户端列表
             try
             {
                 // Errors while rebuilding the list box are ignored, so the removal is still
                 // logged.
-                listBoxListUser.Items.Clear();
-                listBoxListUser.Items.AddRange(listRemoteClient.ToArray());
+                lock (listRemoteClient)
+                {
+                    this.BeginInvoke(new OtherThreadDelegate(refreshClientList), new object[] { listRemoteClient.ToArray() });
+                }
             }
             catch
             {
@@ -294,9 +321,11 @@ namespace SuperOfflineProgrammer.Remote.cloud
                 remoteClient.userName = userName;
                 LOG($"{remoteClient.userName}已接入.");
                 //** 更新客户端列表
-                listBoxListUser.Items.Clear();
                 // Rebuilt so the entries are drawn again after the name changes.
-                listBoxListUser.Items.AddRange(listRemoteClient.ToArray());
+                lock (listRemoteClient)
+                {
+                    this.BeginInvoke(new OtherThreadDelegate(refreshClientList), new object[] { listRemoteClient.ToArray() });
+                }
             }
         }
 
@@ -349,17 +378,18 @@ namespace SuperOfflineProgrammer.Remote.cloud
 
         private void ButtonSentChartMessage_Click(object sender, EventArgs e)
         {
-            // A direct message needs a selected entry in the list box.
-            if (listBoxListUser.SelectedItem == null)
+            // A direct message needs a selected connected client in the list box.
+            RemoteClient selectedClient = listBoxListUser.SelectedItem as RemoteClient;
+            if (selectedClient == null)
             {
                 LOG("请选择一远程对象后再进行此操作.");
                 return;
             }
             // The fixed prefix and comma come before the typed text, so receivers can tell direct
             // messages from broadcasts.
-            if (SendToClient((RemoteClient)listBoxListUser.SelectedItem, "服务器定向消息," + textBoxChartMessage.Text) == 0)
+            if (SendToClient(selectedClient, "服务器定向消息," + textBoxChartMessage.Text) == 0)
             {
-                LOG($"主机向{(RemoteClient)listBoxListUser.SelectedItem}说:{textBoxChartMessage.Text}");
+                LOG($"主机向{selectedClient}说:{textBoxChartMessage.Text}");
             }
             else
             {
@@ -393,12 +423,18 @@ namespace SuperOfflineProgrammer.Remote.cloud
                 // FileMode.Create truncates an existing file of the same name.
                 FileStream fs = new FileStream(dlg.FileName, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
                 StreamWriter sw = new StreamWriter(fs);
-                sw.Write(textBoxOfflineLog.Text);
-                sw.Flush();
-                // Closing the writer also closes the stream, so the second Close has nothing left
-                // to release.
-                sw.Close();
-                fs.Close();
+                try
+                {
+                    sw.Write(textBoxOfflineLog.Text);
+                    sw.Flush();
+                }
+                finally
+                {
+                    // Closing the writer also closes the stream, so the second Close has nothing left
+                    // to release.
+                    sw.Close();
+                    fs.Close();
+                }
             }
         }
     }
