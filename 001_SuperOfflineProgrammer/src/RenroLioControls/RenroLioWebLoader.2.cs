@@ -72,6 +72,8 @@ namespace SuperOfflineProgrammer.RenroLioControls
                 // which the WebException handler does not catch.
                 StreamReader sr = new StreamReader(resStream, Encoding.GetEncoding(contentType));
                 string strHtml = sr.ReadToEnd();
+                sr.Close();
+                response.Close();
                 if (strHtml.Contains(keyword))
                 {
                     // With reloadUrl the browser fetches the URL again itself, so the page is
@@ -150,6 +152,8 @@ namespace SuperOfflineProgrammer.RenroLioControls
 
                 StreamReader sr = new StreamReader(resStream, Encoding.GetEncoding(contentType));
                 string strHtml = sr.ReadToEnd();
+                sr.Close();
+                response.Close();
                 return strHtml;
             }
             catch (WebException)
