@@ -15,7 +15,8 @@ namespace SuperOfflineProgrammer.RenroLioControls
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
                 req.UserAgent = "Mozilla/4.0 (compatible; MSIE 8.0; Windows NT 6.1; Trident/4.0; QQWubi 133; SLCC2; .NET CLR 2.0.50727; .NET CLR 3.5.30729; .NET CLR 3.0.30729; Media Center PC 6.0; CIBA; InfoPath.2)";
                 req.Method = "GET";
-                HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+                using (HttpWebResponse res = (HttpWebResponse)req.GetResponse())
+                {
                 string con_type = res.Headers["content-type"];
                 string charset;
                 if (con_type != null && con_type != "")
@@ -23,7 +24,7 @@ namespace SuperOfflineProgrammer.RenroLioControls
                     string[] A = con_type.Split(';');
                     if (A != null && A.Length > 1)
                     {
-                        con_type = A[1];
+                        con_type = A[1].Trim();
                         if (con_type.StartsWith("charset=", true, null))
                         {
                             con_type = con_type.Split('=')[1];
@@ -64,6 +65,7 @@ namespace SuperOfflineProgrammer.RenroLioControls
                     return true;
                 }
                 webBrowser.DocumentText = replaceHtmlString;
+                }
             }
             catch (WebException e)
             {
@@ -78,7 +80,8 @@ namespace SuperOfflineProgrammer.RenroLioControls
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
                 req.UserAgent = "Mozilla/4.0 (compatible; MSIE 8.0; Windows NT 6.1; Trident/4.0; QQWubi 133; SLCC2; .NET CLR 2.0.50727; .NET CLR 3.5.30729; .NET CLR 3.0.30729; Media Center PC 6.0; CIBA; InfoPath.2)";
                 req.Method = "GET";
-                HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+                using (HttpWebResponse res = (HttpWebResponse)req.GetResponse())
+                {
                 string con_type = res.Headers["content-type"];
                 string charset;
                 if (con_type != null && con_type != "")
@@ -86,7 +89,7 @@ namespace SuperOfflineProgrammer.RenroLioControls
                     string[] A = con_type.Split(';');
                     if (A != null && A.Length > 1)
                     {
-                        con_type = A[1];
+                        con_type = A[1].Trim();
                         if (con_type.StartsWith("charset=", true, null))
                         {
                             con_type = con_type.Split('=')[1];
@@ -115,6 +118,7 @@ namespace SuperOfflineProgrammer.RenroLioControls
                 sr = new StreamReader(res.GetResponseStream(),
                               System.Text.Encoding.GetEncoding(charset));
                 return sr.ReadToEnd();
+                }
             }
             catch (WebException e)
             {
