@@ -19,6 +19,7 @@ namespace SuperOfflineProgrammer
             {
                 try
                 {
+                    closeDevice();
                     return openDevice(Vid, Pid);
                 }
                 catch
@@ -72,6 +73,7 @@ namespace SuperOfflineProgrammer
         }
         public bool openDevice(string symbolicName)
         {
+            usbDevice = null;
             try
             {
                 foreach (LibUsbDotNet.Main.UsbRegistry UsbRegistry in LibUsbDotNet.UsbDevice.AllDevices)
@@ -141,7 +143,7 @@ namespace SuperOfflineProgrammer
             Int16 value = (Int16)(data3 * 256 + data2);
             Int16 index = (Int16)(data5 * 256 + data4);
             int bytesWrite = 0;
-            LibUsbDotNet.Main.UsbSetupPacket usPacket = new LibUsbDotNet.Main.UsbSetupPacket(Convert.ToByte(0x40), request, value, index, Convert.ToInt16(outDataBuf.Length & 0xff));
+            LibUsbDotNet.Main.UsbSetupPacket usPacket = new LibUsbDotNet.Main.UsbSetupPacket(Convert.ToByte(0x40), request, value, index, Convert.ToInt16(outDataBuf.Length));
             try
             {
                 usbDevice.ControlTransfer(ref usPacket, outDataBuf, outDataBuf.Length, out bytesWrite);//是每次传输的字节数
