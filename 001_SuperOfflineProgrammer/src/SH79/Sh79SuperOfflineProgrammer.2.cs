@@ -376,16 +376,17 @@ namespace SuperOfflineProgrammer.SH79
             try
             {
                 Sh79SuperOfflineProgrammerConfiger sh79SuperOfflineProgrammerConfiger = this.getSettings();
-                // OpenOrCreate opens an existing file without truncating it, and writing starts at
-                // offset zero. FileShare.ReadWrite lets other handles read or write the file while
-                // it is open.
-                Stream myStream = new FileStream(configFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
-                BinaryFormatter serializer = new BinaryFormatter();
-                // BinaryFormatter writes the whole object graph, including the hex data and page
-                // arrays. Every type in that graph must be serializable and must pass
-                // ConfigSerializationBinder, or the file cannot be loaded again.
-                serializer.Serialize(myStream, sh79SuperOfflineProgrammerConfiger);
-                myStream.Close();
+                // Create truncates an existing file, and writing starts at offset zero.
+                // FileShare.ReadWrite lets other handles read or write the file while it is open.
+                using (Stream myStream = new FileStream(configFilePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))
+                {
+                    BinaryFormatter serializer = new BinaryFormatter();
+                    // BinaryFormatter writes the whole object graph, including the hex data and page
+                    // arrays. Every type in that graph must be serializable and must pass
+                    // ConfigSerializationBinder, or the file cannot be loaded again.
+                    serializer.Serialize(myStream, sh79SuperOfflineProgrammerConfiger);
+                    myStream.Close();
+                }
 
             }
             catch (Exception e)
@@ -408,22 +409,24 @@ namespace SuperOfflineProgrammer.SH79
             Sh79SuperOfflineProgrammerConfiger sh79SuperOfflineProgrammerConfiger;
             try
             {
-                FileStream myStream = new FileStream((string)configFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                // An empty file returns quietly, before any control is touched and with nothing
-                // logged.
-                if (myStream.Length == 0)
+                using (FileStream myStream = new FileStream((string)configFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    return;
+                    // An empty file returns quietly, before any control is touched and with nothing
+                    // logged.
+                    if (myStream.Length == 0)
+                    {
+                        return;
+                    }
+                    BinaryFormatter deserializer = new BinaryFormatter();
+                    // The binder is attached before Deserialize, so every type named in the file is
+                    // checked before it is loaded. A rejected type throws SerializationException,
+                    // which the bare catch below swallows.
+                    deserializer.Binder = new ConfigSerializationBinder();
+                    // The cast throws if the root object is some other allowed type, and that also
+                    // ends in the catch with no change to the panel.
+                    sh79SuperOfflineProgrammerConfiger = (Sh79SuperOfflineProgrammerConfiger)deserializer.Deserialize(myStream);
+                    myStream.Close();
                 }
-                BinaryFormatter deserializer = new BinaryFormatter();
-                // The binder is attached before Deserialize, so every type named in the file is
-                // checked before it is loaded. A rejected type throws SerializationException,
-                // which the bare catch below swallows.
-                deserializer.Binder = new ConfigSerializationBinder();
-                // The cast throws if the root object is some other allowed type, and that also
-                // ends in the catch with no change to the panel.
-                sh79SuperOfflineProgrammerConfiger = (Sh79SuperOfflineProgrammerConfiger)deserializer.Deserialize(myStream);
-                myStream.Close();
                 // Controls are updated only after the whole file has been read and cast. A bad
                 // file therefore leaves the panel as it was, unless setSettings itself throws
                 // partway through.
