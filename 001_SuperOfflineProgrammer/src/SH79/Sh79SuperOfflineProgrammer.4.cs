@@ -1,7 +1,7 @@
 /*
  * Builds the binary header of an offline programming image from a snapshot of the panel's settings
  * in a Sh79SuperOfflineProgrammerConfiger object, plus a few values read straight from the panel:
- * chip type, flash checksum, the checked page lists and the skip-mode text. creatImageHead fills
+ * chip type, flash checksum and the checked page lists. creatImageHead fills
  * the header in a fixed order: option codes and bit flags first, then parsed numbers and the
  * comment, then CRCs and sizes, and last the start offsets of the data regions. Each offset is
  * computed from the one before it, so the regions sit end to end on 4-byte boundaries. Bad numeric
@@ -138,15 +138,15 @@ namespace SuperOfflineProgrammer.SH79
             }
             else   //跳转分为四种情况
             {
-                // The mode code here is read from the panel's own combo box text, while the test
-                // above and the delay checks below use the configuration snapshot. '跳转后按键执行' gives
+                // The mode code here is read from the configuration snapshot, as are the test
+                // above and the delay checks below. '跳转后按键执行' gives
                 // 1 and '自动模式下检测' gives 3. Everything else, including all the timed options, gives
                 // 2.
-                if (comboBoxOfflineSkipToOtherImageMode.Text == "跳转后按键执行")
+                if (sh79SuperOfflineProgrammerConfiger.comboBoxOfflineSkipToOtherImageMode == "跳转后按键执行")
                 {
                     sh79OfflineImageHead.skipToOtherImageMode = 0x0001;
                 }
-                else if (comboBoxOfflineSkipToOtherImageMode.Text == "自动模式下检测")
+                else if (sh79SuperOfflineProgrammerConfiger.comboBoxOfflineSkipToOtherImageMode == "自动模式下检测")
                 {
                     sh79OfflineImageHead.skipToOtherImageMode = 0x0003;
                 }
