@@ -594,6 +594,8 @@ namespace SuperOfflineProgrammer.SH79
 
         private void buttonEraseTheImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead tstruFlashPage;
             tstruFlashPage = new ImageHead();
             tstruFlashPage.imageNum = System.Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
@@ -611,6 +613,8 @@ namespace SuperOfflineProgrammer.SH79
 
         private void buttonOfflineReadImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead tstruFlashPage;
             tstruFlashPage = new ImageHead();
             tstruFlashPage.imageNum = System.Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
@@ -619,6 +623,8 @@ namespace SuperOfflineProgrammer.SH79
 
         private void buttonOfflineWriteImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             writeOfflineImage();
         }
 
