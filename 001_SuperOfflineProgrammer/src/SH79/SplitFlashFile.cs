@@ -167,7 +167,7 @@ namespace SuperOfflineProgrammer.SH79
             Sh79ChipList.Add(new Sh79Chip("SH79F1616", ChipType.SH79F1616, 0, 0, 2048, 1024, 256, 16*1024, 1024, 0x00, 0x00, Sh79PageBound.sh79_16k_1024, Sh79PageBound.sh79_1k_256, optionBytesList.optionUint64sSh79f1616));
             Sh79ChipList.Add(new Sh79Chip("SH79F1618", ChipType.SH79F1616, 0, 0, 2048, 1024, 256, 16*1024, 1024, 0x00, 0x00, Sh79PageBound.sh79_16k_1024, Sh79PageBound.sh79_1k_256, optionBytesList.optionUint64sSh79f1618));
             // Same group as above, but with 8 * 1024 bytes of flash.
-            Sh79ChipList.Add(new Sh79Chip("SH79F0819", ChipType.SH79F1616, 0, 0, 2048, 1024, 256, 8 * 1024, 1024, 0x00, 0x00, Sh79PageBound.sh79_16k_1024, Sh79PageBound.sh79_1k_256, optionBytesList.optionUint64sSh79f0819));
+            Sh79ChipList.Add(new Sh79Chip("SH79F0819", ChipType.SH79F1616, 0, 0, 2048, 1024, 256, 8 * 1024, 1024, 0x00, 0x00, Sh79PageBound.sh79_8k_1024, Sh79PageBound.sh79_1k_256, optionBytesList.optionUint64sSh79f0819));
             Sh79ChipList.Add(new Sh79Chip("SH79F1619", ChipType.SH79F1616, 0, 0, 2048, 1024, 256, 16*1024, 1024, 0x00, 0x00, Sh79PageBound.sh79_16k_1024, Sh79PageBound.sh79_1k_256, optionBytesList.optionUint64sSh79f1619));
             Sh79ChipList.Add(new Sh79Chip("SH79F1620", ChipType.SH79F1616, 0, 0, 2048, 1024, 256, 16*1024, 1024, 0x00, 0x00, Sh79PageBound.sh79_16k_1024, Sh79PageBound.sh79_1k_256, optionBytesList.optionUint64sSh79f1620));
             Sh79ChipList.Add(new Sh79Chip("SH79F1621", ChipType.SH79F1616, 0, 0, 2048, 1024, 256, 16*1024, 1024, 0x00, 0x00, Sh79PageBound.sh79_16k_1024, Sh79PageBound.sh79_1k_256, optionBytesList.optionUint64sSh79f1621));
