@@ -61,8 +61,7 @@ namespace SuperOfflineProgrammer.STM32
             this.pageCount = pageBound.Length;
             this.eepromSize = eepromSize * 1024;
             this.otpSize = otpSize;
-            // This sets L1 flash fill to 0x00, but the L1 block below sets it back to 0xFF, so L1
-            // ends with 0xFF.
+            // This sets L1 flash fill to 0x00, and the L1 block below keeps it at 0x00.
             if (chipNameNum == ChipType.stm32L1)
             {
                 this.flashBlankFillData = 0x00;
@@ -114,7 +113,7 @@ namespace SuperOfflineProgrammer.STM32
             {
                 this.flashBaseAddress = 0x08000000;//Flash的起始地址
                 this.eepromBaseAddress = 0x08080000;//EEPROM的起始地址
-                this.flashBlankFillData = 0xFF;//Flash空值内容
+                this.flashBlankFillData = 0x00;//Flash空值内容
                 this.eepromBlankFillData = 0x00;//Eeprom空值内容
                 this.otpBlankFillData = 0xFF;//Otp空值内容
             }
