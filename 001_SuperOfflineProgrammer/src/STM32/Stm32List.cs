@@ -196,7 +196,7 @@ namespace SuperOfflineProgrammer.STM32
             stm32ChipList.Add(new Stm32Chip("STM32L051T8", ChipType.stm32L0XX, 64, 8, Stm32PageBound.stm32l0_64k, 2048, 0, optionBytesList.stm32L0_OptionBytes));
             // L071C8 pairs flash 64 with RAM 20 and EEPROM 2048. The 128- and 192-flash L071 parts
             // that follow switch to EEPROM 6144, even though RAM stays at 20.
-            stm32ChipList.Add(new Stm32Chip("STM32L071C8", ChipType.stm32L0XX, 64, 8, Stm32PageBound.stm32l0_64k, 2048, 0, optionBytesList.stm32L0_OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32L071C8", ChipType.stm32L0XX, 64, 20, Stm32PageBound.stm32l0_64k, 2048, 0, optionBytesList.stm32L0_OptionBytes));
             // STM32L071CB traced: flash 128 with stm32l0_128k, RAM 20, EEPROM 6144, OTP 0. CZ on
             // the next line keeps RAM and EEPROM and changes only flash to 192 and the layout to
             // stm32l0_192k.
