@@ -123,7 +123,7 @@ namespace SuperOfflineProgrammer.STM32
                 //清空存储选项字节的缓存区//
                 optionBytes = new byte[0];
                 //当选项字节文本框字符长度不足的时候，返回为配置失败//
-                if (textBoxOfflineOptionNow.Text.Length < 8)
+                if (str.Length < 8)
                 {
                     // Any failure is routed to the catch block, which reports it as 1.
                     throw (new Exception());
