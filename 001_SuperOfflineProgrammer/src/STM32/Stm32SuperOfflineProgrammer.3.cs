@@ -526,11 +526,15 @@ namespace SuperOfflineProgrammer.STM32
 
         private void buttonOfflineWriteImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             writeOfflineImage();
         }
 
         private void buttonEraseTheImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHead = new ImageHead();
             imageHead.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
             eraseOfflineImage(imageHead);
@@ -547,6 +551,8 @@ namespace SuperOfflineProgrammer.STM32
 
         private void buttonOfflineReadImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHead = new ImageHead();
             imageHead.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
             readOfflineImage(imageHead);
