@@ -224,7 +224,7 @@ namespace SuperOfflineProgrammer.Stm8
             stm8ChipList.Add(new Stm8Chip("STM8AF617", ChipType.STM8S005, 48 * 1024, 1536, stm8OptionBytes.stm8AF617OptionBytes));
             stm8ChipList.Add(new Stm8Chip("STM8AF618", ChipType.STM8S005, 64 * 1024, 1536, stm8OptionBytes.stm8AF618OptionBytes));
             stm8ChipList.Add(new Stm8Chip("STM8AF618A", ChipType.STM8S005, 64 * 1024, 2048, stm8OptionBytes.stm8AF618AOptionBytes));
-            stm8ChipList.Add(new Stm8Chip("STM8AF619", ChipType.STM8S005, 32 * 1024, 1024, stm8OptionBytes.stm8AF619OptionBytes));
+            stm8ChipList.Add(new Stm8Chip("STM8AF619", ChipType.STM8S005, 96 * 1024, 1024, stm8OptionBytes.stm8AF619OptionBytes));
             stm8ChipList.Add(new Stm8Chip("STM8AF61A", ChipType.STM8S005, 128 * 1024, 2048, stm8OptionBytes.stm8AF61AOptionBytes));
 
             // The STM8AF62 block starts here. Its sizes follow the STM8AF61 block above, for
