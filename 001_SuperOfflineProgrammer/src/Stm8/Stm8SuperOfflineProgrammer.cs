@@ -360,17 +360,21 @@ namespace SuperOfflineProgrammer.Stm8
             {
                 // OpenOrCreate creates an empty file if the chosen path does not exist. The
                 // zero-length check then returns without loading or logging.
-                FileStream loadFileStream = new FileStream((string)configFilePath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite);
-                if (loadFileStream.Length == 0)
-                    return;
-                BinaryFormatter loadBinaryFormatter = new BinaryFormatter();
-                loadBinaryFormatter.Binder = new ConfigFileBinder();
-                Stm8SuperOfflineProgrammerConfiger load_stm8SuperOfflineProgrammerConfiger = (Stm8SuperOfflineProgrammerConfiger)loadBinaryFormatter.Deserialize(loadFileStream);
-                loadFileStream.Close();
+                Stm8SuperOfflineProgrammerConfiger load_stm8SuperOfflineProgrammerConfiger;
+                using (FileStream loadFileStream = new FileStream((string)configFilePath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    if (loadFileStream.Length == 0)
+                        return;
+                    BinaryFormatter loadBinaryFormatter = new BinaryFormatter();
+                    loadBinaryFormatter.Binder = new ConfigFileBinder();
+                    load_stm8SuperOfflineProgrammerConfiger = (Stm8SuperOfflineProgrammerConfiger)loadBinaryFormatter.Deserialize(loadFileStream);
+                    loadFileStream.Close();
+                }
                 setSettings(load_stm8SuperOfflineProgrammerConfiger);
             }
             catch (Exception)
             {
+                LOG("配置文件载入失败:" + configFilePath);
                 return;
             }
             LOG("已成功载入配置文件:" + configFilePath);
@@ -379,7 +383,7 @@ namespace SuperOfflineProgrammer.Stm8
         /// <summary>
         /// Limits deserialization of project files to this assembly's types, a short list of
         /// mscorlib primitives, and generic List types. Anything else throws, and loadSettings
-        /// catches that and returns without logging.
+        /// catches that and logs a load failure.
         /// </summary>
         private sealed class ConfigFileBinder : SerializationBinder
         {
@@ -857,6 +861,8 @@ namespace SuperOfflineProgrammer.Stm8
                 targetImageInf += "手动运行" + Environment.NewLine;
             if (imageHead.skipToOtherImageMode == 2)
                 targetImageInf += "自动运行" + Environment.NewLine;
+            if (imageHead.skipToOtherImageMode == 3)
+                targetImageInf += "自动模式下检测" + Environment.NewLine;
 
 
             targetImageInf += "跳转到另一个镜像的延时时间:" + imageHead.skipToOtherImageDelayTime + Environment.NewLine;
@@ -1358,7 +1364,11 @@ namespace SuperOfflineProgrammer.Stm8
 
             errorTimes += offlineImage.readData(bin);
 
-
+            if (errorTimes > 0)
+            {
+                LOG("镜像读取失败.");
+                return;
+            }
 
             imageHead = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(bin, imageHead.GetType());
 
@@ -1390,11 +1400,15 @@ namespace SuperOfflineProgrammer.Stm8
 
         private void buttonOfflineWriteImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             writeOfflineImage();
         }
 
         private void buttonEraseTheImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHead = new ImageHead();
             imageHead.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
             eraseOfflineImage(imageHead);
@@ -1414,6 +1428,8 @@ namespace SuperOfflineProgrammer.Stm8
 
         private void buttonOfflineReadImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHead = new ImageHead();
             imageHead.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
             readOfflineImage((object)imageHead);
