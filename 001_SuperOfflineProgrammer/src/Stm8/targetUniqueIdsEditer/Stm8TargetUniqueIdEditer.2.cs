@@ -138,7 +138,7 @@ namespace SuperOfflineProgrammer.STM8.targetUniqueIdsEditer
                     if (bytesStrings.Length != 12) throw new Exception();
                     foreach (string tmpByteString in bytesStrings)
                     {
-                        if (System.Convert.ToInt32(tmpByteString, 16) > 255) throw new Exception();
+                        System.Convert.ToByte(tmpByteString, 16);
                     }
                 }
                 textBoxImageTargetID.BackColor = System.Drawing.Color.LimeGreen;
