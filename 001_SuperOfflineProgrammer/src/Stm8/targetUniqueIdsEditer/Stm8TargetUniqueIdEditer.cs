@@ -178,9 +178,9 @@ namespace SuperOfflineProgrammer.STM8.targetUniqueIdsEditer
                         }
                         foreach (string tmpByte in str)
                         {
-                            // Convert.ToInt32 throws on non-hex text, and values above 255 are
+                            // Convert.ToUInt32 throws on non-hex text, and values above 255 are
                             // rejected: "1FF" is 511, so the box turns red.
-                            if (Convert.ToInt32(tmpByte, 16) > 255)
+                            if (Convert.ToUInt32(tmpByte, 16) > 255)
                             { throw new Exception(); }
                         }
                     }
