@@ -200,7 +200,7 @@ namespace SuperOfflineProgrammer.Syrozo.targetUniqueIdsEditer
                                 // Convert.ToInt32 throws on a token that is not hex, and the catch
                                 // block turns that into red. A hex token above one byte, such as
                                 // "100", is rejected here too.
-                                if (Convert.ToInt32(temp, 16) > 0xFF) throw new Exception();
+                                if ((uint)Convert.ToInt32(temp, 16) > 0xFF) throw new Exception();
                             }
                         }
                     }
