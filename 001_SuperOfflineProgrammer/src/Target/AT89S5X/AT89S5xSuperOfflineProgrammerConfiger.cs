@@ -36,7 +36,7 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
         public bool checkBoxOfflineboolEraseChip = true;
         public bool checkBoxOfflineboolWriteFlash = true;
         public bool checkBoxOfflineboolVerifyFlash = true;
-        public bool radioButtonOfflineEncryptFalse = true;
+        public bool radioButtonOfflineEncryptFalse = false;
         public bool radioButtonOfflineEncryptTrue = true;
 
 
