@@ -253,7 +253,7 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
             // Extended fuse byte. Bits 7 to 2 are reserved, but each gets its own single-bit
             // region with both values listed. This way every bit of the byte belongs to exactly
             // one region and always finds a text.
-            OptionByte extern_byte = new OptionByte("externByte", 0x0003, 0xfd, 0x00);
+            OptionByte extern_byte = new OptionByte("externByte", 0x0002, 0xfd, 0x00);
             optionByteRegion = new OptionByteRegion(0x80, true);
             // Both values of a reserved bit share the same text, so changing the bit changes
             // nothing in the description.
