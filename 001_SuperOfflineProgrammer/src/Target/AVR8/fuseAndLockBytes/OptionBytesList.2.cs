@@ -68,10 +68,10 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
             // is appended last.
             optionBytesAttiny2313A_4313.listOptionByte.Add(optionByte1);
 
-            // For the value 0x62, the three masks below give 0x62 & 0x80 = 0x00, 0x62 & 0x40 =
-            // 0x40 and 0x62 & 0x3f = 0x22, selecting CKDIV8=0, CKOUT=1 and the SUT1:0=10,
-            // CKSEL=0010 entry.
-            OptionByte optionByte2=new OptionByte("lowByte",1,0x62,0x00);
+            // For the value 0x64, the three masks below give 0x64 & 0x80 = 0x00, 0x64 & 0x40 =
+            // 0x40 and 0x64 & 0x3f = 0x24, selecting CKDIV8=0, CKOUT=1 and the SUT1:0=10,
+            // CKSEL=0100 entry.
+            OptionByte optionByte2=new OptionByte("lowByte",1,0x64,0x00);
             // Single-bit regions need exactly two keys, the mask itself for the bit set and 0x00
             // for it cleared.
             optionByteRegion = new OptionByteRegion(0x80,true);
