@@ -207,7 +207,7 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
             oByte.listOptionByteRegion.Add(ob);
             this.optionBytesAtmega128_128L_128A.listOptionByte.Add(oByte);
             //配置ExternByte
-            oByte = new OptionByte("externByte", 3, 0xFD, 0);
+            oByte = new OptionByte("externByte", 2, 0xFD, 0);
             ob = new OptionByteRegion(0x80, true);
             ob.addDictionary(0x00, "保留,无定义");
             ob.addDictionary(0x80, "保留,无定义");
