@@ -121,7 +121,7 @@ LB2	    LB1	    Lock-Bits:
             //----------------------------------------------------------CKOUT的注解
             optionByteRegionTemp = new OptionByteRegion(0x40, true);
             // 0x62 & 0x40 = 0x40, so CKOUT starts on this key.
-            optionByteRegionTemp.addDictionary(0x40, "CKOUT=1:                      CKOUT脚(PB2)输出系统时钟");
+            optionByteRegionTemp.addDictionary(0x40, "CKOUT=1:                      CKOUT脚(PB2)不输出系统时钟");
             optionByteRegionTemp.addDictionary(0x00, "CKOUT=0:                      CKOUT脚(PB2)输出系统时钟");
         
             optionByteTemp.listOptionByteRegion.Add(optionByteRegionTemp);
