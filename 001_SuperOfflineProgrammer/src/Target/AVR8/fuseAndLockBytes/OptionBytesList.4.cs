@@ -127,12 +127,12 @@ namespace SuperOfflineProgrammer.Target.AVR8.fuseAndLockBytes
             optionByteRegion.addDictionary(0x12, "SUT1:0=01 CKSEL1:0=10:  使用芯片内部经校准的8.0MHz谐振频率的RC谐振器 启动延时=6CK(从掉电模式或省电模式启动)/14CK+4ms(复位启动)    建议使用情景:电压上升速度快的电源");
             optionByteRegion.addDictionary(0x22, "SUT1:0=10 CKSEL1:0=10:  使用芯片内部经校准的8.0MHz谐振频率的RC谐振器 启动延时=6CK(从掉电模式或省电模式启动)/14CK+64ms(复位启动)   建议使用情景:电压上升速度慢的电源");
             optionByteRegion.addDictionary(0x32, "SUT1:0=11 CKSEL1:0=10:  使用芯片内部经校准的8.0MHz谐振频率的RC谐振器 启动延时=保留,无定义");
-            // For the 128 kHz source the delay order differs from the other sources: SUT=00 and 01
-            // both give 64 ms, 10 gives 4 ms, and 11 gives 0 ms.
-            optionByteRegion.addDictionary(0x03, "SUT1:0=00 CKSEL1:0=11:  使用芯片内部经校准的128kHz谐振频率的RC谐振器 启动延时=6CK(从掉电模式或省电模式启动)/14CK+64ms(复位启动) 建议使用情景:启用了BOD");
-            optionByteRegion.addDictionary(0x13, "SUT1:0=01 CKSEL1:0=11:  使用芯片内部经校准的128kHz谐振频率的RC谐振器 启动延时=6CK(从掉电模式或省电模式启动)/14CK+64ms(复位启动) 建议使用情景:电压上升速度快的电源");
-            optionByteRegion.addDictionary(0x23, "SUT1:0=10 CKSEL1:0=11:  使用芯片内部经校准的128kHz谐振频率的RC谐振器 启动延时=6CK(从掉电模式或省电模式启动)/14CK+4ms(复位启动)  建议使用情景:电压上升速度慢的电源");
-            optionByteRegion.addDictionary(0x33, "SUT1:0=11 CKSEL1:0=11:  使用芯片内部经校准的128kHz谐振频率的RC谐振器 启动延时=1CK(从掉电模式或省电模式启动)/14CK+0ms(复位启动)");
+            // For the 128 kHz source the delay order matches the other sources: SUT=00 gives 0 ms,
+            // 01 gives 4 ms, 10 gives 64 ms, and 11 is reserved.
+            optionByteRegion.addDictionary(0x03, "SUT1:0=00 CKSEL1:0=11:  使用芯片内部经校准的128kHz谐振频率的RC谐振器 启动延时=6CK(从掉电模式或省电模式启动)/14CK+0ms(复位启动)  建议使用情景:启用了BOD");
+            optionByteRegion.addDictionary(0x13, "SUT1:0=01 CKSEL1:0=11:  使用芯片内部经校准的128kHz谐振频率的RC谐振器 启动延时=6CK(从掉电模式或省电模式启动)/14CK+4ms(复位启动)  建议使用情景:电压上升速度快的电源");
+            optionByteRegion.addDictionary(0x23, "SUT1:0=10 CKSEL1:0=11:  使用芯片内部经校准的128kHz谐振频率的RC谐振器 启动延时=6CK(从掉电模式或省电模式启动)/14CK+64ms(复位启动) 建议使用情景:电压上升速度慢的电源");
+            optionByteRegion.addDictionary(0x33, "SUT1:0=11 CKSEL1:0=11:  使用芯片内部经校准的128kHz谐振频率的RC谐振器 启动延时=保留,无定义");
             ob.listOptionByteRegion.Add(optionByteRegion);
 
             // The low byte goes in second, at address 1.
