@@ -135,12 +135,13 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             this.value = value;
         }
         /// <summary>
-        /// The current value is looked up in the named choices, so it needs an entry in the
-        /// dictionary.
+        /// The current value is looked up in the named choices; a value with no entry in the
+        /// dictionary prints as an empty string.
         /// </summary>
         public override string ToString()
         {
-            return dictionaryValueString[value];
+            string str;
+            return dictionaryValueString.TryGetValue(value, out str) ? str : "";
         }
     }
 
