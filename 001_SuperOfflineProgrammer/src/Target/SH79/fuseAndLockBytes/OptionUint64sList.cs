@@ -157,8 +157,8 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             // The set key, 0x40000000, is the one selected by the default value, because
             // 0x40000100 & 0x40000000 is nonzero.
             optionUint64Region = new OptionUint64Region(0x40000000, true);                                              //40000000
-            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
             optionUint64.listOptionUint64Region.Add(optionUint64Region);
             #endregion
 
@@ -368,8 +368,8 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
 
             #region ISPPIN
             optionUint64Region = new OptionUint64Region(0x40000000, true);                                              //40000000
-            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
             optionUint64.listOptionUint64Region.Add(optionUint64Region);
             #endregion
 
@@ -531,8 +531,8 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
 
             #region ISPPIN
             optionUint64Region = new OptionUint64Region(0x40000000, true);                                              //40000000
-            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
             optionUint64.listOptionUint64Region.Add(optionUint64Region);
             #endregion
 
