@@ -73,6 +73,10 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             {
                 e.Handled = false;
             }
+            else if (char.IsControl(e.KeyChar))
+            {
+                e.Handled = false;
+            }
             else
             {
                 e.Handled = true;
@@ -267,6 +271,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
                             if (textBoxCustomerOption.Text != findOptionByte.getValue().ToString("X08"))
                             {
                                 textBoxCustomerOption.Text = findOptionByte.getValue().ToString("X08");
+                                textBoxCustomerOption.SelectionStart = textBoxCustomerOption.Text.Length;
                             }
                             break;
                         }
@@ -275,6 +280,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
                             if (textBoxS10CP.Text != findOptionByte.getValue().ToString("X02"))
                             {
                                 textBoxS10CP.Text = findOptionByte.getValue().ToString("X02");
+                                textBoxS10CP.SelectionStart = textBoxS10CP.Text.Length;
                             }
                             break;
                         }
@@ -283,6 +289,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
                             if (textBoxS32CP.Text != findOptionByte.getValue().ToString("X02"))
                             {
                                 textBoxS32CP.Text = findOptionByte.getValue().ToString("X02");
+                                textBoxS32CP.SelectionStart = textBoxS32CP.Text.Length;
                             }
                             break;
                         }
@@ -291,6 +298,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
                             if (textBoxSSPUS.Text != findOptionByte.getValue().ToString("X02"))
                             {
                                 textBoxSSPUS.Text = findOptionByte.getValue().ToString("X02");
+                                textBoxSSPUS.SelectionStart = textBoxSSPUS.Text.Length;
                             }
                             break;
                         }
