@@ -57,8 +57,8 @@ namespace SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes
         }
 
         /// <summary>
-        /// Accepts hex digits in either case; setting Handled to true drops any other key so it
-        /// never reaches the text box.
+        /// Accepts hex digits in either case and control keys such as Backspace and Ctrl
+        /// shortcuts; setting Handled to true drops any other key so it never reaches the text box.
         /// </summary>
         void mustHex_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -69,6 +69,10 @@ namespace SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes
                 e.Handled = false;
             }
             else if (ch >= 'a' && ch <= 'f')
+            {
+                e.Handled = false;
+            }
+            else if (char.IsControl(e.KeyChar))
             {
                 e.Handled = false;
             }
@@ -273,13 +277,13 @@ namespace SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes
                     // TextChanged, which calls back into refresh. Typing "1f" stores 31 and
                     // refresh writes "0000001F". That write parses to 31 again, and the next pass
                     // finds the text equal and stops.
-                    case "CustomerOption": labelCustomerOption.Visible = true; textBoxCustomerOption.Visible = true; if (!(textBoxCustomerOption.Text != tempOptionUint64.getValue().ToString("X08"))) continue; textBoxCustomerOption.Text = tempOptionUint64.getValue().ToString("X08"); break;
+                    case "CustomerOption": labelCustomerOption.Visible = true; textBoxCustomerOption.Visible = true; if (!(textBoxCustomerOption.Text != tempOptionUint64.getValue().ToString("X08"))) continue; textBoxCustomerOption.Text = tempOptionUint64.getValue().ToString("X08"); textBoxCustomerOption.SelectionStart = textBoxCustomerOption.Text.Length; break;
 
-                    case "S10CP": if (!(textBoxS10CP.Text != tempOptionUint64.getValue().ToString("X02"))) continue; textBoxS10CP.Text = tempOptionUint64.getValue().ToString("X02"); break;
+                    case "S10CP": if (!(textBoxS10CP.Text != tempOptionUint64.getValue().ToString("X02"))) continue; textBoxS10CP.Text = tempOptionUint64.getValue().ToString("X02"); textBoxS10CP.SelectionStart = textBoxS10CP.Text.Length; break;
 
-                    case "S32CP": if (!(textBoxS32CP.Text != tempOptionUint64.getValue().ToString("X02"))) continue; textBoxS32CP.Text = tempOptionUint64.getValue().ToString("X02"); break;
+                    case "S32CP": if (!(textBoxS32CP.Text != tempOptionUint64.getValue().ToString("X02"))) continue; textBoxS32CP.Text = tempOptionUint64.getValue().ToString("X02"); textBoxS32CP.SelectionStart = textBoxS32CP.Text.Length; break;
 
-                    case "SSPUS": if (!(textBoxSSPUS.Text != tempOptionUint64.getValue().ToString("X02"))) continue; textBoxSSPUS.Text = tempOptionUint64.getValue().ToString("X02"); break;
+                    case "SSPUS": if (!(textBoxSSPUS.Text != tempOptionUint64.getValue().ToString("X02"))) continue; textBoxSSPUS.Text = tempOptionUint64.getValue().ToString("X02"); textBoxSSPUS.SelectionStart = textBoxSSPUS.Text.Length; break;
                     default: break;
                 }
             }
