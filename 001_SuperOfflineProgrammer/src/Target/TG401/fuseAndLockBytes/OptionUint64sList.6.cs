@@ -393,9 +393,10 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
 
             
 
-            // 0x48000000 is 0x40000000 (the OP_ISPPIN key marked 默认) ORed with 0x08000000 (the
-            // OP_OSCDIRVE key marked 默认). The other two arguments match the other models.
-            OptionUint64 newBit = new OptionUint64("CustomerOption", 0x0806, 0x48000000, 0xE0703707, 4);
+            // 0x48000100 is 0x40000000 (the OP_ISPPIN key marked 默认) ORed with 0x08000000 (the
+            // OP_OSCDIRVE key marked 默认) and 0x00000100 (the OP_IO key marked 默认). The other
+            // two arguments match the other models.
+            OptionUint64 newBit = new OptionUint64("CustomerOption", 0x0806, 0x48000100, 0xE0703707, 4);
 
             // The low byte uses the same masks and keys as Sh88f2051: 0x80, 0x40, 0x20, 0x18 and
             // 0x07.
