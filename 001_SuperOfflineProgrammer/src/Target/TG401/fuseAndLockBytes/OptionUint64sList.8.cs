@@ -191,7 +191,6 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
             optionUint64Region.addDictionary(0xC0, "扇区14,15 禁止MOVE指令读取取");
             optionUint64.listOptionUint64Region.Add(optionUint64Region);
             optionUint64sSh_U2.listOptionByte.Add(optionUint64);
-            optionUint64sSh_U2.listOptionByte.Add(optionUint64);
 
             //6
             optionUint64 = new OptionUint64("SSPUS", 0x101A, 0x00, 0xCC, 1);
