@@ -61,12 +61,14 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
         }
 
         /// <summary>
-        /// Only 0–9 and a–f (either case, because the char is lowered first) get through. Every
-        /// other character, control characters included, is swallowed. Pasted text bypasses this
+        /// Only 0–9 and a–f (either case, because the char is lowered first) and control
+        /// characters such as Backspace and copy/paste shortcuts get through. Every other
+        /// character is swallowed. Pasted text bypasses this
         /// filter and is caught by the parse in the TextChanged handlers instead.
         /// </summary>
         private void mustHex_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (Char.IsControl(e.KeyChar)) { e.Handled = false; return; }
             Char c = Char.ToLower(e.KeyChar);
             if (c <= '9' && c >= '0') { e.Handled = false; return; }
             if (c >= 'a' && c <= 'f') { e.Handled = false; return; }
@@ -265,6 +267,7 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
                             if (textBoxCustomerOption.Text != eachOptionByte.getValue().ToString("X08"))
                             {
                                 textBoxCustomerOption.Text = eachOptionByte.getValue().ToString("X08");
+                                textBoxCustomerOption.SelectionStart = textBoxCustomerOption.Text.Length;
                             }
                             break;
                         }
@@ -273,6 +276,7 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
                             if (textBoxS10CP.Text != eachOptionByte.getValue().ToString("X02"))
                             {
                                 textBoxS10CP.Text = eachOptionByte.getValue().ToString("X02");
+                                textBoxS10CP.SelectionStart = textBoxS10CP.Text.Length;
                             }
                             break;
                         }
@@ -281,6 +285,7 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
                             if (textBoxS32CP.Text != eachOptionByte.getValue().ToString("X02"))
                             {
                                 textBoxS32CP.Text = eachOptionByte.getValue().ToString("X02");
+                                textBoxS32CP.SelectionStart = textBoxS32CP.Text.Length;
                             }
                             break;
                         }
@@ -289,6 +294,7 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
                             if (textBoxSSPUS.Text != eachOptionByte.getValue().ToString("X02"))
                             {
                                 textBoxSSPUS.Text = eachOptionByte.getValue().ToString("X02");
+                                textBoxSSPUS.SelectionStart = textBoxSSPUS.Text.Length;
                             }
                             break;
                         }
