@@ -60,14 +60,17 @@ namespace SuperOfflineProgrammer
         {
             try
             {
+                UsbDevice found = null;
                 UsbRegDeviceList allDevices = UsbDevice.AllDevices;
                 foreach (UsbRegistry usbRegistry in allDevices)
                 {
                     if (usbRegistry.SymbolicName.ToLower().Contains(symbolicName.ToLower()))
                     {
-                        usbDevice = usbRegistry.Device;
+                        found = usbRegistry.Device;
                     }
                 }
+                if (found == null) { return false; }
+                usbDevice = found;
             }
             catch { return false; }
             if (usbDevice == null) { return false; }
@@ -77,6 +80,7 @@ namespace SuperOfflineProgrammer
         {
             try
             {
+                closeDevice();
                 UsbDeviceFinder usbFinder = new UsbDeviceFinder(Vid, Pid);
                 usbDevice = UsbDevice.OpenUsbDevice(usbFinder);
             }
@@ -101,7 +105,7 @@ namespace SuperOfflineProgrammer
             Int16 wIndex = (Int16)(data5 * 256 + data4);
             int usedTransferBytes = 0;
             UsbSetupPacket upk = new UsbSetupPacket(Convert.ToByte(UsbCtrlFlags.RequestType_Vendor | UsbCtrlFlags.Direction_Out | UsbCtrlFlags.Recipient_Device),
-                bRequest, wValue, wIndex, Convert.ToInt16(outDataBuf.Length & 0xff));
+                bRequest, wValue, wIndex, Convert.ToInt16(outDataBuf.Length));
             try
             {
                 usbDevice.ControlTransfer(ref upk, outDataBuf, outDataBuf.Length, out usedTransferBytes);
