@@ -23,6 +23,7 @@ namespace SuperOfflineProgrammer.Remote.Client
         int serverPort;
         bool isExit;
         TcpClient client;
+        readonly object sendLock = new object();
 
         public BinaryReader binaryReader = null;
         public BinaryWriter binaryWriter = null;
@@ -101,8 +102,11 @@ namespace SuperOfflineProgrammer.Remote.Client
             try
             {
                 //发送输入的信息并刷新清除
-                binaryWriter.Write(message);
-                binaryWriter.Flush();
+                lock (sendLock)
+                {
+                    binaryWriter.Write(message);
+                    binaryWriter.Flush();
+                }
                 return 0;
             }
             catch
@@ -206,9 +210,12 @@ namespace SuperOfflineProgrammer.Remote.Client
                     {
                         LOG("已与服务器断开连接");
 
-                        buttonLoginServer.Enabled = true;
-                        buttonlogoutServer.Enabled = false;
-                        buttonSentChartMessage.Enabled = false;
+                        this.BeginInvoke((MethodInvoker)delegate
+                        {
+                            buttonLoginServer.Enabled = true;
+                            buttonlogoutServer.Enabled = false;
+                            buttonSentChartMessage.Enabled = false;
+                        });
                     }
 
                     break;
@@ -263,9 +270,9 @@ namespace SuperOfflineProgrammer.Remote.Client
                         {
                             continue;
                         }
-                        UInt32 imageNum = Convert.ToUInt32(message_pReceive[1], 10);
+                        UInt32 imageNum;
                         byte[] imageBin;
-                        if (readOfflineImageToBin(imageNum, out imageBin) == 0)
+                        if (UInt32.TryParse(message_pReceive[1], out imageNum) && readOfflineImageToBin(imageNum, out imageBin) == 0)
                         {
                             sendMessage("向服务器回送镜像配置," + Convert.ToBase64String(imageBin));
                             LOG(String.Format("{0}号镜像配置读取成功", imageNum));
@@ -283,8 +290,8 @@ namespace SuperOfflineProgrammer.Remote.Client
                             continue;
                         }
                         ImageHead imageHeadTarget = new ImageHead();
-                        imageHeadTarget.imageNum = Convert.ToUInt32(message_pReceive[1], 10);
-                        if (eraseOfflineImage(imageHeadTarget) == 0)
+                        bool validNum = UInt32.TryParse(message_pReceive[1], out imageHeadTarget.imageNum);
+                        if (validNum && eraseOfflineImage(imageHeadTarget) == 0)
                         {
                             sendMessage("向服务器发消息," + String.Format("{0}号镜像已擦除", message_pReceive[1]));
                         }
@@ -328,9 +335,17 @@ namespace SuperOfflineProgrammer.Remote.Client
                         sendMessage("向服务器发消息,配置写入失败");
                         continue;
                     }
-                    byte[] offlineProgrammerConfigBin = Convert.FromBase64String(message_pReceive[2]);
-                    uint writeCmd = Convert.ToUInt32(message_pReceive[1], 10);
-                    if (writeConfig(writeCmd, offlineProgrammerConfigBin) == 0)
+                    byte[] offlineProgrammerConfigBin;
+                    try
+                    {
+                        offlineProgrammerConfigBin = Convert.FromBase64String(message_pReceive[2]);
+                    }
+                    catch (FormatException)
+                    {
+                        offlineProgrammerConfigBin = null;
+                    }
+                    uint writeCmd;
+                    if (offlineProgrammerConfigBin != null && uint.TryParse(message_pReceive[1], out writeCmd) && writeConfig(writeCmd, offlineProgrammerConfigBin) == 0)
                     {
                         sendMessage("向服务器发消息,配置写入成功");
                     }
@@ -473,6 +488,11 @@ namespace SuperOfflineProgrammer.Remote.Client
             usbCmd.standard.address = imageHead.imageNum;
             resultFlag += offlineImage.writeCmd(usbCmd);
             resultFlag += offlineImage.readData(imageBin);
+            if (resultFlag > 0)
+            {
+                LOG("镜像" + imageHead.imageNum + "删除失败.");
+                return 1;
+            }
             imageHead = (ImageHead)OfflineProgrammerUsbInterface.BytesToStruct(imageBin, imageHead.GetType());
             if ((imageHead.imageTimes > 0) || (imageHead.lossTimes != 0))
             {
