@@ -368,14 +368,19 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                 // Each connection gets its own RemoteClient and its own ReceiveData work item, so
                 // one slow client does not hold up the accept loop.
                 RemoteClient remoteClient = new RemoteClient(client);
-                //开始新线程处理与客户端交互
-                ThreadPool.QueueUserWorkItem(new WaitCallback(ReceiveData), remoteClient);
-                // Added after its receive work is queued, so the Count in the log line already
-                // includes the new client; for example the third connection logs 3.
-                listRemoteClient.Add(remoteClient);
                 // RemoteEndPoint gives the client's address and port, which identifies the
                 // connection in the log.
-                LOG(string.Format("检测到[{0}]接入,当前连接数={1}", client.Client.RemoteEndPoint, listRemoteClient.Count));
+                object endPoint = client.Client.RemoteEndPoint;
+                // Added on the UI thread, where RemoveUser and the list box also use the list,
+                // and queued before the receive work, so a RemoveUser for this client always
+                // comes after the Add. The Count in the log line includes the new client.
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    listRemoteClient.Add(remoteClient);
+                    LOG(string.Format("检测到[{0}]接入,当前连接数={1}", endPoint, listRemoteClient.Count));
+                });
+                //开始新线程处理与客户端交互
+                ThreadPool.QueueUserWorkItem(new WaitCallback(ReceiveData), remoteClient);
             }
         }
     }
