@@ -78,10 +78,9 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                     break;
                 }
 
-                // Splits on every comma. For example, "登录服务器,7" gives the two parts "登录服务器" and
-                // "7". Text after a second comma goes into further parts that no branch ever
-                // reads.
-                string[] splitString = receivedString.Split(',');
+                // Splits at the first comma only. For example, "登录服务器,7" gives the two parts "登录服务器"
+                // and "7". Text after a second comma stays in the second part.
+                string[] splitString = receivedString.Split(new char[] { ',' }, 2);
 
                 // Split removed the separator, so it is put back on the first part to match the
                 // comma-ended constants below. A bare "登出服务器" with no argument becomes "登出服务器,"
@@ -119,8 +118,8 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                     // the loop.
                     return;
                 }
-                // Only parts[1] is logged. For "向服务器发消息,hi,there" the logged text is "hi". A
-                // message with no text part is dropped without any log entry.
+                // parts[1] is everything after the first comma. For "向服务器发消息,hi,there" the logged
+                // text is "hi,there". A message with no text part is dropped without any log entry.
                 if (splitString[0] == @"向服务器发消息," && splitString.Length > 1)
                 {
                     // Names the device by the userName set at login. Before any login, it prints
