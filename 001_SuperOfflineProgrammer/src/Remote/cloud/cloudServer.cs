@@ -182,8 +182,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
                     break;
                 }
                 RemoteClient client = new RemoteClient(newClient);
-                // Each client gets its own receive loop on a pool thread.
-                ThreadPool.QueueUserWorkItem(new WaitCallback(ReceiveData), client);
+                // Added before its receive loop starts, so a RemoveUser for it always comes after.
                 lock (listRemoteClient)
                 {
                     listRemoteClient.Add(client);
@@ -191,6 +190,8 @@ namespace SuperOfflineProgrammer.Remote.cloud
                     this.BeginInvoke(new OtherThreadDelegate(refreshClientList), new object[] { listRemoteClient.ToArray() });
                     LOG(String.Format("检测到[{0}]接入,当前连接数={1}", client.userName, listRemoteClient.Count));
                 }
+                // Each client gets its own receive loop on a pool thread.
+                ThreadPool.QueueUserWorkItem(new WaitCallback(ReceiveData), client);
             }
         }
 
