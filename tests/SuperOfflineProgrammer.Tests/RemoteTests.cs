@@ -69,6 +69,35 @@ namespace SuperOfflineProgrammer.Tests
         }
 
         [Fact]
+        public void ServerWithEmptyPasswordBoxLogsImageConfigAsFailedRead()
+        {
+            ServerControler server = new ServerControler();
+            Form serverForm = Host(server, 0);
+            try
+            {
+                Find<RadioButton>(server, "radioButtonStm32").Checked = true;
+                server.stm32SuperOfflineProgrammer.textBoxOfflineImagePassword.Text = "";   // the STM32 page lets the box be emptied
+                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                TcpClient far = new TcpClient();
+                far.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+                RemoteClient remoteClient = new RemoteClient(listener.AcceptTcpClient());
+                listener.Stop();
+                BinaryWriter writer = new BinaryWriter(far.GetStream());
+                writer.Write("向服务器回送镜像配置," + Convert.ToBase64String(OfflineProgrammerUsbInterface.StructToBytes(new ImageHead { imageTimes = 1 })));
+                writer.Flush();
+                far.Close();   // the receive loop ends at the next read
+
+                typeof(ServerControler).GetMethod("ReceiveData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(server, new object[] { remoteClient });
+                WaitFor(() => server.textBoxOfflineLog.Text.Contains("镜像读取失败!"));
+            }
+            finally
+            {
+                serverForm.Dispose();
+            }
+        }
+
+        [Fact]
         public void CloudServerKeepsPushedImageAndRefusesUsedUpExpiredOrUnknownFetch()
         {
             SmtpSink.SmtpSink sink = new SmtpSink.SmtpSink(0, Path.Combine(Path.GetTempPath(), "RemoteTestsMail"));
