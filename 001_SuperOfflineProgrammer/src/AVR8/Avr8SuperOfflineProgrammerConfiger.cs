@@ -32,9 +32,9 @@ namespace SuperOfflineProgrammer.AVR8
         public bool checkBoxBoolWriteLockBits = false;
         public bool checkBoxReloadOnDataChanged = false;
         /// <summary>
-        /// Both encrypt radio buttons default to true here, unlike the STM32 and GD32 classes.
+        /// The encrypt radio buttons default to encrypted, as in the STM32 and GD32 classes.
         /// </summary>
-        public bool radioButtonOfflineEncryptFalse = true;
+        public bool radioButtonOfflineEncryptFalse = false;
         public bool radioButtonOfflineEncryptTrue = true;
         public string comboBoxOfflineImageNum = "0";
         public string comboBoxSelectChip = "ATmega8A";

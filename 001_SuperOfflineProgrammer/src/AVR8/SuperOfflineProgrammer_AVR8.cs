@@ -37,7 +37,7 @@ namespace SuperOfflineProgrammer.AVR8
         public bool checkBoxOfflineboolWriteFlash = true;
         public bool checkBoxOfflineboolVerifyFlash = true;
         public bool checkBoxOfflineboolUidEncrypt;
-        public bool radioButtonOfflineEncryptFalse = true;
+        public bool radioButtonOfflineEncryptFalse = false;
         public bool radioButtonOfflineEncryptTrue = true;
         public bool checkBoxOfflineboolPreWriteFuseBits;
         public bool checkBoxOfflineboolWriteEeprom;

@@ -24,10 +24,10 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
         public bool checkBoxBoolWriteLockBits=false;//脱机烧录过程是否设置锁定位。
         public bool checkBoxReloadOnDataChanged=false;//是否数据一改变就全部更新编辑窗口中的数据。
         /// <summary>
-        /// Both encrypt radio flags default to true here; nothing in this class keeps them mutually
+        /// The encrypt radio flags default to encrypted; nothing in this class keeps them mutually
         /// exclusive.
         /// </summary>
-        public bool radioButtonOfflineEncryptFalse=true;//是否启用了随机加密。
+        public bool radioButtonOfflineEncryptFalse=false;//是否启用了随机加密。
         public bool radioButtonOfflineEncryptTrue=true;//是否写随机加密位。
         public string comboBoxOfflineImageNum = "0";//当前目标机控制镜像。
         public string comboBoxSelectChip = "AT89S51";//选择的目标机型。
