@@ -179,6 +179,20 @@ namespace SuperOfflineProgrammer.Tests
         }
 
         [Fact]
+        public void TargetUniqueIdWithEightDigitByteIsRefused()
+        {
+            OnPage(page =>
+            {
+                Stm8TargetUniqueIdEditer editer = Ctl<Stm8TargetUniqueIdEditer>(page, "targetUniqueIdEditer");
+                TextBox box = Ctl<TextBox>(editer, "textBoxImageTargetID");
+                box.Text = "01 02 03 04 05 06 07 08 09 0A 0B FFFFFFFF";
+                Assert.Equal(System.Drawing.Color.Red, box.BackColor);
+                Click(editer, "buttonAddTargetUniqueId_Click");
+                Assert.Empty(editer.listTargetUniqueId);
+            });
+        }
+
+        [Fact]
         public void ProjectSavedAndLoadedBackGivesSameSettings()
         {
             string path = Path.Combine(Path.GetTempPath(), "stm8-" + Path.GetRandomFileName() + ".stm8Config");
