@@ -67,8 +67,9 @@ namespace SuperOfflineProgrammer.Target.SpiNandFlash.fuseAndLockBytes
         }
         public override string ToString()
         {
-            // Throws KeyNotFoundException when the current value has no label.
-            return dictionaryValueString[value];
+            // A current value with no label prints as an empty string.
+            string str;
+            return dictionaryValueString.TryGetValue(value, out str) ? str : "";
         }
     }
 }
