@@ -98,8 +98,8 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
                 tmpregion.addDictionary(0x80000000, "OP_ISP:1:         禁止ISP功能                          -Disable ISP function.");
                 tmp.listOptionUint64Region.Add(tmpregion);
                 tmpregion = new OptionUint64Region(0x40000000, true);
-                tmpregion.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-                tmpregion.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+                tmpregion.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+                tmpregion.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
                 tmp.listOptionUint64Region.Add(tmpregion);
                 // Bits 27 and 28 take a two-bit code shifted left by 27, so 01 becomes 0x08000000
                 // and 10 becomes 0x10000000. Code 11, which would be 0x18000000, has no entry.
@@ -333,8 +333,8 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
                 tmpregion.addDictionary(0x80000000, "OP_ISP:1:         禁止ISP功能                          -Disable ISP function.");
                 tmp.listOptionUint64Region.Add(tmpregion);
                 tmpregion = new OptionUint64Region(0x40000000, true);
-                tmpregion.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-                tmpregion.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+                tmpregion.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+                tmpregion.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
                 tmp.listOptionUint64Region.Add(tmpregion);
                 tmpregion = new OptionUint64Region(0x18000000, true);
                 tmpregion.addDictionary(0x00000000, "OP_OSCDIRVE:00:   外部振荡器驱动能力为： Minimum");

@@ -127,8 +127,8 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
             // Bit 30. It is set in the default word 0x40000100, so this field starts on its
             // 0x40000000 entry, the one whose text is flagged default.
             optionUint64Region = new OptionUint64Region(0x40000000, true);
-            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
             optionUint64.listOptionUint64Region.Add(optionUint64Region);
             // The word joins the container only after all its fields are attached, so the list
             // never holds a half-described word.
@@ -298,8 +298,8 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
             optionUint64.listOptionUint64Region.Add(optionUint64Region);
 
             optionUint64Region = new OptionUint64Region(0x40000000, true);
-            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
             optionUint64.listOptionUint64Region.Add(optionUint64Region);
 
             // Two-bit field at bits 27 and 28. Pattern 01 is 0x08000000, 10 is 0x10000000; the
