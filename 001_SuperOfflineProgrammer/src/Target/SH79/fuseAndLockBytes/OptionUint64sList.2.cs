@@ -29,7 +29,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
                 // The cast widens the uint literal to UInt64. The last argument is 4 here, where
                 // the masks reach bit 31, and 1 on the later entries, whose masks all fit in the
                 // low eight bits.
-                OptionUint64 tmp = new OptionUint64("CustomerOption", 2054, 0x48000000, (UInt64)0xe0703707, 4);
+                OptionUint64 tmp = new OptionUint64("CustomerOption", 2054, 0x48000100, (UInt64)0xe0703707, 4);
                 // Mask 0x0080 selects bit 7 alone, so its two keys are 0 and the mask itself. The
                 // other single-bit regions in this entry follow the same pattern: 0x40, 0x20,
                 // 0x8000, 0x0800, 0x0100 and the single bits in the top byte.
@@ -279,7 +279,7 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
                 // The constructor arguments, region masks and keys here are the same as in the
                 // CustomerOption entry of initZen3309a. The two are separate objects, so changing
                 // that layout means editing both methods.
-                OptionUint64 tmp = new OptionUint64("CustomerOption", 2054, 0x48000000, (UInt64)0xe0703707, 4);
+                OptionUint64 tmp = new OptionUint64("CustomerOption", 2054, 0x48000100, (UInt64)0xe0703707, 4);
                 OptionUint64Region tmpregion = new OptionUint64Region(0x0080, true);
                 tmpregion.addDictionary(0x00000000, "OP_WDT:0:         禁用看门狗工作(默认)                 -Disable WDT function (Default)");
                 tmpregion.addDictionary(0x00000080, "OP_WDT:1:         允许看门狗工作                       -Enable WDT function");
