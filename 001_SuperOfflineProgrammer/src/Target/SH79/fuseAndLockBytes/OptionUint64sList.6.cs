@@ -131,7 +131,6 @@ namespace SuperOfflineProgrammer.Target.SH79.fuseAndLockBytes
             oR.addDictionary(128,"保留,无定义"); oR.addDictionary(192,"扇区14,15 禁止MOVE指令读取取");}
             o.listOptionUint64Region.Add(oR);
             optionUint64sSh_U2.listOptionByte.Add(o);
-            optionUint64sSh_U2.listOptionByte.Add(o);
 
             // SSPUS has only two regions: mask 48 (bits 4 and 5) and mask 3 (bits 0 and 1). Bits
             // 2, 3, 6 and 7 belong to no region. The regions are listed high bits first, so region
