@@ -191,6 +191,21 @@ namespace SuperOfflineProgrammer.Tests
         }
 
         [Fact]
+        public void SpiNandOptionBoxTypesDigitsInOrder()
+        {
+            OnSpiNand(page =>
+            {
+                TextBox box = ((SpiNandOptions)page.tabPageOptionBytes.Controls[0]).textBoxCustomerOption;
+                box.Text = "0";   // rewritten as 00000000
+                foreach (string key in new[] { "2", "0" })
+                {
+                    box.SelectedText = key;   // typed at the caret
+                }
+                Assert.Equal("00000020", box.Text);
+            });
+        }
+
+        [Fact]
         public void SpiNandReadImageNeedsPasswordAndEraseRemovesIt()
         {
             OnSpiNand(page =>
