@@ -89,6 +89,18 @@ namespace SuperOfflineProgrammer.Tests
             });
         }
 
+        [Theory]
+        [InlineData("SH88F2051A")]
+        [InlineData("ZEN3309A")]
+        public void Sh79CustomerOptionDefaultsIoToQuasiBidirectional(string chip)
+        {
+            OnPage<Sh79SuperOfflineProgrammer>(page =>
+            {
+                page.comboBoxSelectChip.Text = chip;
+                Assert.Equal("48000100", Get<Sh79OptionBytesEditer>(page, "sh79OptionBytesEditer1").textBoxCustomerOption.Text);   // OP_IO:1 marked 默认
+            });
+        }
+
         [Fact]
         public void Sh79FlashFileLoadsAndReloadsWhenChanged()
         {
