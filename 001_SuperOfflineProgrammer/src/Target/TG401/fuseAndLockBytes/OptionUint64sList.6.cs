@@ -326,8 +326,8 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
             // OP_ISPPIN is bit 30, and its set key 0x40000000 carries the 默认 marker. That is the
             // other bit present in the third argument 0x40000100.
             newRegion = new OptionUint64Region(0x40000000, true);
-            newRegion.addDictionary((ulong)(0x00000000), "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-            newRegion.addDictionary((ulong)(0x40000000), "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+            newRegion.addDictionary((ulong)(0x00000000), "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+            newRegion.addDictionary((ulong)(0x40000000), "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
             newBit.listOptionUint64Region.Add(newRegion);
             // This CustomerOption ends with eleven regions with non-overlapping masks, added in
             // the order they were built.
@@ -453,8 +453,8 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
             newRegion.addDictionary((ulong)(0x80000000), "OP_ISP:1:         禁止ISP功能                          -Disable ISP function.");
             newBit.listOptionUint64Region.Add(newRegion);
             newRegion = new OptionUint64Region(0x40000000, true);
-            newRegion.addDictionary((ulong)(0x00000000), "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)");
-            newRegion.addDictionary((ulong)(0x40000000), "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+            newRegion.addDictionary((ulong)(0x00000000), "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low");
+            newRegion.addDictionary((ulong)(0x40000000), "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
             newBit.listOptionUint64Region.Add(newRegion);
 
             // OP_OSCDIRVE is two bits wide (bits 27 and 28), and its keys are shifted by 27. For

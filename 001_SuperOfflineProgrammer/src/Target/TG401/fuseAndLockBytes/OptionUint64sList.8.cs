@@ -316,8 +316,8 @@ namespace SuperOfflineProgrammer.Target.TG401.fuseAndLockBytes
             // The labelled default is the set bit 0x40000000, which matches the 0x48000000 part of
             // the third constructor argument.
             optionUint64Region = new OptionUint64Region(0x40000000, true);
-            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-SCM is invalid in warm up period (Default)"); 
-            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-SCM is valid in warm up period");
+            optionUint64Region.addDictionary(0x00000000, "OP_ISPPIN:0:      仅当P3.4和P3.5同时为低时进入ISP模式）-Enter ISP mode only when P3.4 and P3.5 are both low"); 
+            optionUint64Region.addDictionary(0x40000000, "OP_ISPPIN:1:      进ISP模式时不检测P3.4和P3.5状态(默认)-Do not check P3.4 and P3.5 when entering ISP mode (Default)");
             optionUint64.listOptionUint64Region.Add(optionUint64Region);            
 
             // Two-bit field in bits 27-28, with labels for 00, 01 and 10; the default, 01, is
