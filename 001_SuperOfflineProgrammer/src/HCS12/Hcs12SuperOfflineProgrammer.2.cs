@@ -179,7 +179,7 @@ namespace SuperOfflineProgrammer.HCS12
             {
                 Hcs12SuperOfflineProgrammerConfiger tempsetting = getSettings();
 
-                using (System.IO.Stream fStream = new FileStream(configFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))//把文件设置成非独占状态读写方式
+                using (System.IO.Stream fStream = new FileStream(configFilePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))//把文件设置成非独占状态读写方式
                 {
                     BinaryFormatter bFormatter = new BinaryFormatter();
                     bFormatter.Serialize(fStream, tempsetting);
