@@ -401,9 +401,11 @@ namespace SuperOfflineProgrammer.SH79
         }
 
 
+        private bool loadSettingsSucceeded;
         //读取配置文件
         private void loadSettings(object configFilePath)
         {
+            loadSettingsSucceeded = false;
             // Takes an object and casts it to string inside the try, so a non-string argument
             // fails into the silent catch like any other error.
             Sh79SuperOfflineProgrammerConfiger sh79SuperOfflineProgrammerConfiger;
@@ -431,6 +433,7 @@ namespace SuperOfflineProgrammer.SH79
                 // file therefore leaves the panel as it was, unless setSettings itself throws
                 // partway through.
                 this.setSettings(sh79SuperOfflineProgrammerConfiger);
+                loadSettingsSucceeded = true;
             }
             catch
             {

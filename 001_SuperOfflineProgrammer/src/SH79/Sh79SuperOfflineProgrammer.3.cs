@@ -253,6 +253,11 @@ namespace SuperOfflineProgrammer.SH79
                         // the settings just loaded. Files are processed in the dialog's FileNames
                         // order.
                         loadSettings(fn);
+                        if (!loadSettingsSucceeded)
+                        {
+                            LOG("配置文件载入失败,已跳过:" + fn);
+                            continue;
+                        }
                         // Short-circuit: an unseen number is written without asking. A repeated
                         // number prompts with the new file's comment, and only Yes overwrites. A
                         // repeat that is written is appended again, which does no harm to the
