@@ -118,6 +118,24 @@ namespace SuperOfflineProgrammer.Tests
             });
         }
 
+        [Fact]
+        public void KinetisChipPickSetsFamilyFlashSizeAndPages()
+        {
+            OnPage(typeof(Kinetis.KinetisSuperOfflineProgrammer), page =>
+            {
+                ComboBox chips = (ComboBox)Get(page, "comboBoxSelectChip");
+                ImageHead head;
+                chips.SelectedIndex = chips.FindStringExact("MK22FN512xxx12");
+                Image(page, out head);
+                Assert.Equal(ChipType.KINETIS_K, head.targetChipType);
+                chips.SelectedIndex = chips.FindStringExact("MKV30F128xxx10");
+                Image(page, out head);
+                Assert.Equal(128u * 1024, head.targetChipFlashSize);
+                chips.SelectedIndex = chips.FindStringExact("MKL34Z64xxx4");
+                Assert.Equal(64, ((CheckedListBox)Get(page, "checkedListBoxFlashPage")).Items.Count);
+            });
+        }
+
         [Theory, MemberData(nameof(Pages))]
         public void OptionByteSetInEditorGoesIntoImage(Type pageType)
         {
