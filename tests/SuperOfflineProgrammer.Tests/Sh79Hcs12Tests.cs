@@ -102,6 +102,16 @@ namespace SuperOfflineProgrammer.Tests
         }
 
         [Fact]
+        public void Sh79F0819HasEightKilobytesOfFlashPages()
+        {
+            OnPage<Sh79SuperOfflineProgrammer>(page =>
+            {
+                page.comboBoxSelectChip.Text = "SH79F0819";
+                Assert.Equal(8, Get<CheckedListBox>(page, "checkedListBoxFlashPage").Items.Count);
+            });
+        }
+
+        [Fact]
         public void Sh79FlashFileLoadsAndReloadsWhenChanged()
         {
             OnPage<Sh79SuperOfflineProgrammer>(page =>
