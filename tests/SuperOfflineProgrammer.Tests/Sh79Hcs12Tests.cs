@@ -288,6 +288,16 @@ namespace SuperOfflineProgrammer.Tests
             });
         }
 
+        [Fact]
+        public void Hcs12Sc9s12xq512FlashStartsWhereTheOtherXq512sDo()
+        {
+            OnPage<Hcs12SuperOfflineProgrammer>(page =>
+            {
+                page.comboBoxSelectChip.Text = "SC9S12XQ512";
+                Assert.Equal("780000", page.renroLioHexFileEditerPFlashData.textBoxOffset.Text);
+            });
+        }
+
         /// <summary>One file holding OTP (0x40C0), D-FLASH (0x4400) and P-FLASH (0x38000-0x3FFFF) of an MC9S12HA32.</summary>
         [Fact]
         public void Hcs12CombinedFileSplitsIntoThreeBuffers()
