@@ -298,6 +298,17 @@ namespace SuperOfflineProgrammer.Tests
             });
         }
 
+        [Fact]
+        public void Hcs12AutomaticPowerGivesAutomaticCode()
+        {
+            OnPage<Hcs12SuperOfflineProgrammer>(page =>
+            {
+                page.comboBoxOfflineOutPower.Text = "自动";
+                page.writeOfflineImageToBin(out byte[] headBin, out byte[] body);
+                Assert.Equal(1u, Head(headBin).imageVoltage);
+            });
+        }
+
         /// <summary>One file holding OTP (0x40C0), D-FLASH (0x4400) and P-FLASH (0x38000-0x3FFFF) of an MC9S12HA32.</summary>
         [Fact]
         public void Hcs12CombinedFileSplitsIntoThreeBuffers()
