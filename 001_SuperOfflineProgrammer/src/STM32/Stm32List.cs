@@ -930,15 +930,15 @@ namespace SuperOfflineProgrammer.STM32
             stm32ChipList.Add(new Stm32Chip("STM32F205ZG", ChipType.stm32F2, 1024, 128, Stm32PageBound.stm32f2_1024k, 0, 528, optionBytesList.stm32F4_205_07_15_17_xG_OptionBytes));
             // F207 starts at 256 flash and carries RAM 128 at every size. In F205, RAM rises from
             // 64 to 96 to 128 as flash grows.
-            stm32ChipList.Add(new Stm32Chip("STM32F207IC", ChipType.stm32F2, 256, 128, Stm32PageBound.stm32f2_512k, 0, 528, optionBytesList.stm32F205_07_15_17_xC_OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32F207IC", ChipType.stm32F2, 256, 128, Stm32PageBound.stm32f2_256k, 0, 528, optionBytesList.stm32F205_07_15_17_xC_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207IE", ChipType.stm32F2, 512, 128, Stm32PageBound.stm32f2_512k, 0, 528, optionBytesList.stm32F4_205_07_15_17_xE_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207IF", ChipType.stm32F2, 768, 128, Stm32PageBound.stm32f2_768k, 0, 528, optionBytesList.stm32F205_07_15_17_xF_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207IG", ChipType.stm32F2, 1024, 128, Stm32PageBound.stm32f2_1024k, 0, 528, optionBytesList.stm32F4_205_07_15_17_xG_OptionBytes));
-            stm32ChipList.Add(new Stm32Chip("STM32F207VC", ChipType.stm32F2, 256, 128, Stm32PageBound.stm32f2_512k, 0, 528, optionBytesList.stm32F205_07_15_17_xC_OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32F207VC", ChipType.stm32F2, 256, 128, Stm32PageBound.stm32f2_256k, 0, 528, optionBytesList.stm32F205_07_15_17_xC_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207VE", ChipType.stm32F2, 512, 128, Stm32PageBound.stm32f2_512k, 0, 528, optionBytesList.stm32F4_205_07_15_17_xE_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207VF", ChipType.stm32F2, 768, 128, Stm32PageBound.stm32f2_768k, 0, 528, optionBytesList.stm32F205_07_15_17_xF_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207VG", ChipType.stm32F2, 1024, 128, Stm32PageBound.stm32f2_1024k, 0, 528, optionBytesList.stm32F4_205_07_15_17_xG_OptionBytes));
-            stm32ChipList.Add(new Stm32Chip("STM32F207ZC", ChipType.stm32F2, 256, 128, Stm32PageBound.stm32f2_512k, 0, 528, optionBytesList.stm32F205_07_15_17_xC_OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32F207ZC", ChipType.stm32F2, 256, 128, Stm32PageBound.stm32f2_256k, 0, 528, optionBytesList.stm32F205_07_15_17_xC_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207ZE", ChipType.stm32F2, 512, 128, Stm32PageBound.stm32f2_512k, 0, 528, optionBytesList.stm32F4_205_07_15_17_xE_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207ZF", ChipType.stm32F2, 768, 128, Stm32PageBound.stm32f2_768k, 0, 528, optionBytesList.stm32F205_07_15_17_xF_OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F207ZG", ChipType.stm32F2, 1024, 128, Stm32PageBound.stm32f2_1024k, 0, 528, optionBytesList.stm32F4_205_07_15_17_xG_OptionBytes));
