@@ -487,11 +487,15 @@ namespace SuperOfflineProgrammer.GD32
 
         private void buttonOfflineWriteImage_Click(object sender, EventArgs e)
         {
+            if (this.commonThread.IsAlive)
+                return;
             this.writeOfflineImage();
         }
 
         private void buttonEraseTheImage_Click(object sender, EventArgs e)
         {
+            if (this.commonThread.IsAlive)
+                return;
             ImageHead imageHeadTarget = new ImageHead {
                 imageNum = Convert.ToUInt32(this.comboBoxOfflineImageNum.Text, 10)
             };
@@ -509,6 +513,8 @@ namespace SuperOfflineProgrammer.GD32
 
         private void buttonOfflineReadImage_Click(object sender, EventArgs e)
         {
+            if (this.commonThread.IsAlive)
+                return;
             ImageHead imageHeadTarget = new ImageHead {
                 imageNum = Convert.ToUInt32(this.comboBoxOfflineImageNum.Text, 10)
             };
