@@ -206,7 +206,7 @@ namespace SuperOfflineProgrammer.GD32
                 if (imageHead.lastOperate == 3)
                 { textInf += "复位模式=重上电" + Environment.NewLine; }
                 textInf += "跳转到另一个镜像时的运行的方式:";
-                // The label above has no line break of its own. With a mode other than 0, 1 or 2,
+                // The label above has no line break of its own. With a mode other than 0 to 3,
                 // the next label runs onto the same line.
                 if (imageHead.skipToOtherImageMode == 0)
                     textInf += "不跳转" + Environment.NewLine;
@@ -214,6 +214,8 @@ namespace SuperOfflineProgrammer.GD32
                     textInf += "手动运行" + Environment.NewLine;
                 if (imageHead.skipToOtherImageMode == 2)
                     textInf += "自动运行" + Environment.NewLine;
+                if (imageHead.skipToOtherImageMode == 3)
+                    textInf += "自动模式下检测" + Environment.NewLine;
                 textInf += "跳转到另一个镜像的延时时间:" + imageHead.skipToOtherImageDelayTime + Environment.NewLine;
                 textInf += "跳转的目标镜像号:" + imageHead.skipTargetImageNum + Environment.NewLine;
 

@@ -222,11 +222,12 @@ namespace SuperOfflineProgrammer.STM32
                     str += "复位模式=重上电" + Environment.NewLine;
                     break;
             }
-            // Modes other than 0, 1 and 2 add nothing after this heading, not even a line break.
+            // Modes other than 0 to 3 add nothing after this heading, not even a line break.
             str += "跳转到另一个镜像时的运行的方式:";
             if (imageHead.skipToOtherImageMode == 0) str += "不跳转" + Environment.NewLine;
             if (imageHead.skipToOtherImageMode == 1) str += "手动运行" + Environment.NewLine;
             if (imageHead.skipToOtherImageMode == 2) str += "自动运行" + Environment.NewLine;
+            if (imageHead.skipToOtherImageMode == 3) str += "自动模式下检测" + Environment.NewLine;
             str += "跳转到另一个镜像的延时时间:" + imageHead.skipToOtherImageDelayTime + Environment.NewLine;
             str += "跳转的目标镜像号:" + imageHead.skipTargetImageNum + Environment.NewLine;
             str += "FLASH数据量=" + imageHead.imageFlashSize + Environment.NewLine;
