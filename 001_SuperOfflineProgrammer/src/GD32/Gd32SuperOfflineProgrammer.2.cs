@@ -279,18 +279,21 @@ namespace SuperOfflineProgrammer.GD32
         {
             try
             {
-                FileStream fileStream = new FileStream((string)configFilePath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite);
-                if (fileStream.Length == 0)
+                Gd32SuperOfflineProgrammerConfiger stm32SuperOfflineProgrammerConfiger;
+                using (FileStream fileStream = new FileStream((string)configFilePath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    return;
+                    if (fileStream.Length == 0)
+                    {
+                        return;
+                    }
+                    BinaryFormatter binaryFormatter = new BinaryFormatter();
+                    stm32SuperOfflineProgrammerConfiger = (Gd32SuperOfflineProgrammerConfiger)binaryFormatter.Deserialize(fileStream);
                 }
-                BinaryFormatter binaryFormatter = new BinaryFormatter();
-                Gd32SuperOfflineProgrammerConfiger stm32SuperOfflineProgrammerConfiger = (Gd32SuperOfflineProgrammerConfiger)binaryFormatter.Deserialize(fileStream);
-                fileStream.Close();
                 setSettings(stm32SuperOfflineProgrammerConfiger);
             }
             catch (Exception)
             {
+                LOG("配置文件载入失败:" + configFilePath);
                 return;
             }
             LOG("已成功载入配置文件:" + configFilePath);

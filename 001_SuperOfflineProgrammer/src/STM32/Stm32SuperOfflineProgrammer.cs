@@ -293,16 +293,19 @@ namespace SuperOfflineProgrammer.STM32
         {
             try
             {
-                FileStream in_stream = new FileStream((string)configFilePath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite);
-                if (in_stream.Length == 0)
-                    return;
-                BinaryFormatter bFormatter = new BinaryFormatter();
-                Stm32SuperOfflineProgrammerConfiger de_seriablized_class_inputdata = (Stm32SuperOfflineProgrammerConfiger)bFormatter.Deserialize(in_stream);
-                in_stream.Close();
+                Stm32SuperOfflineProgrammerConfiger de_seriablized_class_inputdata;
+                using (FileStream in_stream = new FileStream((string)configFilePath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    if (in_stream.Length == 0)
+                        return;
+                    BinaryFormatter bFormatter = new BinaryFormatter();
+                    de_seriablized_class_inputdata = (Stm32SuperOfflineProgrammerConfiger)bFormatter.Deserialize(in_stream);
+                }
                 setSettings(de_seriablized_class_inputdata);
             }
             catch (Exception e)
             {
+                LOG("配置文件载入失败:" + configFilePath);
                 return;
             }
             LOG("已成功载入配置文件:" + configFilePath);
