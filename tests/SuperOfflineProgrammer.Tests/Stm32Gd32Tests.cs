@@ -80,6 +80,14 @@ namespace SuperOfflineProgrammer.Tests
             });
         }
 
+        [Fact]
+        public void F207With256kFlashListsOnlyItsSixSectors()
+        {
+            // 4 x 16K, 64K and one 128K sector make 256K, the last one starting at 0x08020000.
+            OnPage(typeof(Stm32SuperOfflineProgrammer), "STM32F207VC", page =>
+                Assert.Equal(6, Pages_(page).Items.Count));
+        }
+
         [Theory, MemberData(nameof(Pages))]
         public void SelectAllThenDeselectAllTicksEveryPage(Type type, string chip)
         {
