@@ -85,6 +85,16 @@ namespace SuperOfflineProgrammer.Tests
         }
 
         [Fact]
+        public void Stm8Af619HasNinetySixKFlash()
+        {
+            OnPage(page =>
+            {
+                page.comboBoxSelectChip.Text = "STM8AF619";
+                Assert.Equal("FLASH占用:0/98304", Ctl<Label>(page, "labelFlashBufferSize").Text);
+            });
+        }
+
+        [Fact]
         public void FlashAndEepromFilesLoadAndFlashReloadsWhenChanged()
         {
             OnPage(page =>
