@@ -153,7 +153,7 @@ namespace SuperOfflineProgrammer.AVR8
             Avr8ChipList.Add(new Avr8Chip("ATtiny43U", ChipType.AVR8, 64, 4, 1, 1, 0x0C921E, 0xFFFFFF, 3, 4096, 64, _80_OsccalInfList, 0xFFDF62));
             // ATtiny4313 and the three ATtiny2313 rows share optionBytesAttiny2313A_4313, and they
             // are the only rows that use the two-entry 8.0/4.0 clock list.
-            Avr8ChipList.Add(new Avr8Chip("ATtiny4313", ChipType.AVR8, 64, 4, 1, 1, 0x0D021E, 0xFFFFFF, 3, 4096, 256, _40_80_OsccalInfList, 0xFFDF62, _obl.optionBytesAttiny2313A_4313));
+            Avr8ChipList.Add(new Avr8Chip("ATtiny4313", ChipType.AVR8, 64, 4, 1, 1, 0x0D921E, 0xFFFFFF, 3, 4096, 256, _40_80_OsccalInfList, 0xFFDF62, _obl.optionBytesAttiny2313A_4313));
             // ATtiny26L and ATtiny26, four rows down, pass the same numbers and differ only in the
             // clock list: the single 8MHz list here, the four-entry list there. On these rows the
             // eighth argument is 0x00FFFF, and the thirteenth, 0x00F7E1, has zero in the top byte
@@ -177,7 +177,7 @@ namespace SuperOfflineProgrammer.AVR8
             // rather than their sizes. That is why ATtiny167, with 16384 as its tenth argument
             // (the largest among the ATtiny rows), comes after ATtiny2313: the character '1' sorts
             // below '2'.
-            Avr8ChipList.Add(new Avr8Chip("ATtiny167", ChipType.AVR8, 128, 4, 1, 0, 0x97941E, 0xFFFFFF, 3, 16384, 512, _80_OsccalInfList, 0xFFDF62));
+            Avr8ChipList.Add(new Avr8Chip("ATtiny167", ChipType.AVR8, 128, 4, 1, 0, 0x87941E, 0xFFFFFF, 3, 16384, 512, _80_OsccalInfList, 0xFFDF62));
             // ATtiny15 and ATtiny15L are the only rows with 6 as the ninth argument; every other
             // row passes 3 or 0x3F there.
             Avr8ChipList.Add(new Avr8Chip("ATtiny15L", ChipType.AVR8, 32, 4, 1, 0, 0x06901E, 0xFFFFFF, 6, 1024, 64, _16_OsccalInfList, 0x00005C));
@@ -240,7 +240,7 @@ namespace SuperOfflineProgrammer.AVR8
             Avr8ChipList.Add(new Avr8Chip("ATmega645P", ChipType.AVR8, 256, 8, 1, 0, 0x0D961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega645A", ChipType.AVR8, 256, 8, 1, 0, 0x05961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega6450V", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
-            Avr8ChipList.Add(new Avr8Chip("ATmega6450P", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
+            Avr8ChipList.Add(new Avr8Chip("ATmega6450P", ChipType.AVR8, 256, 8, 1, 0, 0x0E961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega6450A", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega6450", ChipType.AVR8, 256, 8, 1, 0, 0x06961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
             Avr8ChipList.Add(new Avr8Chip("ATmega645", ChipType.AVR8, 256, 8, 1, 0, 0x05961E, 0xFFFFFF, 0x3F, 65536, 2048, _80_OsccalInfList, 0xFF9962));
