@@ -310,10 +310,10 @@ namespace SuperOfflineProgrammer.AVR8
             "ATmega8535", ChipType.AVR8, 64, 4, 0, 1, 0x08931E, 0x00FFFF, 63, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATmega8515L", ChipType.AVR8, 64, 4, 0, 1, 0x06931E, 0x00FFFF, 63, 4096, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
+            "ATmega8515L", ChipType.AVR8, 64, 4, 0, 1, 0x06931E, 0x00FFFF, 63, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATmega8515", ChipType.AVR8, 64, 4, 0, 1, 0x06931E, 0x00FFFF, 63, 4096, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
+            "ATmega8515", ChipType.AVR8, 64, 4, 0, 1, 0x06931E, 0x00FFFF, 63, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
             "ATmega8", ChipType.AVR8, 64, 4, 0, 0, 0x07931E, 0x00FFFF, 63, 8192, 512, _10_20_40_80_OsccalInfList, 0x00D9E1));
@@ -415,7 +415,7 @@ namespace SuperOfflineProgrammer.AVR8
             // Starts a block of six where the ninth argument returns to 3 with an eighth value of
             // 0x01FFFF, inside a stretch where 63 is otherwise usual.
             Avr8ChipList.Add(new Avr8Chip(//AVR8
-            "ATmega48V", ChipType.AVR8, 64, 4, 1, 0, 0x05921E, 0x01FFFF, 3, 4096, 256, _80_OsccalInfList, 0xF9D941));
+            "ATmega48V", ChipType.AVR8, 64, 4, 1, 0, 0x05921E, 0x01FFFF, 3, 4096, 256, _80_OsccalInfList, 0xFFDF62));
 
             Avr8ChipList.Add(new Avr8Chip(//AVR8
             "ATmega48PA", ChipType.AVR8, 64, 4, 1, 1, 0x0A921E, 0x01FFFF, 3, 4096, 256, _80_OsccalInfList, 0xFFDF62));
