@@ -95,6 +95,8 @@ namespace SuperOfflineProgrammer.AVR8
 
 		private void buttonEraseTheImage_Click(object sender, System.EventArgs e)
 		{
+			if(this.commonThread.IsAlive)
+				return;
 			ImageHead tmpImageHead=new ImageHead();
 
 			// Non-numeric combo text throws here, outside any try.
@@ -116,6 +118,8 @@ namespace SuperOfflineProgrammer.AVR8
 
 		private void buttonOfflineReadImage_Click(object sender, System.EventArgs e)
 		{
+			if(this.commonThread.IsAlive)
+				return;
 			ImageHead tmpImageHead=new ImageHead();
 
 			tmpImageHead.imageNum=Convert.ToUInt32(this.comboBoxOfflineImageNum.Text,10);
@@ -126,6 +130,8 @@ namespace SuperOfflineProgrammer.AVR8
 
 		private void buttonOfflineWriteImage_Click(object sender, System.EventArgs e)
 		{
+			if(this.commonThread.IsAlive)
+				return;
 			writeOfflineImage();
 		}
 
