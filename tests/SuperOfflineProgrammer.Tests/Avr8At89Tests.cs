@@ -102,6 +102,23 @@ namespace SuperOfflineProgrammer.Tests
         }
 
         [Fact]
+        public void Avr8ChipTableGivesEachPartItsSizesSignatureAndFuses()
+        {
+            OnPage<Avr8SuperOfflineProgrammer>("ATmega8515", page =>
+            {
+                Assert.Equal("FLASH占用:0/8192", page.labelFlashBufferSize.Text);
+                page.comboBoxSelectChip.Text = "AT90CAN32";
+                Assert.Equal("EEPROM占用:0/1024", page.labelEepromBufferSize.Text);
+                foreach (string chipAndSignature in new[] { "ATmega645A 05961E", "ATmega6450P 0E961E", "ATtiny167 87941E", "ATtiny4313 0D921E" })
+                {
+                    page.comboBoxSelectChip.Text = chipAndSignature.Split(' ')[0];
+                    Assert.Equal("芯片识别字:" + chipAndSignature.Split(' ')[1], page.labelTargetChipSignatureBytes.Text);
+                }
+                Assert.Equal("64", page.comboBoxFuseBitsLow.Text);   // ATtiny4313 leaves the factory at 8 MHz / 8
+            });
+        }
+
+        [Fact]
         public void Avr8FuseAndLockEditorsKeepCombosInStepAndReachTheHead()
         {
             OnPage<Avr8SuperOfflineProgrammer>("ATmega328P", page =>
