@@ -1038,6 +1038,8 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
 
         private void buttonEraseTheImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHead = new ImageHead();
             imageHead.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
             eraseOfflineImage(imageHead);
@@ -1055,6 +1057,8 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
 
         private void buttonOfflineReadImage_Click(object sender, EventArgs e)
         {
+            if (commonThread.IsAlive)
+                return;
             ImageHead imageHead = new ImageHead();
             imageHead.imageNum = Convert.ToUInt32(comboBoxOfflineImageNum.Text, 10);
             readOfflineImage(imageHead);
@@ -1062,7 +1066,8 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
 
         private void buttonOfflineWriteImage_Click(object sender, EventArgs e)
         {
-
+            if (commonThread.IsAlive)
+                return;
             writeOfflineImage();
         }
         #endregion
