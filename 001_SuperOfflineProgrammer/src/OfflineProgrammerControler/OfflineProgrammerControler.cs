@@ -2612,6 +2612,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
                 {
                     this.firmware = new Firmware();
                 }
+                MyWebClient.Dispose();
                 getFirmwareIsRunning = false;
             }
         }
