@@ -1718,7 +1718,7 @@ namespace SuperOfflineProgrammer.OfflineProgrammerControler
             }
             catch
             {
-
+                return 2;
             }
             this.labelDeviceUniqueId.Text = "设备指纹:" + deviceId;
             return 0;
