@@ -1228,17 +1228,9 @@ namespace SuperOfflineProgrammer.Remote.Server.ui
                         }
                     }
                     }
-                    catch (FormatException)
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentException)
                     {
                         // A password box that is not a decimal number counts as a failed read.
-                        LOG("镜像读取失败!");
-                    }
-                    catch (OverflowException)
-                    {
-                        LOG("镜像读取失败!");
-                    }
-                    catch (ArgumentException)
-                    {
                         LOG("镜像读取失败!");
                     }
                 }
