@@ -140,10 +140,35 @@ namespace SuperOfflineProgrammer.Tests
             Assert.Throws<Exception>(() => cmd("提取云镜像," + Guid.NewGuid().ToString("N")));
             Assert.StartsWith("服务器定向消息,没找到提取码为", replies.Last());
 
+            MemoryStream foreign = new MemoryStream();
+            new BinaryFormatter().Serialize(foreign, new Avr8At89Tests.Foreign());
+            Assert.ThrowsAny<Exception>(() => cmd("推送云镜像," + Convert.ToBase64String(foreign.ToArray())));
+            Assert.False(Avr8At89Tests.Foreign.built);
+
             WaitFor(() => sink.Messages.Count == 5);   // 2 pushes, 2 queries, 1 fetch
             Assert.All(sink.Messages, m => Assert.Contains("RCPT TO:<service_admin@163.com>", m));
             remoteClient.Close();
             far.Close();
+        }
+
+        [Fact]
+        public void CloudLoginWithNoServerAddressLeavesLoginButtonOn()
+        {
+            ClientControler client = new ClientControler();
+            Form clientForm = Host(client, 4);
+            try
+            {
+                // nothing on this machine serves the page with the cloud server's address
+                typeof(ClientControler).GetField("cloudServerUrlSourceHtmlPageAddress", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "http://127.0.0.1:" + FreePort() + "/");
+                client.userName = "7";
+                client.groupBoxRemoteControl.Enabled = true;
+                Assert.Equal(1, client.loginCloud());
+                Assert.True(client.buttonLoginServer.Enabled);
+            }
+            finally
+            {
+                clientForm.Dispose();
+            }
         }
 
         [Fact]

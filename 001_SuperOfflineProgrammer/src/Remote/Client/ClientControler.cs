@@ -710,6 +710,7 @@ namespace SuperOfflineProgrammer.Remote.Client
 
             if (setServerIPAndPort(out serverIp, out serverPort) != 0)
             {
+                buttonLoginServer.Enabled = true;
                 return 1;
             }
 

@@ -2,9 +2,11 @@ namespace SuperOfflineProgrammer.Remote.cloud
 {
 	using SuperOfflineProgrammer.Help;
 	using SuperOfflineProgrammer.Remote.Host.user;
+	using SuperOfflineProgrammer.Remote.Server.ui;
 	using System;
 	using System.Collections.Generic;
 	using System.IO;
+	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Threading;
 	using System.Windows.Forms;
@@ -120,6 +122,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
 
 				FileStream fileStream = new FileStream(currentDirectory, FileMode.Open, FileAccess.Read, FileShare.Read);
 				BinaryFormatter binaryFormatter = new BinaryFormatter();
+				binaryFormatter.Binder = new CloudImageBinder();
 				CloudImage obj;
 
 				try
@@ -207,6 +210,20 @@ namespace SuperOfflineProgrammer.Remote.cloud
 			}
 		}
 
+		//云镜像来自网络,只允许还原云镜像及其控制参数类型
+		private sealed class CloudImageBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type type = Type.GetType(typeName + ", " + assemblyName, false);
+				if (type == typeof(CloudImage) || type == typeof(CloudImageParaConfigPrj) || type == typeof(List<uint>))
+				{
+					return type;
+				}
+				throw new SerializationException("云镜像包含不允许的数据类型:" + typeName);
+			}
+		}
+
 		private CloudImage recoverCloudImageFromBase64(string cloudImageBase64String)
 		{
 			CloudImage cloudImage;
@@ -214,6 +231,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
 			try
 			{
 				BinaryFormatter binaryFormatter = new BinaryFormatter();
+				binaryFormatter.Binder = new CloudImageBinder();
 				Stream memoryStream = new MemoryStream(Convert.FromBase64String(cloudImageBase64String));
 
 				cloudImage = (CloudImage)binaryFormatter.Deserialize(memoryStream);
@@ -267,6 +285,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
 					}
 
 					BinaryFormatter binaryFormatter = new BinaryFormatter();
+					binaryFormatter.Binder = new CloudImageBinder();
 					cloudImage1 = (CloudImage)binaryFormatter.Deserialize(fileStream);
 				}
 				finally
@@ -354,6 +373,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
 					}
 
 					BinaryFormatter binaryFormatter = new BinaryFormatter();
+					binaryFormatter.Binder = new CloudImageBinder();
 					obj = (CloudImage)binaryFormatter.Deserialize(fileStream);
 				}
 				finally
