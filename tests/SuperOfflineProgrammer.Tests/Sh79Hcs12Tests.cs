@@ -371,6 +371,10 @@ namespace SuperOfflineProgrammer.Tests
                 Call(page, "loadSettings", path);
                 Assert.Equal("FFFFFFFFFFFFFF00", page.textBoxProtectionValue.Text);
                 Assert.Equal(new byte[] { 3, 4 }, page.renroLioHexFileEditerOtpData.data);
+
+                using (FileStream s = File.Create(path)) new BinaryFormatter().Serialize(s, new Avr8At89Tests.Foreign());
+                Call(page, "loadSettings", path);
+                Assert.False(Avr8At89Tests.Foreign.built);
             });
         }
     }
