@@ -80,12 +80,13 @@ namespace SuperOfflineProgrammer.Tests
             });
         }
 
-        [Fact]
-        public void F207With256kFlashListsOnlyItsSixSectors()
+        [Theory]
+        [InlineData("STM32F207VC", 6)]   // 4 x 16K, 64K and one 128K sector make 256K, the last one starting at 0x08020000
+        [InlineData("STM32F302C6", 16)]   // 32K in 2K pages
+        public void ChipListsOnlyThePagesOfItsFlash(string chip, int pages)
         {
-            // 4 x 16K, 64K and one 128K sector make 256K, the last one starting at 0x08020000.
-            OnPage(typeof(Stm32SuperOfflineProgrammer), "STM32F207VC", page =>
-                Assert.Equal(6, Pages_(page).Items.Count));
+            OnPage(typeof(Stm32SuperOfflineProgrammer), chip, page =>
+                Assert.Equal(pages, Pages_(page).Items.Count));
         }
 
         [Theory, MemberData(nameof(Pages))]
@@ -189,14 +190,21 @@ namespace SuperOfflineProgrammer.Tests
             OnPage(type, chip, page =>
             {
                 Pages_(page).SetItemChecked(5, true);
+                Get<XuanWeiHexFileEditer>(page, "xuanWeiHexFileEditerOtpData").data = new byte[] { 7, 8 };
                 string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".config");
                 Call(page, "saveSettings", path);
                 Get<ComboBox>(page, "comboBoxSelectChip").SelectedIndex = 0;
                 Get<XuanWeiHexFileEditer>(page, "xuanWeiHexFileEditerFlashData").data = new byte[0];
+                Get<XuanWeiHexFileEditer>(page, "xuanWeiHexFileEditerOtpData").data = new byte[0];
                 Call(page, "loadSettings", path);
                 Assert.Equal(chip, Get<ComboBox>(page, "comboBoxSelectChip").Text);
                 Assert.Equal(Flash, Get<XuanWeiHexFileEditer>(page, "xuanWeiHexFileEditerFlashData").data);
+                Assert.Equal(new byte[] { 7, 8 }, Get<XuanWeiHexFileEditer>(page, "xuanWeiHexFileEditerOtpData").data);
                 Assert.Equal(5, Pages_(page).CheckedIndices.Cast<int>().Single());
+
+                using (FileStream stream = File.Create(path)) new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, new Avr8At89Tests.Foreign());
+                Call(page, "loadSettings", path);
+                Assert.False(Avr8At89Tests.Foreign.built);
             });
         }
 

@@ -4,7 +4,9 @@ using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using System.Threading;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using SuperOfflineProgrammer.STM8.targetUniqueIdsEditer;
 using System.Text.RegularExpressions;
 using System.Runtime.InteropServices;
 
@@ -175,6 +177,9 @@ namespace SuperOfflineProgrammer.GD32
                 renroLioHexFileEditerEepromData.textBoxFillData.Text = stm32SuperOfflineProgrammerConfiger.eepromBlankFillData;
                 renroLioHexFileEditerEepromData.textBoxOffset.Text = stm32SuperOfflineProgrammerConfiger.eepromOffset;
 
+                renroLioHexFileEditerOtpData.textBoxFillData.Text = stm32SuperOfflineProgrammerConfiger.otpBlankFillData;
+                renroLioHexFileEditerOtpData.textBoxOffset.Text = stm32SuperOfflineProgrammerConfiger.otpOffset;
+
                 checkBoxOfflineboolEraseChip.Checked = stm32SuperOfflineProgrammerConfiger.checkBoxOfflineboolEraseChip;
                 checkBoxOfflineboolEraseTargetPage.Checked = stm32SuperOfflineProgrammerConfiger.checkBoxOfflineboolEraseTargetPage;
                 checkBoxOfflineboolUidEncrypt.Checked = stm32SuperOfflineProgrammerConfiger.checkBoxOfflineboolUidEncrypt;
@@ -233,6 +238,7 @@ namespace SuperOfflineProgrammer.GD32
 
                 renroLioHexFileEditerFlashData.data = stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerFlashData;
                 renroLioHexFileEditerEepromData.data = stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerEepromData;
+                renroLioHexFileEditerOtpData.data = stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerOtpData;
                 targetUniqueIdEditer.setListTargetUniqueId(stm32SuperOfflineProgrammerConfiger.listTargetUniqueId);
 
                 try
@@ -287,6 +293,8 @@ namespace SuperOfflineProgrammer.GD32
                         return;
                     }
                     BinaryFormatter binaryFormatter = new BinaryFormatter();
+                    //只允许还原配置类型，防止配置文件中夹带其它类型
+                    binaryFormatter.Binder = new ConfigerSerializationBinder();
                     stm32SuperOfflineProgrammerConfiger = (Gd32SuperOfflineProgrammerConfiger)binaryFormatter.Deserialize(fileStream);
                 }
                 setSettings(stm32SuperOfflineProgrammerConfiger);
@@ -297,6 +305,22 @@ namespace SuperOfflineProgrammer.GD32
                 return;
             }
             LOG("已成功载入配置文件:" + configFilePath);
+        }
+
+        /// <summary>
+        /// 反序列化时只接受配置类型及其中的目标芯片ID列表
+        /// </summary>
+        private sealed class ConfigerSerializationBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, false);
+                if (type == typeof(Gd32SuperOfflineProgrammerConfiger) || type == typeof(TargetUniqueId) || type == typeof(List<TargetUniqueId>))
+                {
+                    return type;
+                }
+                throw new SerializationException("配置文件中含有不允许的类型:" + typeName);
+            }
         }
 
         private void textBoxOfflineSerialNumStartValue_TextChanged(object sender, EventArgs e)

@@ -554,7 +554,7 @@ namespace SuperOfflineProgrammer.STM32
             stm32ChipList.Add(new Stm32Chip("STM32F301K8", ChipType.stm32F0, 64, 16, Stm32PageBound.stm32f3_64k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F301R6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_32k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F301R8", ChipType.stm32F0, 64, 16, Stm32PageBound.stm32f3_64k, 0, 0, optionBytesList.stm32F0OptionBytes));
-            stm32ChipList.Add(new Stm32Chip("STM32F302C6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_16k, 0, 0, optionBytesList.stm32F0OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32F302C6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_32k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F302C8", ChipType.stm32F0, 64, 16, Stm32PageBound.stm32f3_64k, 0, 0, optionBytesList.stm32F0OptionBytes));
             // The first F302 part at 128 flash switches to stm32f0_128k and RAM 32. F302 parts at
             // 256 carry RAM 40, and those at 384 and 512 carry 64.
@@ -562,7 +562,7 @@ namespace SuperOfflineProgrammer.STM32
             stm32ChipList.Add(new Stm32Chip("STM32F302CC", ChipType.stm32F0, 256, 40, Stm32PageBound.stm32f0_256k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F302K6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_32k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F302K8", ChipType.stm32F0, 64, 16, Stm32PageBound.stm32f3_64k, 0, 0, optionBytesList.stm32F0OptionBytes));
-            stm32ChipList.Add(new Stm32Chip("STM32F302R6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_16k, 0, 0, optionBytesList.stm32F0OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32F302R6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_32k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F302R8", ChipType.stm32F0, 64, 16, Stm32PageBound.stm32f3_64k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F302RB", ChipType.stm32F0, 128, 32, Stm32PageBound.stm32f0_128k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F302RC", ChipType.stm32F0, 256, 40, Stm32PageBound.stm32f0_256k, 0, 0, optionBytesList.stm32F0OptionBytes));
@@ -579,15 +579,15 @@ namespace SuperOfflineProgrammer.STM32
             stm32ChipList.Add(new Stm32Chip("STM32F302ZE", ChipType.stm32F0, 512, 64, Stm32PageBound.stm32f0_384k, 0, 0, optionBytesList.stm32F0OptionBytes));
             // F303 follows F302 in flash sizes and layouts but carries more RAM at 128 and 256
             // flash: 40 and 48 instead of 32 and 40.
-            stm32ChipList.Add(new Stm32Chip("STM32F303C6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_16k, 0, 0, optionBytesList.stm32F0OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32F303C6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_32k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F303C8", ChipType.stm32F0, 64, 16, Stm32PageBound.stm32f3_64k, 0, 0, optionBytesList.stm32F0OptionBytes));
             // STM32F303CB traced: type stm32F0, flash 128 with stm32f0_128k, RAM 40, and the F0
             // option bytes. F302CB above has the same values except RAM 32.
             stm32ChipList.Add(new Stm32Chip("STM32F303CB", ChipType.stm32F0, 128, 40, Stm32PageBound.stm32f0_128k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F303CC", ChipType.stm32F0, 256, 48, Stm32PageBound.stm32f0_256k, 0, 0, optionBytesList.stm32F0OptionBytes));
-            stm32ChipList.Add(new Stm32Chip("STM32F303K6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_16k, 0, 0, optionBytesList.stm32F0OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32F303K6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_32k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F303K8", ChipType.stm32F0, 64, 16, Stm32PageBound.stm32f3_64k, 0, 0, optionBytesList.stm32F0OptionBytes));
-            stm32ChipList.Add(new Stm32Chip("STM32F303R6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_16k, 0, 0, optionBytesList.stm32F0OptionBytes));
+            stm32ChipList.Add(new Stm32Chip("STM32F303R6", ChipType.stm32F0, 32, 16, Stm32PageBound.stm32f3_32k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F303R8", ChipType.stm32F0, 64, 16, Stm32PageBound.stm32f3_64k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F303RB", ChipType.stm32F0, 128, 40, Stm32PageBound.stm32f0_128k, 0, 0, optionBytesList.stm32F0OptionBytes));
             stm32ChipList.Add(new Stm32Chip("STM32F303RC", ChipType.stm32F0, 256, 48, Stm32PageBound.stm32f0_256k, 0, 0, optionBytesList.stm32F0OptionBytes));

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using SuperOfflineProgrammer.STM8.targetUniqueIdsEditer;
 using System.Threading;
 using System.Text.RegularExpressions;
 
@@ -177,6 +179,9 @@ namespace SuperOfflineProgrammer.STM32
                 renroLioHexFileEditerEepromData.textBoxFillData.Text = stm32SuperOfflineProgrammerConfiger.eepromBlankFillData;
                 renroLioHexFileEditerEepromData.textBoxOffset.Text = stm32SuperOfflineProgrammerConfiger.eepromOffset;
 
+                renroLioHexFileEditerOtpData.textBoxFillData.Text = stm32SuperOfflineProgrammerConfiger.otpBlankFillData;
+                renroLioHexFileEditerOtpData.textBoxOffset.Text = stm32SuperOfflineProgrammerConfiger.otpOffset;
+
                 checkBoxOfflineboolEraseChip.Checked = stm32SuperOfflineProgrammerConfiger.checkBoxOfflineboolEraseChip;
                 checkBoxOfflineboolEraseTargetPage.Checked = stm32SuperOfflineProgrammerConfiger.checkBoxOfflineboolEraseTargetPage;
                 checkBoxOfflineboolUidEncrypt.Checked = stm32SuperOfflineProgrammerConfiger.checkBoxOfflineboolUidEncrypt;
@@ -245,6 +250,7 @@ namespace SuperOfflineProgrammer.STM32
 
                 renroLioHexFileEditerFlashData.data = stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerFlashData;
                 renroLioHexFileEditerEepromData.data = stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerEepromData;
+                renroLioHexFileEditerOtpData.data = stm32SuperOfflineProgrammerConfiger.renroLioHexFileEditerOtpData;
 
                 targetUniqueIdEditer.setListTargetUniqueId(stm32SuperOfflineProgrammerConfiger.listTargetUniqueId);
                 try
@@ -299,6 +305,8 @@ namespace SuperOfflineProgrammer.STM32
                     if (in_stream.Length == 0)
                         return;
                     BinaryFormatter bFormatter = new BinaryFormatter();
+                    //只允许还原配置类型，防止配置文件中夹带其它类型
+                    bFormatter.Binder = new ConfigerSerializationBinder();
                     de_seriablized_class_inputdata = (Stm32SuperOfflineProgrammerConfiger)bFormatter.Deserialize(in_stream);
                 }
                 setSettings(de_seriablized_class_inputdata);
@@ -309,6 +317,22 @@ namespace SuperOfflineProgrammer.STM32
                 return;
             }
             LOG("已成功载入配置文件:" + configFilePath);
+        }
+
+        /// <summary>
+        /// 反序列化时只接受配置类型及其中的目标芯片ID列表
+        /// </summary>
+        private sealed class ConfigerSerializationBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, false);
+                if (type == typeof(Stm32SuperOfflineProgrammerConfiger) || type == typeof(TargetUniqueId) || type == typeof(List<TargetUniqueId>))
+                {
+                    return type;
+                }
+                throw new SerializationException("配置文件中含有不允许的类型:" + typeName);
+            }
         }
         //OfflineControl
      
