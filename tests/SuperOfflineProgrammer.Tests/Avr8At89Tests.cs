@@ -182,6 +182,10 @@ namespace SuperOfflineProgrammer.Tests
                 page.textBoxOfflineImagePassword.Text = "4321";
                 page.buttonOfflineReadImage.PerformClick();
                 Assert.Contains("镜像读取失败", Log(page.textBoxOfflineLog));
+
+                page.comboBoxOfflineOutPower.Text = "自动";
+                page.buttonOfflineWriteImage.PerformClick();
+                Assert.Equal(1u, ReadHead(11).imageVoltage);
             });
         }
 
@@ -318,14 +322,16 @@ namespace SuperOfflineProgrammer.Tests
                 page.textBoxOfflineImagePassword.Text = "77";
                 page.checkBoxBoolWriteLockBits.Checked = true;
                 page.comboBoxLockBits.Text = "3";
+                page.comboBoxOfflineOutPower.Text = "自动";
                 page.offlineImage = new OfflineProgrammerUsbInterface();
                 page.groupBoxImageIO.Enabled = true;
                 page.buttonOfflineWriteImage.PerformClick();
 
                 ImageHead head = ReadHead(14);
-                Assert.Equal(new uint[] { 14, 77, 1, 3, 3, 0x06521E }, new[] { head.imageNum, head.imagePassword, head.boolWriteLockBits, head.writeLockBits, head.imageFlashSize, head.chipSignatureId });
+                Assert.Equal(new uint[] { 14, 77, 1, 3, 3, 0x06521E, 1 }, new[] { head.imageNum, head.imagePassword, head.boolWriteLockBits, head.writeLockBits, head.imageFlashSize, head.chipSignatureId, head.imageVoltage });
                 page.buttonOfflineReadImage.PerformClick();
                 Assert.Contains("要写的加密级=3级", Log(page.textBoxOfflineLog));
+                Assert.Contains("镜像输出电压状态=自动", Log(page.textBoxOfflineLog));
             });
         }
 
@@ -337,12 +343,16 @@ namespace SuperOfflineProgrammer.Tests
             {
                 page.comboBoxLockBits.Text = "4";
                 page.xuanWeiHexFileEditerFlashData.data = new byte[] { 5, 6 };
+                page.xuanWeiHexFileEditerFlashData.textBoxOffset.Text = "100";
+                page.xuanWeiHexFileEditerFlashData.textBoxFillData.Text = "00";
                 Call(page, "saveSettings", path);
             });
             OnPage<AT89S5xSuperOfflineProgrammer>("AT89S51", page =>
             {
                 Call(page, "loadSettings", path);
-                Assert.Equal("AT89S52 4 2", page.comboBoxSelectChip.Text + " " + page.comboBoxLockBits.Text + " " + page.xuanWeiHexFileEditerFlashData.data.Length);
+                page.labelFlashBufferSize.Refresh();   // a repaint keeps the loaded offset and fill byte
+                Assert.Equal("AT89S52 4 2 100 00", page.comboBoxSelectChip.Text + " " + page.comboBoxLockBits.Text + " " + page.xuanWeiHexFileEditerFlashData.data.Length
+                    + " " + page.xuanWeiHexFileEditerFlashData.textBoxOffset.Text + " " + page.xuanWeiHexFileEditerFlashData.textBoxFillData.Text);
             });
         }
     }

@@ -114,10 +114,11 @@ namespace SuperOfflineProgrammer.Tests
             OnEep(page =>
             {
                 Assert.False(page.groupBoxImageIO.Enabled);   // not bought: image buttons stay off
+                page.comboBoxOfflineOutPower.Text = "自动";
                 page.writeOfflineImage();
                 ImageHead head = ReadHead(page.offlineImage, 11);
-                Assert.Equal(new uint[] { 11, 1234, 7, ChipType.Eep24xxx, 64, (uint)data.Length, Crc.getCrc(data) },
-                    new[] { head.imageNum, head.imagePassword, head.imageTimes, head.targetChipType, head.eepromPageSize, head.imageEepromSize, head.imageEepromCrc });
+                Assert.Equal(new uint[] { 11, 1234, 7, ChipType.Eep24xxx, 64, (uint)data.Length, Crc.getCrc(data), 1 },
+                    new[] { head.imageNum, head.imagePassword, head.imageTimes, head.targetChipType, head.eepromPageSize, head.imageEepromSize, head.imageEepromCrc, head.imageVoltage });
                 Assert.Contains("镜像已成功打入脱机编程器.", Log(page.textBoxOfflineLog));
                 byte[] h, body;
                 page.writeOfflineImageToBin(out h, out body);

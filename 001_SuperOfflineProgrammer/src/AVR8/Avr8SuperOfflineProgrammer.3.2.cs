@@ -77,7 +77,7 @@ namespace SuperOfflineProgrammer.AVR8
                     imageHead.imageVoltage = Convert.ToUInt32(0);
                     break;
                 case "自动":
-                    imageHead.imageVoltage = Convert.ToUInt32(5);
+                    imageHead.imageVoltage = Convert.ToUInt32(1);
                     break;
                 case "3.3V":
                     imageHead.imageVoltage = Convert.ToUInt32(3);

@@ -221,8 +221,6 @@ namespace SuperOfflineProgrammer.AVR8
             xuanWeiHexFileEditerFlashData.textBoxFillData.Text = configer.flashBlankFillData;
             xuanWeiHexFileEditerEepromData.textBoxOffset.Text = configer.eepromOffset;
             xuanWeiHexFileEditerEepromData.textBoxFillData.Text = configer.eepromBlankFillData;
-            // Replacing the buffers can raise ByteProviderChanged, and refreshChipMemInf then
-            // resets offset and fill text to 0 and FF.
             xuanWeiHexFileEditerFlashData.data = configer.xuanWeiHexFileEditerFlashData;
             xuanWeiHexFileEditerEepromData.data = configer.xuanWeiHexFileEditerEepromData;
         }
@@ -422,12 +420,6 @@ namespace SuperOfflineProgrammer.AVR8
                 labelEepromBufferSize.Text = "EEPROM占用:" + xuanWeiHexFileEditerEepromData.data.Length.ToString() + "/" + targetChip.eepromSize.ToString();
                 labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + xuanWeiHexFileEditerFlashData.checkSum.ToString("X8");
                 labelEepromBufferCheckSum.Text = "EEPROM校验和:0x" + xuanWeiHexFileEditerEepromData.checkSum.ToString("X8");
-                // Every refresh, including each repaint of the FLASH size label, resets both
-                // editors' offset to 0 and fill byte to FF.
-                xuanWeiHexFileEditerEepromData.textBoxOffset.Text = "0";
-                xuanWeiHexFileEditerFlashData.textBoxOffset.Text = "0";
-                xuanWeiHexFileEditerEepromData.textBoxFillData.Text = "FF";
-                xuanWeiHexFileEditerFlashData.textBoxFillData.Text = "FF";
             }
             catch
             {
@@ -465,6 +457,11 @@ namespace SuperOfflineProgrammer.AVR8
 
         private void comboBoxSelectChip_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // A new chip resets both editors' offset to 0 and fill byte to FF.
+            xuanWeiHexFileEditerEepromData.textBoxOffset.Text = "0";
+            xuanWeiHexFileEditerFlashData.textBoxOffset.Text = "0";
+            xuanWeiHexFileEditerEepromData.textBoxFillData.Text = "FF";
+            xuanWeiHexFileEditerFlashData.textBoxFillData.Text = "FF";
             refreshChipMemInf();
             refreshChipOsccalBitsAndFuseBitsInf();
         }

@@ -358,8 +358,8 @@ namespace SuperOfflineProgrammer.AVR8
 
             imageHeadTarget.imageTimes = Convert.ToUInt32(avr8SuperOfflineProgrammerConfiger.textBoxOfflineImageTimes);
 
-            // Power text maps to a voltage code. "Auto" shares code 5 with 5.0V, no output gives
-            // 0, and 3.3V gives 3.
+            // Power text maps to a voltage code: "Auto" gives 1, 5.0V gives 5, no output gives 0,
+            // and 3.3V gives 3.
             switch (avr8SuperOfflineProgrammerConfiger.comboBoxOfflineOutPower)
             {
                 case "不输出":
@@ -369,7 +369,7 @@ namespace SuperOfflineProgrammer.AVR8
                     }
                 case "自动":
                     {
-                        imageHeadTarget.imageVoltage = 5;
+                        imageHeadTarget.imageVoltage = 1;
                         break;
                     }
                 case "3.3V":

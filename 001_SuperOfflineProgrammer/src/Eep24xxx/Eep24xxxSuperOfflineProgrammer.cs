@@ -277,7 +277,7 @@ namespace SuperOfflineProgrammer.Eep24xxx
             switch (outPower)
             {
                 case "不输出": imageHead.imageVoltage = 0; break;
-                case "自动": imageHead.imageVoltage = 5; break;
+                case "自动": imageHead.imageVoltage = 1; break;
                 case "3.3V": imageHead.imageVoltage = 3; break;
                 case "5.0V": imageHead.imageVoltage = 5; break;
                 default: imageHead.imageVoltage = 1; break;

@@ -342,9 +342,6 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
                 labelTargetChipSignatureBytes.Text = "芯片识别字:" + targetChip.chipSignatureId.ToString("X6");
                 labelFlashBufferSize.Text = "FLASH占用:" + xuanWeiHexFileEditerFlashData.data.Length.ToString() + "/" + targetChip.flashSize.ToString();
                 labelFlashBufferCheckSum.Text = "FLASH校验和:0x" + xuanWeiHexFileEditerFlashData.checkSum().ToString("X8");
-
-                xuanWeiHexFileEditerFlashData.textBoxOffset.Text = "0";
-                xuanWeiHexFileEditerFlashData.textBoxFillData.Text = "FF";
             }
             catch
             {
@@ -353,6 +350,8 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
 
         private void comboBoxSelectChip_SelectedIndexChanged(object sender, EventArgs e)
         {
+            xuanWeiHexFileEditerFlashData.textBoxOffset.Text = "0";
+            xuanWeiHexFileEditerFlashData.textBoxFillData.Text = "FF";
             refreshChipMemInf();
         }
 
@@ -631,7 +630,7 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
                     imageHead.imageVoltage = 0;
                     break;
                 case "自动":
-                    imageHead.imageVoltage = 5;
+                    imageHead.imageVoltage = 1;
                     break;
                 case "3.3V":
                     imageHead.imageVoltage = 3;
