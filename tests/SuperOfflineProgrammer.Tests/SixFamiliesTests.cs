@@ -133,6 +133,8 @@ namespace SuperOfflineProgrammer.Tests
                 Assert.Equal(128u * 1024, head.targetChipFlashSize);
                 chips.SelectedIndex = chips.FindStringExact("MKL34Z64xxx4");
                 Assert.Equal(64, ((CheckedListBox)Get(page, "checkedListBoxFlashPage")).Items.Count);
+                chips.SelectedIndex = chips.FindStringExact("MK65FN2M0xxx18");
+                Assert.Equal(512, ((CheckedListBox)Get(page, "checkedListBoxFlashPage")).Items.Count);
             });
         }
 

@@ -381,7 +381,7 @@ namespace SuperOfflineProgrammer.Kinetis
             kinetisChipList.Add(new KinetisChip("MK63FN1M0xxx12", ChipType.KINETIS_K, 1024, 16, 4, KinetisPageBound.sector4096_1024k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MK64FX512xxx12", ChipType.KINETIS_K, 512, 16, 4, KinetisPageBound.sector4096_512k, 128, KinetisPageBound.sector4096_512k));
             kinetisChipList.Add(new KinetisChip("MK64FN1M0xxx12", ChipType.KINETIS_K, 1024, 16, 4, KinetisPageBound.sector4096_1024k, 0, KinetisPageBound.sector0_0k));
-            kinetisChipList.Add(new KinetisChip("MK65FN2M0xxx18", ChipType.KINETIS_K, 2048, 16, 4, KinetisPageBound.sector4096_512k, 0, KinetisPageBound.sector0_0k));
+            kinetisChipList.Add(new KinetisChip("MK65FN2M0xxx18", ChipType.KINETIS_K, 2048, 16, 4, KinetisPageBound.sector4096_2048k, 0, KinetisPageBound.sector0_0k));
             kinetisChipList.Add(new KinetisChip("MK65FX1M0xxx18", ChipType.KINETIS_K, 1024, 16, 4, KinetisPageBound.sector4096_1024k, 256, KinetisPageBound.sector4096_128k));
             // 2048 is the largest third argument in the table and pairs here with
             // sector4096_2048k.
