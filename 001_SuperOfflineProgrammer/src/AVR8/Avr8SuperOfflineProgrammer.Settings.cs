@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -225,7 +224,7 @@ namespace SuperOfflineProgrammer.AVR8
                     return;
                 BinaryFormatter bFormatter = new BinaryFormatter();
                 //只允许还原配置类型，防止配置文件中夹带其它类型
-                bFormatter.Binder = new ConfigerSerializationBinder();
+                bFormatter.Binder = new AllowedTypesBinder(typeof(Avr8SuperOfflineProgrammerConfiger));
                 Avr8SuperOfflineProgrammerConfiger config = (Avr8SuperOfflineProgrammerConfiger)bFormatter.Deserialize(configStream);
                 configStream.Close();
 
@@ -238,20 +237,6 @@ namespace SuperOfflineProgrammer.AVR8
             LOG("已成功载入配置文件:" + (String)configFilePath);
         }
 
-        /// <summary>
-        /// 反序列化时只接受配置类型
-        /// </summary>
-        private sealed class ConfigerSerializationBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(Avr8SuperOfflineProgrammerConfiger).FullName)
-                {
-                    return typeof(Avr8SuperOfflineProgrammerConfiger);
-                }
-                throw new SerializationException("配置文件中含有不允许的类型:" + typeName);
-            }
-        }
         #endregion
         private void textBoxOfflineSerialNumStartValue_TextChanged(object sender, EventArgs e)
         {

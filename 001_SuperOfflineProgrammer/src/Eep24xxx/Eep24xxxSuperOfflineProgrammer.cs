@@ -5,7 +5,6 @@
  */
 using System;
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Windows.Forms;
@@ -162,19 +161,6 @@ namespace SuperOfflineProgrammer.Eep24xxx
             xuanWeiHexFileEditerEepromData.data = config.xuanWeiHexFileEditerEepromData;
         }
 
-        /// <summary>
-        /// 只允许配置文件中出现配置类型
-        /// </summary>
-        private sealed class ConfigerBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(Eep24xxxSuperOfflineProgrammerConfiger).FullName)
-                    return typeof(Eep24xxxSuperOfflineProgrammerConfiger);
-                throw new SerializationException("配置文件包含不允许的类型.");
-            }
-        }
-
         internal void saveSettings(string configFilePath)
         {
             try
@@ -197,7 +183,7 @@ namespace SuperOfflineProgrammer.Eep24xxx
                 using (FileStream fs = new FileStream(configFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     BinaryFormatter bf = new BinaryFormatter();
-                    bf.Binder = new ConfigerBinder();
+                    bf.Binder = new AllowedTypesBinder(typeof(Eep24xxxSuperOfflineProgrammerConfiger));
                     setSettings((Eep24xxxSuperOfflineProgrammerConfiger)bf.Deserialize(fs));
                 }
             }

@@ -5,7 +5,6 @@
  */
 using System;
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using PrireZo;
@@ -133,19 +132,6 @@ namespace SuperOfflineProgrammer.Flash25xxx
             renroLioHexFileEditerFlashData.data = config.renroLioHexFileEditerFlashData;
         }
 
-        /// <summary>
-        /// 只允许配置文件中出现配置类型
-        /// </summary>
-        private sealed class ConfigerBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(Flash25xxxSuperOfflineProgrammerConfiger).FullName)
-                    return typeof(Flash25xxxSuperOfflineProgrammerConfiger);
-                throw new SerializationException("配置文件包含不允许的类型.");
-            }
-        }
-
         internal void saveSettings(string configFilePath)
         {
             try
@@ -168,7 +154,7 @@ namespace SuperOfflineProgrammer.Flash25xxx
                 using (FileStream fs = new FileStream(configFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     BinaryFormatter bf = new BinaryFormatter();
-                    bf.Binder = new ConfigerBinder();
+                    bf.Binder = new AllowedTypesBinder(typeof(Flash25xxxSuperOfflineProgrammerConfiger));
                     setSettings((Flash25xxxSuperOfflineProgrammerConfiger)bf.Deserialize(fs));
                 }
             }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using System.Threading;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using SuperOfflineProgrammer.STM8.targetUniqueIdsEditer;
 using System.Text.RegularExpressions;
@@ -294,7 +293,7 @@ namespace SuperOfflineProgrammer.GD32
                     }
                     BinaryFormatter binaryFormatter = new BinaryFormatter();
                     //只允许还原配置类型，防止配置文件中夹带其它类型
-                    binaryFormatter.Binder = new ConfigerSerializationBinder();
+                    binaryFormatter.Binder = new AllowedTypesBinder(typeof(Gd32SuperOfflineProgrammerConfiger), typeof(TargetUniqueId), typeof(List<TargetUniqueId>));
                     stm32SuperOfflineProgrammerConfiger = (Gd32SuperOfflineProgrammerConfiger)binaryFormatter.Deserialize(fileStream);
                 }
                 setSettings(stm32SuperOfflineProgrammerConfiger);
@@ -305,22 +304,6 @@ namespace SuperOfflineProgrammer.GD32
                 return;
             }
             LOG("已成功载入配置文件:" + configFilePath);
-        }
-
-        /// <summary>
-        /// 反序列化时只接受配置类型及其中的目标芯片ID列表
-        /// </summary>
-        private sealed class ConfigerSerializationBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                Type type = Type.GetType(typeName + ", " + assemblyName, false);
-                if (type == typeof(Gd32SuperOfflineProgrammerConfiger) || type == typeof(TargetUniqueId) || type == typeof(List<TargetUniqueId>))
-                {
-                    return type;
-                }
-                throw new SerializationException("配置文件中含有不允许的类型:" + typeName);
-            }
         }
 
         private void textBoxOfflineSerialNumStartValue_TextChanged(object sender, EventArgs e)

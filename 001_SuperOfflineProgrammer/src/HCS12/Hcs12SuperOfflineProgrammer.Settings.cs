@@ -5,7 +5,6 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Drawing;
 using System.Text.RegularExpressions;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using PrireZo;
 using LibUsbDotNet;
@@ -207,7 +206,7 @@ namespace SuperOfflineProgrammer.HCS12
                         return;
                     BinaryFormatter bFormatter = new BinaryFormatter();
                     //只允许还原配置类型，防止配置文件中夹带其它类型
-                    bFormatter.Binder = new ConfigerSerializationBinder();
+                    bFormatter.Binder = new AllowedTypesBinder(typeof(Hcs12SuperOfflineProgrammerConfiger));
                     Hcs12SuperOfflineProgrammerConfiger retrivedSettings = (Hcs12SuperOfflineProgrammerConfiger)bFormatter.Deserialize(fs);
                     fs.Close();
                     setSettings(retrivedSettings);
@@ -219,21 +218,6 @@ namespace SuperOfflineProgrammer.HCS12
                 return;
             }
             this.LOG("已成功载入配置文件:" + configFilePath);
-        }
-
-        /// <summary>
-        /// 反序列化时只接受配置类型
-        /// </summary>
-        private sealed class ConfigerSerializationBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(Hcs12SuperOfflineProgrammerConfiger).FullName)
-                {
-                    return typeof(Hcs12SuperOfflineProgrammerConfiger);
-                }
-                throw new SerializationException("配置文件中含有不允许的类型:" + typeName);
-            }
         }
 
         void textBoxOfflineSerialNumStartValue_TextChanged(object sender, EventArgs e)

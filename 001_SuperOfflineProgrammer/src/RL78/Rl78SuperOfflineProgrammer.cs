@@ -8,7 +8,6 @@
  */
 using System;
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using PrireZo;
@@ -196,19 +195,6 @@ namespace SuperOfflineProgrammer.RL78
             for (int i = 0; i < pages.Items.Count && i < isChecked.Length; i++) pages.SetItemChecked(i, isChecked[i]);
         }
 
-        /// <summary>
-        /// 只允许配置文件中出现配置类型
-        /// </summary>
-        private sealed class ConfigerBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(Rl78SuperOfflineProgrammerConfiger).FullName)
-                    return typeof(Rl78SuperOfflineProgrammerConfiger);
-                throw new SerializationException("配置文件包含不允许的类型.");
-            }
-        }
-
         internal void saveSettings(string configFilePath)
         {
             try
@@ -231,7 +217,7 @@ namespace SuperOfflineProgrammer.RL78
                 using (FileStream fs = new FileStream(configFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     BinaryFormatter bf = new BinaryFormatter();
-                    bf.Binder = new ConfigerBinder();
+                    bf.Binder = new AllowedTypesBinder(typeof(Rl78SuperOfflineProgrammerConfiger));
                     setSettings((Rl78SuperOfflineProgrammerConfiger)bf.Deserialize(fs));
                 }
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using SuperOfflineProgrammer.STM8.targetUniqueIdsEditer;
 using System.Threading;
@@ -306,7 +305,7 @@ namespace SuperOfflineProgrammer.STM32
                         return;
                     BinaryFormatter bFormatter = new BinaryFormatter();
                     //只允许还原配置类型，防止配置文件中夹带其它类型
-                    bFormatter.Binder = new ConfigerSerializationBinder();
+                    bFormatter.Binder = new AllowedTypesBinder(typeof(Stm32SuperOfflineProgrammerConfiger), typeof(TargetUniqueId), typeof(List<TargetUniqueId>));
                     de_seriablized_class_inputdata = (Stm32SuperOfflineProgrammerConfiger)bFormatter.Deserialize(in_stream);
                 }
                 setSettings(de_seriablized_class_inputdata);
@@ -319,21 +318,6 @@ namespace SuperOfflineProgrammer.STM32
             LOG("已成功载入配置文件:" + configFilePath);
         }
 
-        /// <summary>
-        /// 反序列化时只接受配置类型及其中的目标芯片ID列表
-        /// </summary>
-        private sealed class ConfigerSerializationBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                Type type = Type.GetType(typeName + ", " + assemblyName, false);
-                if (type == typeof(Stm32SuperOfflineProgrammerConfiger) || type == typeof(TargetUniqueId) || type == typeof(List<TargetUniqueId>))
-                {
-                    return type;
-                }
-                throw new SerializationException("配置文件中含有不允许的类型:" + typeName);
-            }
-        }
         //OfflineControl
      
         private void textBoxOfflineSerialNumStartValue_TextChanged(object sender, EventArgs e)

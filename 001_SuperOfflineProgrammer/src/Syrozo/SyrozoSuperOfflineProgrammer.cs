@@ -7,7 +7,6 @@
  */
 using System;
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using PrireZo;
@@ -118,18 +117,6 @@ namespace SuperOfflineProgrammer.Syrozo
             xuanWeiHexFileEditerAppData.data = settings.xuanWeiHexFileEditerAppData;
         }
 
-        /// <summary>
-        /// 只允许配置文件中出现配置类型
-        /// </summary>
-        private sealed class ConfigerBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(SyrozoConfiger).FullName)
-                    return typeof(SyrozoConfiger);
-                throw new SerializationException("配置文件包含不允许的类型.");
-            }
-        }
         internal void saveSettings(string configFilePath)
         {
             try
@@ -149,7 +136,7 @@ namespace SuperOfflineProgrammer.Syrozo
             try
             {
                 using (Stream stream = new FileStream(configFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                    setSettings((SyrozoConfiger)new BinaryFormatter { Binder = new ConfigerBinder() }.Deserialize(stream));
+                    setSettings((SyrozoConfiger)new BinaryFormatter { Binder = new AllowedTypesBinder(typeof(SyrozoConfiger)) }.Deserialize(stream));
             }
             catch
             {

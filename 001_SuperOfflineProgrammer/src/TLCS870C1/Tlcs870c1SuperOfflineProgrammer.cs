@@ -6,7 +6,6 @@
  */
 using System;
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using PrireZo;
@@ -144,18 +143,6 @@ namespace SuperOfflineProgrammer.TLCS870C1
             for (int i = 0; i < pageChecked.Items.Count && i < settings.pageChecked.Length; i++) pageChecked.SetItemChecked(i, settings.pageChecked[i]);
         }
 
-        /// <summary>
-        /// 只允许配置文件中出现配置类型
-        /// </summary>
-        private sealed class ConfigerBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(Tlcs870c1SuperOfflineProgrammerConfiger).FullName)
-                    return typeof(Tlcs870c1SuperOfflineProgrammerConfiger);
-                throw new SerializationException("配置文件包含不允许的类型.");
-            }
-        }
         internal void saveSettings(string configFilePath)
         {
             try
@@ -175,7 +162,7 @@ namespace SuperOfflineProgrammer.TLCS870C1
             try
             {
                 using (Stream stream = new FileStream(configFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                    setSettings((Tlcs870c1SuperOfflineProgrammerConfiger)new BinaryFormatter { Binder = new ConfigerBinder() }.Deserialize(stream));
+                    setSettings((Tlcs870c1SuperOfflineProgrammerConfiger)new BinaryFormatter { Binder = new AllowedTypesBinder(typeof(Tlcs870c1SuperOfflineProgrammerConfiger)) }.Deserialize(stream));
             }
             catch
             {

@@ -6,7 +6,6 @@ namespace SuperOfflineProgrammer.Remote.cloud
 	using System;
 	using System.Collections.Generic;
 	using System.IO;
-	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Threading;
 	using System.Windows.Forms;
@@ -120,24 +119,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
 				string currentDirectory = Environment.CurrentDirectory;
 				currentDirectory = currentDirectory + @"\cloudImage\" + getString + ".cloudImage";
 
-				FileStream fileStream = new FileStream(currentDirectory, FileMode.Open, FileAccess.Read, FileShare.Read);
-				BinaryFormatter binaryFormatter = new BinaryFormatter();
-				binaryFormatter.Binder = new CloudImageBinder();
-				CloudImage obj;
-
-				try
-				{
-					if (fileStream.Length == 0)
-					{
-						throw new Exception();
-					}
-
-					obj = (CloudImage)binaryFormatter.Deserialize(fileStream);
-				}
-				finally
-				{
-					fileStream.Close();
-				}
+				CloudImage obj = readCloudImageFile(currentDirectory);
 
 				this.logShowEvent("要提取的镜像:");
 				this.logShowEvent(obj);
@@ -166,8 +148,8 @@ namespace SuperOfflineProgrammer.Remote.cloud
 				{
 					CloudImage textBoxInf = obj;
 					textBoxInf.cloudImageParaConfigPrj.textBoxCloudImageUsedTimes = (Convert.ToUInt32(textBoxInf.cloudImageParaConfigPrj.textBoxCloudImageUsedTimes) + 1).ToString();
-					fileStream = new FileStream(currentDirectory, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
-					binaryFormatter = new BinaryFormatter();
+					FileStream fileStream = new FileStream(currentDirectory, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
+					BinaryFormatter binaryFormatter = new BinaryFormatter();
 					binaryFormatter.Serialize(fileStream, textBoxInf);
 					fileStream.Close();
 
@@ -211,16 +193,21 @@ namespace SuperOfflineProgrammer.Remote.cloud
 		}
 
 		//云镜像来自网络,只允许还原云镜像及其控制参数类型
-		private sealed class CloudImageBinder : SerializationBinder
+		private static readonly Type[] cloudImageTypes = { typeof(CloudImage), typeof(CloudImageParaConfigPrj), typeof(List<uint>) };
+
+		//读出云端保存的镜像文件,空文件视为不存在
+		private static CloudImage readCloudImageFile(string path)
 		{
-			public override Type BindToType(string assemblyName, string typeName)
+			using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
 			{
-				Type type = Type.GetType(typeName + ", " + assemblyName, false);
-				if (type == typeof(CloudImage) || type == typeof(CloudImageParaConfigPrj) || type == typeof(List<uint>))
+				if (fileStream.Length == 0)
 				{
-					return type;
+					throw new Exception();
 				}
-				throw new SerializationException("云镜像包含不允许的数据类型:" + typeName);
+
+				BinaryFormatter binaryFormatter = new BinaryFormatter();
+				binaryFormatter.Binder = new AllowedTypesBinder(cloudImageTypes);
+				return (CloudImage)binaryFormatter.Deserialize(fileStream);
 			}
 		}
 
@@ -231,7 +218,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
 			try
 			{
 				BinaryFormatter binaryFormatter = new BinaryFormatter();
-				binaryFormatter.Binder = new CloudImageBinder();
+				binaryFormatter.Binder = new AllowedTypesBinder(cloudImageTypes);
 				Stream memoryStream = new MemoryStream(Convert.FromBase64String(cloudImageBase64String));
 
 				cloudImage = (CloudImage)binaryFormatter.Deserialize(memoryStream);
@@ -274,24 +261,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
 
 			try
 			{
-				FileStream fileStream = new FileStream(Environment.CurrentDirectory + @"\cloudImage\" + cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString + ".cloudImage", FileMode.Open, FileAccess.Read, FileShare.Read);
-				CloudImage cloudImage1;
-
-				try
-				{
-					if (fileStream.Length == 0)
-					{
-						throw new Exception();
-					}
-
-					BinaryFormatter binaryFormatter = new BinaryFormatter();
-					binaryFormatter.Binder = new CloudImageBinder();
-					cloudImage1 = (CloudImage)binaryFormatter.Deserialize(fileStream);
-				}
-				finally
-				{
-					fileStream.Close();
-				}
+				CloudImage cloudImage1 = readCloudImageFile(Environment.CurrentDirectory + @"\cloudImage\" + cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString + ".cloudImage");
 
 				if (cloudImage1.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword == cloudImage.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword)
 				{
@@ -362,24 +332,7 @@ namespace SuperOfflineProgrammer.Remote.cloud
 
 			try
 			{
-				FileStream fileStream = new FileStream(Environment.CurrentDirectory + @"\cloudImage\" + cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString + ".cloudImage", FileMode.Open, FileAccess.Read, FileShare.Read);
-				CloudImage obj;
-
-				try
-				{
-					if (fileStream.Length == 0)
-					{
-						throw new Exception();
-					}
-
-					BinaryFormatter binaryFormatter = new BinaryFormatter();
-					binaryFormatter.Binder = new CloudImageBinder();
-					obj = (CloudImage)binaryFormatter.Deserialize(fileStream);
-				}
-				finally
-				{
-					fileStream.Close();
-				}
+				CloudImage obj = readCloudImageFile(Environment.CurrentDirectory + @"\cloudImage\" + cloudImage.cloudImageParaConfigPrj.textBoxCloudImageGetString + ".cloudImage");
 
 				if (obj.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword != cloudImage.cloudImageParaConfigPrj.textBoxCloudImageQuerryInfPassword)
 				{

@@ -203,19 +203,6 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
 
         }
 
-        /// <summary>
-        /// 只允许配置文件中出现配置类型
-        /// </summary>
-        private sealed class ConfigerBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                if (typeName == typeof(AT89S5xSuperOfflineProgrammerConfiger).FullName)
-                    return typeof(AT89S5xSuperOfflineProgrammerConfiger);
-                throw new SerializationException("配置文件包含不允许的类型.");
-            }
-        }
-
         private void loadSettings(object configFilePath)
         {
             try
@@ -224,7 +211,7 @@ namespace SuperOfflineProgrammer.Target.AT89S5X
                 if (fs.Length == 0)
                     return;
                 BinaryFormatter bf = new BinaryFormatter();
-                bf.Binder = new ConfigerBinder();
+                bf.Binder = new AllowedTypesBinder(typeof(AT89S5xSuperOfflineProgrammerConfiger));
                 AT89S5xSuperOfflineProgrammerConfiger myStruct = (AT89S5xSuperOfflineProgrammerConfiger)bf.Deserialize(fs);
                 fs.Close();
                 setSettings(myStruct);
