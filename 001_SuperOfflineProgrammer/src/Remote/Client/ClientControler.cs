@@ -336,16 +336,8 @@ namespace SuperOfflineProgrammer.Remote.Client
                         continue;
                     }
                     byte[] offlineProgrammerConfigBin;
-                    try
-                    {
-                        offlineProgrammerConfigBin = Convert.FromBase64String(message_pReceive[2]);
-                    }
-                    catch (FormatException)
-                    {
-                        offlineProgrammerConfigBin = null;
-                    }
                     uint writeCmd;
-                    if (offlineProgrammerConfigBin != null && uint.TryParse(message_pReceive[1], out writeCmd) && writeConfig(writeCmd, offlineProgrammerConfigBin) == 0)
+                    if (tryDecodeBase64(message_pReceive[2], out offlineProgrammerConfigBin) && uint.TryParse(message_pReceive[1], out writeCmd) && writeConfig(writeCmd, offlineProgrammerConfigBin) == 0)
                     {
                         sendMessage("向服务器发消息,配置写入成功");
                     }
@@ -380,6 +372,20 @@ namespace SuperOfflineProgrammer.Remote.Client
             }
         }
 
+        private static bool tryDecodeBase64(string text, out byte[] data)
+        {
+            try
+            {
+                data = Convert.FromBase64String(text);
+                return true;
+            }
+            catch (FormatException)
+            {
+                data = null;
+                return false;
+            }
+        }
+
         private static bool tryGetImageParts(string[] fields, out byte[] head, out byte[] body)
         {
             head = null;
@@ -391,11 +397,7 @@ namespace SuperOfflineProgrammer.Remote.Client
                 return false;
             }
             byte[] data;
-            try
-            {
-                data = Convert.FromBase64String(fields[4]);
-            }
-            catch (FormatException)
+            if (!tryDecodeBase64(fields[4], out data))
             {
                 return false;
             }
